@@ -1,0 +1,811 @@
+namespace AxTeeChart {
+    using System;
+    using System.Threading;
+    using System.Windows.Forms;
+    
+    public partial class AxTChart : AxHost {
+        /// <summary>
+        /// Subscription uses a lock-free compare-and-swap loop instead of a lock, so add and remove
+        /// can run on several threads at once without losing a handler. Every event below follows
+        /// the same scheme on its own field.
+        /// </summary>
+        public event ITChartEvents_OnDragDropEventHandler OnDragDrop {
+            add {
+                // Snapshot of the current handler list. It is null while nothing is subscribed,
+                // and Delegate.Combine treats null as an empty list.
+                ITChartEvents_OnDragDropEventHandler delegate2 = this.bc;
+                ITChartEvents_OnDragDropEventHandler comparand;
+                do { 
+                    // This attempt builds its new list from comparand alone. If the field no
+                    // longer holds comparand when the swap runs, the attempt is thrown away.
+                    comparand = delegate2;
+                    // Combine returns a new delegate and leaves comparand untouched, because
+                    // delegates are immutable. Any copy of the old list that another thread is
+                    // invoking stays the same. Both operands have the same delegate type, so the
+                    // cast back cannot fail. Adding a handler twice keeps both copies, and it then
+                    // runs twice: with [A] subscribed, adding A gives [A, A]. Adding null leaves
+                    // the list as it was.
+                    ITChartEvents_OnDragDropEventHandler handler3 = (ITChartEvents_OnDragDropEventHandler) Delegate.Combine(comparand, value);
+                    // The field is replaced only if it still holds comparand, and the call returns
+                    // whatever the field held. If another thread changed it in the meantime, the
+                    // returned value differs, and the loop retries with that newer list. The loop
+                    // test casts to object so the comparison is by reference, like the swap
+                    // itself. With delegate value equality, a list that another thread rebuilt to
+                    // the same contents would look unchanged, the loop would exit, and this
+                    // handler would be silently dropped.
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDragDropEventHandler>(ref this.bc, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            // Removal mirrors add and uses the same retry loop.
+            remove {
+                // Removing from a null list yields null, so unsubscribing when nothing is
+                // subscribed changes nothing.
+                ITChartEvents_OnDragDropEventHandler delegate2 = this.bc;
+                ITChartEvents_OnDragDropEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    // Remove drops only the last occurrence of value. It returns comparand
+                    // unchanged when value is absent or null, and returns null when the last
+                    // handler goes. With [A, B, A], removing A leaves [A, B]. Unsubscribing a
+                    // handler that was added twice therefore takes two removes.
+                    ITChartEvents_OnDragDropEventHandler handler3 = (ITChartEvents_OnDragDropEventHandler) Delegate.Remove(comparand, value);
+                    // The loop ends only once this thread's own swap has landed. A concurrent add
+                    // is never undone by this remove.
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDragDropEventHandler>(ref this.bc, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnDragOver keeps its handlers in bd, apart from OnDragDrop's. Subscribing to one event
+        /// never forces a retry on another.
+        /// </summary>
+        public event ITChartEvents_OnDragOverEventHandler OnDragOver {
+            add {
+                ITChartEvents_OnDragOverEventHandler delegate2 = this.bd;
+                ITChartEvents_OnDragOverEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnDragOverEventHandler handler3 = (ITChartEvents_OnDragOverEventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDragOverEventHandler>(ref this.bd, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                ITChartEvents_OnDragOverEventHandler delegate2 = this.bd;
+                ITChartEvents_OnDragOverEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnDragOverEventHandler handler3 = (ITChartEvents_OnDragOverEventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDragOverEventHandler>(ref this.bd, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnEndDrag uses the same lock-free add and remove on be. A duplicate subscription runs
+        /// twice, and one remove drops one copy.
+        /// </summary>
+        public event ITChartEvents_OnEndDragEventHandler OnEndDrag {
+            add {
+                ITChartEvents_OnEndDragEventHandler delegate2 = this.be;
+                ITChartEvents_OnEndDragEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnEndDragEventHandler handler3 = (ITChartEvents_OnEndDragEventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnEndDragEventHandler>(ref this.be, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                ITChartEvents_OnEndDragEventHandler delegate2 = this.be;
+                ITChartEvents_OnEndDragEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnEndDragEventHandler handler3 = (ITChartEvents_OnEndDragEventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnEndDragEventHandler>(ref this.be, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnEnter uses the plain EventHandler signature. Its list in bf is swapped with the same
+        /// compare-and-swap loop.
+        /// </summary>
+        public event EventHandler OnEnter {
+            add {
+                EventHandler delegate2 = this.bf;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bf, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                EventHandler delegate2 = this.bf;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bf, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnExit keeps its own list in bg. Removing a handler that was never added leaves the list
+        /// unchanged.
+        /// </summary>
+        public event EventHandler OnExit {
+            add {
+                EventHandler delegate2 = this.bg;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bg, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                EventHandler delegate2 = this.bg;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bg, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnGetAxisLabel handlers live in bh. When every handler is removed, the field returns to
+        /// null rather than to an empty delegate.
+        /// </summary>
+        public event ITChartEvents_OnGetAxisLabelEventHandler OnGetAxisLabel {
+            add {
+                ITChartEvents_OnGetAxisLabelEventHandler delegate2 = this.bh;
+                ITChartEvents_OnGetAxisLabelEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnGetAxisLabelEventHandler handler3 = (ITChartEvents_OnGetAxisLabelEventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetAxisLabelEventHandler>(ref this.bh, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                ITChartEvents_OnGetAxisLabelEventHandler delegate2 = this.bh;
+                ITChartEvents_OnGetAxisLabelEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnGetAxisLabelEventHandler handler3 = (ITChartEvents_OnGetAxisLabelEventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetAxisLabelEventHandler>(ref this.bh, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnGetLegendRect uses the same retrying add and remove on bi. A failed swap costs only a
+        /// rebuild of the list.
+        /// </summary>
+        public event ITChartEvents_OnGetLegendRectEventHandler OnGetLegendRect {
+            add {
+                ITChartEvents_OnGetLegendRectEventHandler delegate2 = this.bi;
+                ITChartEvents_OnGetLegendRectEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnGetLegendRectEventHandler handler3 = (ITChartEvents_OnGetLegendRectEventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendRectEventHandler>(ref this.bi, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                ITChartEvents_OnGetLegendRectEventHandler delegate2 = this.bi;
+                ITChartEvents_OnGetLegendRectEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnGetLegendRectEventHandler handler3 = (ITChartEvents_OnGetLegendRectEventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendRectEventHandler>(ref this.bi, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnGetNextAxisLabel keeps its handlers in bj. Concurrent subscribers each see their own
+        /// update survive.
+        /// </summary>
+        public event ITChartEvents_OnGetNextAxisLabelEventHandler OnGetNextAxisLabel {
+            add {
+                ITChartEvents_OnGetNextAxisLabelEventHandler delegate2 = this.bj;
+                ITChartEvents_OnGetNextAxisLabelEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnGetNextAxisLabelEventHandler handler3 = (ITChartEvents_OnGetNextAxisLabelEventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetNextAxisLabelEventHandler>(ref this.bj, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                ITChartEvents_OnGetNextAxisLabelEventHandler delegate2 = this.bj;
+                ITChartEvents_OnGetNextAxisLabelEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnGetNextAxisLabelEventHandler handler3 = (ITChartEvents_OnGetNextAxisLabelEventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetNextAxisLabelEventHandler>(ref this.bj, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnMouseDown handlers live in bk. Each add or remove replaces the whole list instead of
+        /// editing it in place.
+        /// </summary>
+        public event ITChartEvents_OnMouseDownEventHandler OnMouseDown {
+            add {
+                ITChartEvents_OnMouseDownEventHandler delegate2 = this.bk;
+                ITChartEvents_OnMouseDownEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnMouseDownEventHandler handler3 = (ITChartEvents_OnMouseDownEventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseDownEventHandler>(ref this.bk, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                ITChartEvents_OnMouseDownEventHandler delegate2 = this.bk;
+                ITChartEvents_OnMouseDownEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnMouseDownEventHandler handler3 = (ITChartEvents_OnMouseDownEventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseDownEventHandler>(ref this.bk, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnMouseMove uses bl. Adding the same handler twice makes it fire twice for each event.
+        /// </summary>
+        public event ITChartEvents_OnMouseMoveEventHandler OnMouseMove {
+            add {
+                ITChartEvents_OnMouseMoveEventHandler delegate2 = this.bl;
+                ITChartEvents_OnMouseMoveEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnMouseMoveEventHandler handler3 = (ITChartEvents_OnMouseMoveEventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseMoveEventHandler>(ref this.bl, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                ITChartEvents_OnMouseMoveEventHandler delegate2 = this.bl;
+                ITChartEvents_OnMouseMoveEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnMouseMoveEventHandler handler3 = (ITChartEvents_OnMouseMoveEventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseMoveEventHandler>(ref this.bl, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnMouseUp keeps its list in bm, and the add and remove loops are identical to the ones
+        /// above.
+        /// </summary>
+        public event ITChartEvents_OnMouseUpEventHandler OnMouseUp {
+            add {
+                ITChartEvents_OnMouseUpEventHandler delegate2 = this.bm;
+                ITChartEvents_OnMouseUpEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnMouseUpEventHandler handler3 = (ITChartEvents_OnMouseUpEventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseUpEventHandler>(ref this.bm, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                ITChartEvents_OnMouseUpEventHandler delegate2 = this.bm;
+                ITChartEvents_OnMouseUpEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnMouseUpEventHandler handler3 = (ITChartEvents_OnMouseUpEventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseUpEventHandler>(ref this.bm, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnPageChange is an EventHandler event stored in bn. Removing null or an absent handler
+        /// is a no-op.
+        /// </summary>
+        public event EventHandler OnPageChange {
+            add {
+                EventHandler delegate2 = this.bn;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bn, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                EventHandler delegate2 = this.bn;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bn, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnResize is declared on this class with its own list in bo. Subscribing here does not
+        /// touch any other handler list.
+        /// </summary>
+        public event EventHandler OnResize {
+            add {
+                EventHandler delegate2 = this.bo;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bo, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                EventHandler delegate2 = this.bo;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bo, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnScroll stores its EventHandler list in bp, updated only through the compare-and-swap
+        /// loop.
+        /// </summary>
+        public event EventHandler OnScroll {
+            add {
+                EventHandler delegate2 = this.bp;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bp, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                EventHandler delegate2 = this.bp;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bp, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnStartDrag keeps its list in bq. Each remove drops the most recently added matching
+        /// copy.
+        /// </summary>
+        public event EventHandler OnStartDrag {
+            add {
+                EventHandler delegate2 = this.bq;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bq, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                EventHandler delegate2 = this.bq;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bq, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnUndoZoom uses br, with the same lock-free add and remove as the other events.
+        /// </summary>
+        public event EventHandler OnUndoZoom {
+            add {
+                EventHandler delegate2 = this.br;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.br, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                EventHandler delegate2 = this.br;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.br, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnZoom keeps its list in bs. The field holds null whenever no handler is attached.
+        /// </summary>
+        public event EventHandler OnZoom {
+            add {
+                EventHandler delegate2 = this.bs;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bs, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                EventHandler delegate2 = this.bs;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bs, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnAllowScroll handlers live in bt. The delegate type differs from EventHandler, but the
+        /// update scheme is the same.
+        /// </summary>
+        public event ITChartEvents_OnAllowScrollEventHandler OnAllowScroll {
+            add {
+                ITChartEvents_OnAllowScrollEventHandler delegate2 = this.bt;
+                ITChartEvents_OnAllowScrollEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnAllowScrollEventHandler handler3 = (ITChartEvents_OnAllowScrollEventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnAllowScrollEventHandler>(ref this.bt, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                ITChartEvents_OnAllowScrollEventHandler delegate2 = this.bt;
+                ITChartEvents_OnAllowScrollEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnAllowScrollEventHandler handler3 = (ITChartEvents_OnAllowScrollEventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnAllowScrollEventHandler>(ref this.bt, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnGetLegendPos keeps its list in bu. A swap that loses a race is retried with the newer
+        /// list.
+        /// </summary>
+        public event ITChartEvents_OnGetLegendPosEventHandler OnGetLegendPos {
+            add {
+                ITChartEvents_OnGetLegendPosEventHandler delegate2 = this.bu;
+                ITChartEvents_OnGetLegendPosEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnGetLegendPosEventHandler handler3 = (ITChartEvents_OnGetLegendPosEventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendPosEventHandler>(ref this.bu, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                ITChartEvents_OnGetLegendPosEventHandler delegate2 = this.bu;
+                ITChartEvents_OnGetLegendPosEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnGetLegendPosEventHandler handler3 = (ITChartEvents_OnGetLegendPosEventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendPosEventHandler>(ref this.bu, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnGetLegendText uses bv. Combine and Remove never alter a list that another thread may
+        /// be invoking.
+        /// </summary>
+        public event ITChartEvents_OnGetLegendTextEventHandler OnGetLegendText {
+            add {
+                ITChartEvents_OnGetLegendTextEventHandler delegate2 = this.bv;
+                ITChartEvents_OnGetLegendTextEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnGetLegendTextEventHandler handler3 = (ITChartEvents_OnGetLegendTextEventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendTextEventHandler>(ref this.bv, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                ITChartEvents_OnGetLegendTextEventHandler delegate2 = this.bv;
+                ITChartEvents_OnGetLegendTextEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnGetLegendTextEventHandler handler3 = (ITChartEvents_OnGetLegendTextEventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendTextEventHandler>(ref this.bv, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnDatabaseRecord stores its handlers in bw, added and removed through the
+        /// compare-and-swap loop.
+        /// </summary>
+        public event ITChartEvents_OnDatabaseRecordEventHandler OnDatabaseRecord {
+            add {
+                ITChartEvents_OnDatabaseRecordEventHandler delegate2 = this.bw;
+                ITChartEvents_OnDatabaseRecordEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnDatabaseRecordEventHandler handler3 = (ITChartEvents_OnDatabaseRecordEventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDatabaseRecordEventHandler>(ref this.bw, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                ITChartEvents_OnDatabaseRecordEventHandler delegate2 = this.bw;
+                ITChartEvents_OnDatabaseRecordEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnDatabaseRecordEventHandler handler3 = (ITChartEvents_OnDatabaseRecordEventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDatabaseRecordEventHandler>(ref this.bw, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnTimer is an EventHandler event whose list lives in bx. It may be subscribed from any
+        /// thread.
+        /// </summary>
+        public event EventHandler OnTimer {
+            add {
+                EventHandler delegate2 = this.bx;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bx, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                EventHandler delegate2 = this.bx;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bx, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnGetSeriesMark keeps its handlers in bz, with the same add and remove loops.
+        /// </summary>
+        public event ITChartEvents_OnGetSeriesMarkEventHandler OnGetSeriesMark {
+            add {
+                ITChartEvents_OnGetSeriesMarkEventHandler delegate2 = this.bz;
+                ITChartEvents_OnGetSeriesMarkEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnGetSeriesMarkEventHandler handler3 = (ITChartEvents_OnGetSeriesMarkEventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesMarkEventHandler>(ref this.bz, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                ITChartEvents_OnGetSeriesMarkEventHandler delegate2 = this.bz;
+                ITChartEvents_OnGetSeriesMarkEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnGetSeriesMarkEventHandler handler3 = (ITChartEvents_OnGetSeriesMarkEventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesMarkEventHandler>(ref this.bz, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnGetSeriesPointerStyle uses ca. Removing the last handler sets the field back to null.
+        /// </summary>
+        public event ITChartEvents_OnGetSeriesPointerStyleEventHandler OnGetSeriesPointerStyle {
+            add {
+                ITChartEvents_OnGetSeriesPointerStyleEventHandler delegate2 = this.ca;
+                ITChartEvents_OnGetSeriesPointerStyleEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnGetSeriesPointerStyleEventHandler handler3 = (ITChartEvents_OnGetSeriesPointerStyleEventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesPointerStyleEventHandler>(ref this.ca, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                ITChartEvents_OnGetSeriesPointerStyleEventHandler delegate2 = this.ca;
+                ITChartEvents_OnGetSeriesPointerStyleEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnGetSeriesPointerStyleEventHandler handler3 = (ITChartEvents_OnGetSeriesPointerStyleEventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesPointerStyleEventHandler>(ref this.ca, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnGetSeriesContourLevel keeps its list in cb, updated only by whole-list replacement.
+        /// </summary>
+        public event ITChartEvents_OnGetSeriesContourLevelEventHandler OnGetSeriesContourLevel {
+            add {
+                ITChartEvents_OnGetSeriesContourLevelEventHandler delegate2 = this.cb;
+                ITChartEvents_OnGetSeriesContourLevelEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnGetSeriesContourLevelEventHandler handler3 = (ITChartEvents_OnGetSeriesContourLevelEventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesContourLevelEventHandler>(ref this.cb, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                ITChartEvents_OnGetSeriesContourLevelEventHandler delegate2 = this.cb;
+                ITChartEvents_OnGetSeriesContourLevelEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnGetSeriesContourLevelEventHandler handler3 = (ITChartEvents_OnGetSeriesContourLevelEventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesContourLevelEventHandler>(ref this.cb, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnBeforeDrawChart is an EventHandler event stored in cc. Duplicate subscriptions fire
+        /// once for each copy.
+        /// </summary>
+        public event EventHandler OnBeforeDrawChart {
+            add {
+                EventHandler delegate2 = this.cc;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.cc, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                EventHandler delegate2 = this.cc;
+                EventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.cc, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnSeriesBeforeDrawValues keeps its handlers in cd, apart from the after-draw list.
+        /// </summary>
+        public event ITChartEvents_OnSeriesBeforeDrawValuesEventHandler OnSeriesBeforeDrawValues {
+            add {
+                ITChartEvents_OnSeriesBeforeDrawValuesEventHandler delegate2 = this.cd;
+                ITChartEvents_OnSeriesBeforeDrawValuesEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnSeriesBeforeDrawValuesEventHandler handler3 = (ITChartEvents_OnSeriesBeforeDrawValuesEventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnSeriesBeforeDrawValuesEventHandler>(ref this.cd, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                ITChartEvents_OnSeriesBeforeDrawValuesEventHandler delegate2 = this.cd;
+                ITChartEvents_OnSeriesBeforeDrawValuesEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnSeriesBeforeDrawValuesEventHandler handler3 = (ITChartEvents_OnSeriesBeforeDrawValuesEventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnSeriesBeforeDrawValuesEventHandler>(ref this.cd, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnSeriesAfterDrawValues uses ce. Its add and remove are independent of
+        /// OnSeriesBeforeDrawValues.
+        /// </summary>
+        public event ITChartEvents_OnSeriesAfterDrawValuesEventHandler OnSeriesAfterDrawValues {
+            add {
+                ITChartEvents_OnSeriesAfterDrawValuesEventHandler delegate2 = this.ce;
+                ITChartEvents_OnSeriesAfterDrawValuesEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnSeriesAfterDrawValuesEventHandler handler3 = (ITChartEvents_OnSeriesAfterDrawValuesEventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnSeriesAfterDrawValuesEventHandler>(ref this.ce, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                ITChartEvents_OnSeriesAfterDrawValuesEventHandler delegate2 = this.ce;
+                ITChartEvents_OnSeriesAfterDrawValuesEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnSeriesAfterDrawValuesEventHandler handler3 = (ITChartEvents_OnSeriesAfterDrawValuesEventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnSeriesAfterDrawValuesEventHandler>(ref this.ce, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+        
+        /// <summary>
+        /// OnMarkTipToolGetText keeps its list in cf, with the same retrying compare-and-swap add
+        /// and remove.
+        /// </summary>
+        public event ITChartEvents_OnMarkTipToolGetTextEventHandler OnMarkTipToolGetText {
+            add {
+                ITChartEvents_OnMarkTipToolGetTextEventHandler delegate2 = this.cf;
+                ITChartEvents_OnMarkTipToolGetTextEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnMarkTipToolGetTextEventHandler handler3 = (ITChartEvents_OnMarkTipToolGetTextEventHandler) Delegate.Combine(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMarkTipToolGetTextEventHandler>(ref this.cf, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+            remove {
+                ITChartEvents_OnMarkTipToolGetTextEventHandler delegate2 = this.cf;
+                ITChartEvents_OnMarkTipToolGetTextEventHandler comparand;
+                do { 
+                    comparand = delegate2;
+                    ITChartEvents_OnMarkTipToolGetTextEventHandler handler3 = (ITChartEvents_OnMarkTipToolGetTextEventHandler) Delegate.Remove(comparand, value);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMarkTipToolGetTextEventHandler>(ref this.cf, handler3, comparand);
+                 }
+                while ((object) delegate2 != (object) comparand);
+            }
+        }
+    }
+
+}

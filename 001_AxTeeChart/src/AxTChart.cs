@@ -1,0 +1,730 @@
+#pragma warning disable 1591
+
+namespace AxTeeChart {
+    
+    
+    public partial class AxTChart : System.Windows.Forms.AxHost {
+
+        /// <summary>
+        /// Every event on this class uses the same lock-free accessor pattern: read the current
+        /// delegate, build a new combined delegate, and publish it with CompareExchange only if the
+        /// field still holds the value that was read. If another thread changed the field in
+        /// between, the exchange fails and the loop retries with the fresh value, so no concurrent
+        /// subscription is lost. The backing field for this event is t.
+        /// </summary>
+        public event ITChartEvents_OnGetSeriesCircleLabelEventHandler OnGetSeriesCircleLabel {
+            add {
+                // e is the snapshot of the field and f is the candidate replacement; delegates are
+                // immutable, so building f never disturbs handlers already being invoked from e.
+                ITChartEvents_OnGetSeriesCircleLabelEventHandler e,f;
+                do {
+                    e=t;
+                    // Combine with a null snapshot returns value itself, so the first subscriber
+                    // needs no special case. Combine with a null value returns e unchanged, and
+                    // the exchange then succeeds without altering anything.
+                    f=((ITChartEvents_OnGetSeriesCircleLabelEventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnGetSeriesCircleLabelEventHandler>(ref t,f,e)!=(object)e);
+            }
+            // Removal mirrors the add loop so a remove racing with an add on another thread cannot
+            // overwrite it.
+            remove {
+                ITChartEvents_OnGetSeriesCircleLabelEventHandler e,f;
+                do {
+                    e=t;
+                    // Remove takes off only the last matching occurrence of value; a handler
+                    // subscribed twice must be removed twice. Removing a handler that was never
+                    // added leaves e unchanged, and removing the only handler yields null.
+                    f=((ITChartEvents_OnGetSeriesCircleLabelEventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnGetSeriesCircleLabelEventHandler>(ref t,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Same retry pattern as above, backed by field u. The comparison in the loop is by
+        /// reference, so a delegate that is equal but a different instance still forces a retry.
+        /// </summary>
+        public event ITChartEvents_OnTagCloudSeriesDrawTagEventHandler OnTagCloudSeriesDrawTag {
+            add {
+                ITChartEvents_OnTagCloudSeriesDrawTagEventHandler e,f;
+                do {
+                    // The snapshot must be taken inside the loop; hoisting it out would make every
+                    // retry compare against a stale value and spin forever once another thread had
+                    // changed u.
+                    e=u;
+                    f=((ITChartEvents_OnTagCloudSeriesDrawTagEventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnTagCloudSeriesDrawTagEventHandler>(ref u,f,e)!=(object)e);
+            }
+            // Removal for this event also goes through u, so add and remove must keep naming the
+            // same field or handlers would be added to one list and removed from another.
+            remove {
+                ITChartEvents_OnTagCloudSeriesDrawTagEventHandler e,f;
+                do {
+                    e=u;
+                    f=((ITChartEvents_OnTagCloudSeriesDrawTagEventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnTagCloudSeriesDrawTagEventHandler>(ref u,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field v, with the same compare-and-swap accessors as the other events.
+        /// </summary>
+        public event ITChartEvents_OnSurfaceSeriesGetYValueEventHandler OnSurfaceSeriesGetYValue {
+            add {
+                ITChartEvents_OnSurfaceSeriesGetYValueEventHandler e,f;
+                do {
+                    // Reading v without a lock is acceptable here because a stale read only causes
+                    // one more loop turn; the CompareExchange is what decides whether the update
+                    // lands.
+                    e=v;
+                    f=((ITChartEvents_OnSurfaceSeriesGetYValueEventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnSurfaceSeriesGetYValueEventHandler>(ref v,f,e)!=(object)e);
+            }
+            remove {
+                ITChartEvents_OnSurfaceSeriesGetYValueEventHandler e,f;
+                do {
+                    e=v;
+                    f=((ITChartEvents_OnSurfaceSeriesGetYValueEventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnSurfaceSeriesGetYValueEventHandler>(ref v,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field w. As with every event here, the accessors guard only the subscription
+        /// list; the code that raises the event and any thread marshalling it needs are not part of
+        /// these accessors.
+        /// </summary>
+        public event ITChartEvents_OnDataTableToolFilterSeriesEventHandler OnDataTableToolFilterSeries {
+            add {
+                ITChartEvents_OnDataTableToolFilterSeriesEventHandler e,f;
+                do {
+                    e=w;
+                    f=((ITChartEvents_OnDataTableToolFilterSeriesEventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDataTableToolFilterSeriesEventHandler>(ref w,f,e)!=(object)e);
+            }
+            remove {
+                ITChartEvents_OnDataTableToolFilterSeriesEventHandler e,f;
+                do {
+                    e=w;
+                    f=((ITChartEvents_OnDataTableToolFilterSeriesEventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDataTableToolFilterSeriesEventHandler>(ref w,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Plain EventHandler event backed by field aa; the accessor pattern is identical to the
+        /// typed events above.
+        /// </summary>
+        public event System.EventHandler OnSubChartToolDragged {
+            add {
+                System.EventHandler e,f;
+                do {
+                    // The cast after Combine is needed because Delegate.Combine returns the base
+                    // Delegate type, and CompareExchange<T> requires the exact field type.
+                    e=aa;
+                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref aa,f,e)!=(object)e);
+            }
+            remove {
+                System.EventHandler e,f;
+                do {
+                    e=aa;
+                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref aa,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field ab. The dragging and dragged events use separate fields, so a handler on
+        /// one never receives the other.
+        /// </summary>
+        public event System.EventHandler OnSubChartToolDragging {
+            add {
+                System.EventHandler e,f;
+                do {
+                    e=ab;
+                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ab,f,e)!=(object)e);
+            }
+            remove {
+                System.EventHandler e,f;
+                do {
+                    e=ab;
+                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ab,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field ac, paired with the resizing event on ad.
+        /// </summary>
+        public event System.EventHandler OnSubChartToolResized {
+            add {
+                System.EventHandler e,f;
+                do {
+                    e=ac;
+                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ac,f,e)!=(object)e);
+            }
+            remove {
+                System.EventHandler e,f;
+                do {
+                    e=ac;
+                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ac,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field ad.
+        /// </summary>
+        public event System.EventHandler OnSubChartToolResizing {
+            add {
+                System.EventHandler e,f;
+                do {
+                    e=ad;
+                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ad,f,e)!=(object)e);
+            }
+            remove {
+                System.EventHandler e,f;
+                do {
+                    e=ad;
+                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ad,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field ae; the start-drag and end-drag events use distinct fields ae and aq.
+        /// </summary>
+        public event ITChartEvents_OnDragPointToolStartDragEventHandler OnDragPointToolStartDrag {
+            add {
+                ITChartEvents_OnDragPointToolStartDragEventHandler e,f;
+                do {
+                    e=ae;
+                    f=((ITChartEvents_OnDragPointToolStartDragEventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolStartDragEventHandler>(ref ae,f,e)!=(object)e);
+            }
+            remove {
+                ITChartEvents_OnDragPointToolStartDragEventHandler e,f;
+                do {
+                    e=ae;
+                    f=((ITChartEvents_OnDragPointToolStartDragEventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolStartDragEventHandler>(ref ae,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field af; separate from the color band resizing event on ag.
+        /// </summary>
+        public event System.EventHandler OnColorBandToolDragging {
+            add {
+                System.EventHandler e,f;
+                do {
+                    e=af;
+                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref af,f,e)!=(object)e);
+            }
+            remove {
+                System.EventHandler e,f;
+                do {
+                    e=af;
+                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref af,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field ag.
+        /// </summary>
+        public event System.EventHandler OnColorBandToolResizing {
+            add {
+                System.EventHandler e,f;
+                do {
+                    e=ag;
+                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ag,f,e)!=(object)e);
+            }
+            remove {
+                System.EventHandler e,f;
+                do {
+                    e=ag;
+                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ag,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field ah. The begin, end and frame animation events each keep their own list
+        /// in ah, ai and aj.
+        /// </summary>
+        public event ITChartEvents_OnAnimationBeginEventHandler OnAnimationBegin {
+            add {
+                ITChartEvents_OnAnimationBeginEventHandler e,f;
+                do {
+                    e=ah;
+                    f=((ITChartEvents_OnAnimationBeginEventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationBeginEventHandler>(ref ah,f,e)!=(object)e);
+            }
+            remove {
+                ITChartEvents_OnAnimationBeginEventHandler e,f;
+                do {
+                    e=ah;
+                    f=((ITChartEvents_OnAnimationBeginEventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationBeginEventHandler>(ref ah,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field ai.
+        /// </summary>
+        public event ITChartEvents_OnAnimationEndEventHandler OnAnimationEnd {
+            add {
+                ITChartEvents_OnAnimationEndEventHandler e,f;
+                do {
+                    e=ai;
+                    f=((ITChartEvents_OnAnimationEndEventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationEndEventHandler>(ref ai,f,e)!=(object)e);
+            }
+            remove {
+                ITChartEvents_OnAnimationEndEventHandler e,f;
+                do {
+                    e=ai;
+                    f=((ITChartEvents_OnAnimationEndEventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationEndEventHandler>(ref ai,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field aj. This typed frame event is separate from OnanimateFrame, which uses
+        /// EventHandler and field am; subscribing to one does not subscribe to the other.
+        /// </summary>
+        public event ITChartEvents_OnAnimationFrameEventHandler OnAnimationFrame {
+            add {
+                ITChartEvents_OnAnimationFrameEventHandler e,f;
+                do {
+                    e=aj;
+                    f=((ITChartEvents_OnAnimationFrameEventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationFrameEventHandler>(ref aj,f,e)!=(object)e);
+            }
+            remove {
+                ITChartEvents_OnAnimationFrameEventHandler e,f;
+                do {
+                    e=aj;
+                    f=((ITChartEvents_OnAnimationFrameEventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationFrameEventHandler>(ref aj,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field ak. This is the first of the plain EventHandler animation control events
+        /// clear, continue, frame, pause, play and stop, on fields ak through ap.
+        /// </summary>
+        public event System.EventHandler OnAnimateClear {
+            add {
+                System.EventHandler e,f;
+                do {
+                    e=ak;
+                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ak,f,e)!=(object)e);
+            }
+            remove {
+                System.EventHandler e,f;
+                do {
+                    e=ak;
+                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ak,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// The lower-case 'a' in this event name is part of its public name; renaming it breaks
+        /// every subscriber that uses it.
+        /// </summary>
+        public event System.EventHandler OnanimateContinue {
+            add {
+                System.EventHandler e,f;
+                do {
+                    e=al;
+                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref al,f,e)!=(object)e);
+            }
+            remove {
+                System.EventHandler e,f;
+                do {
+                    e=al;
+                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref al,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field am. The casing matches OnanimateContinue and differs from
+        /// OnAnimationFrame on aj.
+        /// </summary>
+        public event System.EventHandler OnanimateFrame {
+            add {
+                System.EventHandler e,f;
+                do {
+                    e=am;
+                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref am,f,e)!=(object)e);
+            }
+            remove {
+                System.EventHandler e,f;
+                do {
+                    e=am;
+                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref am,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field an.
+        /// </summary>
+        public event System.EventHandler OnAnimatePause {
+            add {
+                System.EventHandler e,f;
+                do {
+                    e=an;
+                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref an,f,e)!=(object)e);
+            }
+            remove {
+                System.EventHandler e,f;
+                do {
+                    e=an;
+                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref an,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field ao.
+        /// </summary>
+        public event System.EventHandler OnAnimatePlay {
+            add {
+                System.EventHandler e,f;
+                do {
+                    e=ao;
+                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ao,f,e)!=(object)e);
+            }
+            remove {
+                System.EventHandler e,f;
+                do {
+                    e=ao;
+                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ao,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field ap.
+        /// </summary>
+        public event System.EventHandler OnAnimateStop {
+            add {
+                System.EventHandler e,f;
+                do {
+                    e=ap;
+                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ap,f,e)!=(object)e);
+            }
+            remove {
+                System.EventHandler e,f;
+                do {
+                    e=ap;
+                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ap,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field aq, the partner of the start-drag event on ae.
+        /// </summary>
+        public event ITChartEvents_OnDragPointToolEndDragEventHandler OnDragPointToolEndDrag {
+            add {
+                ITChartEvents_OnDragPointToolEndDragEventHandler e,f;
+                do {
+                    e=aq;
+                    f=((ITChartEvents_OnDragPointToolEndDragEventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolEndDragEventHandler>(ref aq,f,e)!=(object)e);
+            }
+            remove {
+                ITChartEvents_OnDragPointToolEndDragEventHandler e,f;
+                do {
+                    e=aq;
+                    f=((ITChartEvents_OnDragPointToolEndDragEventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolEndDragEventHandler>(ref aq,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field ar.
+        /// </summary>
+        public event ITChartEvents_OnScrollPagerScrollEventHandler OnScrollPagerScroll {
+            add {
+                ITChartEvents_OnScrollPagerScrollEventHandler e,f;
+                do {
+                    e=ar;
+                    f=((ITChartEvents_OnScrollPagerScrollEventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnScrollPagerScrollEventHandler>(ref ar,f,e)!=(object)e);
+            }
+            remove {
+                ITChartEvents_OnScrollPagerScrollEventHandler e,f;
+                do {
+                    e=ar;
+                    f=((ITChartEvents_OnScrollPagerScrollEventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnScrollPagerScrollEventHandler>(ref ar,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field at. The drawing-stage events after-draw, before-draw-series and
+        /// before-draw-axes each have their own field: at, au and av.
+        /// </summary>
+        public event System.EventHandler OnAfterDraw {
+            add {
+                System.EventHandler e,f;
+                do {
+                    e=at;
+                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref at,f,e)!=(object)e);
+            }
+            remove {
+                System.EventHandler e,f;
+                do {
+                    e=at;
+                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref at,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field au.
+        /// </summary>
+        public event System.EventHandler OnBeforeDrawSeries {
+            add {
+                System.EventHandler e,f;
+                do {
+                    e=au;
+                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref au,f,e)!=(object)e);
+            }
+            remove {
+                System.EventHandler e,f;
+                do {
+                    e=au;
+                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref au,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field av.
+        /// </summary>
+        public event System.EventHandler OnBeforeDrawAxes {
+            add {
+                System.EventHandler e,f;
+                do {
+                    e=av;
+                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref av,f,e)!=(object)e);
+            }
+            remove {
+                System.EventHandler e,f;
+                do {
+                    e=av;
+                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref av,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field aw. This event hides nothing from the base class by name alone; it is an
+        /// additional event whose name starts with On.
+        /// </summary>
+        public event System.EventHandler OnClick {
+            add {
+                System.EventHandler e,f;
+                do {
+                    e=aw;
+                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref aw,f,e)!=(object)e);
+            }
+            remove {
+                System.EventHandler e,f;
+                do {
+                    e=aw;
+                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref aw,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field ax, one of the click events for axis, background, legend and series on
+        /// ax through ba.
+        /// </summary>
+        public event ITChartEvents_OnClickAxisEventHandler OnClickAxis {
+            add {
+                ITChartEvents_OnClickAxisEventHandler e,f;
+                do {
+                    e=ax;
+                    f=((ITChartEvents_OnClickAxisEventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickAxisEventHandler>(ref ax,f,e)!=(object)e);
+            }
+            remove {
+                ITChartEvents_OnClickAxisEventHandler e,f;
+                do {
+                    e=ax;
+                    f=((ITChartEvents_OnClickAxisEventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickAxisEventHandler>(ref ax,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field ay.
+        /// </summary>
+        public event ITChartEvents_OnClickBackgroundEventHandler OnClickBackground {
+            add {
+                ITChartEvents_OnClickBackgroundEventHandler e,f;
+                do {
+                    e=ay;
+                    f=((ITChartEvents_OnClickBackgroundEventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickBackgroundEventHandler>(ref ay,f,e)!=(object)e);
+            }
+            remove {
+                ITChartEvents_OnClickBackgroundEventHandler e,f;
+                do {
+                    e=ay;
+                    f=((ITChartEvents_OnClickBackgroundEventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickBackgroundEventHandler>(ref ay,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field az.
+        /// </summary>
+        public event ITChartEvents_OnClickLegendEventHandler OnClickLegend {
+            add {
+                ITChartEvents_OnClickLegendEventHandler e,f;
+                do {
+                    e=az;
+                    f=((ITChartEvents_OnClickLegendEventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickLegendEventHandler>(ref az,f,e)!=(object)e);
+            }
+            remove {
+                ITChartEvents_OnClickLegendEventHandler e,f;
+                do {
+                    e=az;
+                    f=((ITChartEvents_OnClickLegendEventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickLegendEventHandler>(ref az,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field ba.
+        /// </summary>
+        public event ITChartEvents_OnClickSeriesEventHandler OnClickSeries {
+            add {
+                ITChartEvents_OnClickSeriesEventHandler e,f;
+                do {
+                    e=ba;
+                    f=((ITChartEvents_OnClickSeriesEventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickSeriesEventHandler>(ref ba,f,e)!=(object)e);
+            }
+            remove {
+                ITChartEvents_OnClickSeriesEventHandler e,f;
+                do {
+                    e=ba;
+                    f=((ITChartEvents_OnClickSeriesEventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickSeriesEventHandler>(ref ba,f,e)!=(object)e);
+            }
+        }
+        
+        /// <summary>
+        /// Backed by field bb. Double clicks get their own list, separate from the single click
+        /// event on aw.
+        /// </summary>
+        public event System.EventHandler OnDblClick {
+            add {
+                System.EventHandler e,f;
+                do {
+                    e=bb;
+                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref bb,f,e)!=(object)e);
+            }
+            remove {
+                System.EventHandler e,f;
+                do {
+                    e=bb;
+                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                }
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref bb,f,e)!=(object)e);
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591
