@@ -17,6 +17,4 @@ namespace DevExpress.XtraLayout.Customization { class Placeholder_DevExpress_Xtr
 namespace DevExpress.XtraTreeList { class Placeholder_DevExpress_XtraTreeList {} }
 namespace DevExpress.XtraTreeList.Columns { class Placeholder_DevExpress_XtraTreeList_Columns {} }
 namespace DevExpress.XtraTreeList.Nodes { class Placeholder_DevExpress_XtraTreeList_Nodes {} }
-namespace DevExpress.XtraVerticalGrid.Events { class Placeholder_DevExpress_XtraVerticalGrid_Events {} }
 namespace DevExpress.XtraVerticalGrid.Rows { class Placeholder_DevExpress_XtraVerticalGrid_Rows {} }
-namespace DevExpress.XtraVerticalGrid.ViewInfo { class Placeholder_DevExpress_XtraVerticalGrid_ViewInfo {} }
