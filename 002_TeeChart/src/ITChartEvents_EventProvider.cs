@@ -25,6 +25,45 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 	private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
 	/// <summary>
+	/// Made from the control's object, which is the container of its connection points. Nothing
+	/// is advised until the first add.
+	/// </summary>
+	public ITChartEvents_EventProvider(object pointContainer)
+	{
+		this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pointContainer;
+	}
+
+	/// <summary>
+	/// Unadvises every sink still advised and releases the connection point, as the removal of
+	/// the last handler does.
+	/// </summary>
+	public void Dispose()
+	{
+		bool lockTaken = false;
+		try
+		{
+			Monitor.Enter(this, ref lockTaken);
+			if (this.m_ConnectionPoint != null)
+			{
+				foreach (ITChartEvents_SinkHelper iTChartEvents_SinkHelper in this.m_aEventSinkHelpers)
+				{
+					this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+				}
+				Marshal.ReleaseComObject(this.m_ConnectionPoint);
+				this.m_ConnectionPoint = null;
+				this.m_aEventSinkHelpers = null;
+			}
+		}
+		finally
+		{
+			if (lockTaken)
+			{
+				Monitor.Exit(this);
+			}
+		}
+	}
+
+	/// <summary>
 	/// Finds the control's event connection point and starts an empty helper list. Every add calls
 	/// this under the provider lock whenever the connection point is null.
 	/// </summary>

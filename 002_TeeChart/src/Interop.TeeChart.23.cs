@@ -140,7 +140,7 @@ namespace TeeChart
     /// decimal ids mix freely: 0x1f is 31 and matches Draw's 31 above.
     /// </summary>
     [ComImport, Guid("CC0427C7-2124-4770-8847-F9EF4C50CDC2"), ComSourceInterfaces("TeeChart.ITChartEvents\0\0"), TypeLibType(34), ClassInterface(ClassInterfaceType.None)]
-    public class TChartClass : ITChart, TChart, ITChartEvents_Event
+    public partial class TChartClass : ITChart, TChart, ITChartEvents_Event
     {
         // Methods
         [DispId(-552)]

@@ -1151,5 +1151,47 @@ namespace TeeChart {
                 }
             }
         }
+
+        /// <summary>
+        /// Unsubscribes one registration of the handler from the animate-clear event, as the
+        /// other removes do.
+        /// </summary>
+        public void remove_OnAnimateClear(TeeChart.ITChartEvents_OnAnimateClearEventHandler handler) {
+            int count;
+            int index;
+            TeeChart.ITChartEvents_SinkHelper helper;
+            bool lockTaken = false;
+            try {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ((this.m_aEventSinkHelpers != null)) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if ((0 < count)) {
+                        do {
+                            helper = ((TeeChart.ITChartEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            if (((helper.m_OnAnimateClearDelegate != null) 
+                                        && helper.m_OnAnimateClearDelegate.Equals(handler))) {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if ((count > 1)) {
+                                    break;
+                                }
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                                break;
+                            }
+                            index = (index + 1);
+                        }
+                        while ((index < count));
+                    }
+                }
+            }
+            finally {
+                if (lockTaken) {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
     }
 }
