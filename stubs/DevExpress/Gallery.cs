@@ -14,11 +14,6 @@ namespace DevExpress.XtraBars.Ribbon.Gallery
     public enum ItemCheckMode { None, SingleCheck, Multiple }
 }
 
-namespace DevExpress.Utils.Drawing
-{
-    public enum ImageLayoutMode { ZoomInside }
-}
-
 namespace DevExpress.XtraBars.Ribbon
 {
     public enum GallerySizeMode { None, Both }
