@@ -72,9 +72,9 @@ static class Keyboard
         }
     }
 
-    static void Send(Control target, int msg, int wParam)
+    public static void Send(Control target, int msg, int wParam, int lParam = 0)
     {
-        var m = Message.Create(target.Handle, msg, (IntPtr)wParam, IntPtr.Zero);
+        var m = Message.Create(target.Handle, msg, (IntPtr)wParam, (IntPtr)lParam);
         if (target.PreProcessMessage(ref m)) return;
         typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { m });
     }
