@@ -160,6 +160,7 @@ namespace Valralio.Shared
 
                 this.parentform.KeyDown += Parentform_KeyDown;
                 this.parentform.Shown += EditListForm_Shown;
+                this.parentform.FormClosing += EditListForm_FormClosing;
             }
         }
 
@@ -564,6 +565,8 @@ namespace Valralio.Shared
                 this.parentform.KeyDown += Parentform_KeyDown;
                 this.parentform.Shown -= EditListForm_Shown;
                 this.parentform.Shown += EditListForm_Shown;
+                this.parentform.FormClosing -= EditListForm_FormClosing;
+                this.parentform.FormClosing += EditListForm_FormClosing;
             }
         }
 
@@ -1038,6 +1041,22 @@ namespace Valralio.Shared
                         this.parentform.Close();
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// Escape first clears the typed filter text. With nothing typed it closes the parent form.
+        /// </summary>
+        private void OnEscape()
+        {
+            if (searchtxt.Length > 0)
+            {
+                searchtxt = "";
+                Filter_Data();
+            }
+            else
+            {
+                this.parentform.Close();
             }
         }
 
