@@ -84,7 +84,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         private int focusedRowHandle;
         private GridColumn focusedColumn;
         private int topRowIndex;
-        private int lockUpdate;
         private BaseEdit activeEditor;
         private int editRowHandle;
         private GridColumn editColumn;
@@ -198,7 +197,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (groups[g].Expanded) displayRows.AddRange(groups[g].Rows);
             }
             if (focusedRowHandle >= dataRows.Count) focusedRowHandle = dataRows.Count - 1;
-            if (focusedRowHandle < 0 && -focusedRowHandle > groups.Count) focusedRowHandle = dataRows.Count > 0 ? 0 : GridControl.InvalidRowHandle;
+            if (focusedRowHandle < 0 && !IsGroupHandle(focusedRowHandle)) focusedRowHandle = dataRows.Count > 0 ? 0 : GridControl.InvalidRowHandle;
             TopRowIndex = topRowIndex;
             Invalidate();
         }
@@ -259,13 +258,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public bool IsFilterRow(int rowHandle) => rowHandle == GridControl.AutoFilterRowHandle;
 
-        public void BeginUpdate() => lockUpdate++;
-
-        public void EndUpdate()
-        {
-            if (lockUpdate > 0) lockUpdate--;
-            Invalidate();
-        }
+        public void BeginUpdate() => GridControl?.BeginUpdate();
+        public void EndUpdate() => GridControl?.EndUpdate();
         #endregion
 
         #region focus and selection
@@ -276,7 +270,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 int h = value;
                 if (h >= dataRows.Count) h = dataRows.Count - 1;
-                if (h < 0 && -h > groups.Count) h = dataRows.Count > 0 && value >= 0 ? 0 : GridControl.InvalidRowHandle;
+                if (h < 0 && !IsGroupHandle(h)) h = dataRows.Count > 0 && value >= 0 ? 0 : GridControl.InvalidRowHandle;
                 focusedRowHandle = h;
                 MakeRowVisible(h);
                 Invalidate();
@@ -331,9 +325,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         #endregion
 
         #region groups
+        private bool IsGroupHandle(int rowHandle) => rowHandle < 0 && rowHandle >= -groups.Count;
+
         private Group GroupOf(int rowHandle)
         {
-            if (rowHandle < 0) return -rowHandle <= groups.Count ? groups[-rowHandle - 1] : null;
+            if (rowHandle < 0) return IsGroupHandle(rowHandle) ? groups[-rowHandle - 1] : null;
             return groups.FirstOrDefault(g => g.Rows.Contains(rowHandle));
         }
 

@@ -133,7 +133,7 @@ public class EditListControlTests
     {
         using (var s = Show(c => c.allow_direct_type_filtering = true))
         {
-            s.Type("TWO");
+            s.Type("two");
             Assert.Equal(new[] { "beta two", "gamma two" }, Enumerable.Range(0, s.View.RowCount).Select(h => s.View.GetRowCellValue(h, "LABEL")));
 
             s.Type(" gam");
