@@ -88,7 +88,8 @@ namespace DevExpress.XtraGrid.Columns
             Font font = View.GetRowFont();
             for (int h = 0; h < View.RowCount; h++)
             {
-                w = Math.Max(w, TextRenderer.MeasureText(View.GetRowCellDisplayText(h, this), font).Width);
+                int swatch = View.GetRowCellValue(h, this) is Color ? View.RowHeight : 0;
+                w = Math.Max(w, TextRenderer.MeasureText(View.GetRowCellDisplayText(h, this), font).Width + swatch);
             }
             return w + 2 * GridView.CellTextPadding;
         }

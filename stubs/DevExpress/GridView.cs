@@ -396,10 +396,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal Font GetRowFont() => FontOf(Appearance.Row);
         internal Font GetHeaderFont() => FontOf(Appearance.HeaderPanel);
 
+        private readonly Dictionary<Tuple<FontFamily, float, FontStyle>, Font> fonts = new Dictionary<Tuple<FontFamily, float, FontStyle>, Font>();
+
         private Font FontOf(AppearanceObject a)
         {
             Font f = GridControl?.Font ?? Control.DefaultFont;
-            return new Font(f.FontFamily, Math.Max(1f, f.Size + a.FontSizeDelta), f.Style | a.FontStyleDelta);
+            var key = Tuple.Create(f.FontFamily, Math.Max(1f, f.Size + a.FontSizeDelta), f.Style | a.FontStyleDelta);
+            if (!fonts.TryGetValue(key, out Font font)) fonts[key] = font = new Font(key.Item1, key.Item2, key.Item3);
+            return font;
         }
 
         internal int IndicatorWidth => OptionsView.ShowIndicator ? 20 : 0;
