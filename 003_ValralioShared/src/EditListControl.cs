@@ -160,6 +160,7 @@ namespace Valralio.Shared
 
                 this.parentform.KeyDown += Parentform_KeyDown;
                 this.parentform.Shown += EditListForm_Shown;
+                this.parentform.FormClosing += EditListForm_FormClosing;
             }
         }
 
@@ -564,6 +565,8 @@ namespace Valralio.Shared
                 this.parentform.KeyDown += Parentform_KeyDown;
                 this.parentform.Shown -= EditListForm_Shown;
                 this.parentform.Shown += EditListForm_Shown;
+                this.parentform.FormClosing -= EditListForm_FormClosing;
+                this.parentform.FormClosing += EditListForm_FormClosing;
             }
         }
 
@@ -1039,6 +1042,14 @@ namespace Valralio.Shared
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Escape closes the parent form, as it does in the other editors.
+        /// </summary>
+        private void OnEscape()
+        {
+            this.parentform.Close();
         }
 
         private void OnBack()
