@@ -13,7 +13,7 @@ namespace AxTeeChart {
             add {
                 // Snapshot of the current handler list. It is null while nothing is subscribed,
                 // and Delegate.Combine treats null as an empty list.
-                ITChartEvents_OnDragDropEventHandler delegate2 = this.bc;
+                ITChartEvents_OnDragDropEventHandler delegate2 = this.onDragDrop;
                 ITChartEvents_OnDragDropEventHandler comparand;
                 do { 
                     // This attempt builds its new list from comparand alone. If the field no
@@ -33,7 +33,7 @@ namespace AxTeeChart {
                     // itself. With delegate value equality, a list that another thread rebuilt to
                     // the same contents would look unchanged, the loop would exit, and this
                     // handler would be silently dropped.
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDragDropEventHandler>(ref this.bc, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDragDropEventHandler>(ref this.onDragDrop, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -41,7 +41,7 @@ namespace AxTeeChart {
             remove {
                 // Removing from a null list yields null, so unsubscribing when nothing is
                 // subscribed changes nothing.
-                ITChartEvents_OnDragDropEventHandler delegate2 = this.bc;
+                ITChartEvents_OnDragDropEventHandler delegate2 = this.onDragDrop;
                 ITChartEvents_OnDragDropEventHandler comparand;
                 do { 
                     comparand = delegate2;
@@ -52,7 +52,7 @@ namespace AxTeeChart {
                     ITChartEvents_OnDragDropEventHandler handler3 = (ITChartEvents_OnDragDropEventHandler) Delegate.Remove(comparand, value);
                     // The loop ends only once this thread's own swap has landed. A concurrent add
                     // is never undone by this remove.
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDragDropEventHandler>(ref this.bc, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDragDropEventHandler>(ref this.onDragDrop, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -64,22 +64,22 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnDragOverEventHandler OnDragOver {
             add {
-                ITChartEvents_OnDragOverEventHandler delegate2 = this.bd;
+                ITChartEvents_OnDragOverEventHandler delegate2 = this.onDragOver;
                 ITChartEvents_OnDragOverEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnDragOverEventHandler handler3 = (ITChartEvents_OnDragOverEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDragOverEventHandler>(ref this.bd, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDragOverEventHandler>(ref this.onDragOver, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                ITChartEvents_OnDragOverEventHandler delegate2 = this.bd;
+                ITChartEvents_OnDragOverEventHandler delegate2 = this.onDragOver;
                 ITChartEvents_OnDragOverEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnDragOverEventHandler handler3 = (ITChartEvents_OnDragOverEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDragOverEventHandler>(ref this.bd, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDragOverEventHandler>(ref this.onDragOver, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -91,22 +91,22 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnEndDragEventHandler OnEndDrag {
             add {
-                ITChartEvents_OnEndDragEventHandler delegate2 = this.be;
+                ITChartEvents_OnEndDragEventHandler delegate2 = this.onEndDrag;
                 ITChartEvents_OnEndDragEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnEndDragEventHandler handler3 = (ITChartEvents_OnEndDragEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnEndDragEventHandler>(ref this.be, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnEndDragEventHandler>(ref this.onEndDrag, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                ITChartEvents_OnEndDragEventHandler delegate2 = this.be;
+                ITChartEvents_OnEndDragEventHandler delegate2 = this.onEndDrag;
                 ITChartEvents_OnEndDragEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnEndDragEventHandler handler3 = (ITChartEvents_OnEndDragEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnEndDragEventHandler>(ref this.be, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnEndDragEventHandler>(ref this.onEndDrag, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -118,22 +118,22 @@ namespace AxTeeChart {
         /// </summary>
         public event EventHandler OnEnter {
             add {
-                EventHandler delegate2 = this.bf;
+                EventHandler delegate2 = this.notifyHandler25;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bf, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler25, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.bf;
+                EventHandler delegate2 = this.notifyHandler25;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bf, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler25, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -145,22 +145,22 @@ namespace AxTeeChart {
         /// </summary>
         public event EventHandler OnExit {
             add {
-                EventHandler delegate2 = this.bg;
+                EventHandler delegate2 = this.notifyHandler26;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bg, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler26, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.bg;
+                EventHandler delegate2 = this.notifyHandler26;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bg, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler26, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -172,22 +172,22 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnGetAxisLabelEventHandler OnGetAxisLabel {
             add {
-                ITChartEvents_OnGetAxisLabelEventHandler delegate2 = this.bh;
+                ITChartEvents_OnGetAxisLabelEventHandler delegate2 = this.onGetAxisLabel;
                 ITChartEvents_OnGetAxisLabelEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnGetAxisLabelEventHandler handler3 = (ITChartEvents_OnGetAxisLabelEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetAxisLabelEventHandler>(ref this.bh, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetAxisLabelEventHandler>(ref this.onGetAxisLabel, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                ITChartEvents_OnGetAxisLabelEventHandler delegate2 = this.bh;
+                ITChartEvents_OnGetAxisLabelEventHandler delegate2 = this.onGetAxisLabel;
                 ITChartEvents_OnGetAxisLabelEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnGetAxisLabelEventHandler handler3 = (ITChartEvents_OnGetAxisLabelEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetAxisLabelEventHandler>(ref this.bh, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetAxisLabelEventHandler>(ref this.onGetAxisLabel, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -199,22 +199,22 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnGetLegendRectEventHandler OnGetLegendRect {
             add {
-                ITChartEvents_OnGetLegendRectEventHandler delegate2 = this.bi;
+                ITChartEvents_OnGetLegendRectEventHandler delegate2 = this.onGetLegendRect;
                 ITChartEvents_OnGetLegendRectEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnGetLegendRectEventHandler handler3 = (ITChartEvents_OnGetLegendRectEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendRectEventHandler>(ref this.bi, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendRectEventHandler>(ref this.onGetLegendRect, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                ITChartEvents_OnGetLegendRectEventHandler delegate2 = this.bi;
+                ITChartEvents_OnGetLegendRectEventHandler delegate2 = this.onGetLegendRect;
                 ITChartEvents_OnGetLegendRectEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnGetLegendRectEventHandler handler3 = (ITChartEvents_OnGetLegendRectEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendRectEventHandler>(ref this.bi, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendRectEventHandler>(ref this.onGetLegendRect, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -226,22 +226,22 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnGetNextAxisLabelEventHandler OnGetNextAxisLabel {
             add {
-                ITChartEvents_OnGetNextAxisLabelEventHandler delegate2 = this.bj;
+                ITChartEvents_OnGetNextAxisLabelEventHandler delegate2 = this.onGetNextAxisLabel;
                 ITChartEvents_OnGetNextAxisLabelEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnGetNextAxisLabelEventHandler handler3 = (ITChartEvents_OnGetNextAxisLabelEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetNextAxisLabelEventHandler>(ref this.bj, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetNextAxisLabelEventHandler>(ref this.onGetNextAxisLabel, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                ITChartEvents_OnGetNextAxisLabelEventHandler delegate2 = this.bj;
+                ITChartEvents_OnGetNextAxisLabelEventHandler delegate2 = this.onGetNextAxisLabel;
                 ITChartEvents_OnGetNextAxisLabelEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnGetNextAxisLabelEventHandler handler3 = (ITChartEvents_OnGetNextAxisLabelEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetNextAxisLabelEventHandler>(ref this.bj, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetNextAxisLabelEventHandler>(ref this.onGetNextAxisLabel, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -253,22 +253,22 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnMouseDownEventHandler OnMouseDown {
             add {
-                ITChartEvents_OnMouseDownEventHandler delegate2 = this.bk;
+                ITChartEvents_OnMouseDownEventHandler delegate2 = this.onMouseDown;
                 ITChartEvents_OnMouseDownEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnMouseDownEventHandler handler3 = (ITChartEvents_OnMouseDownEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseDownEventHandler>(ref this.bk, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseDownEventHandler>(ref this.onMouseDown, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                ITChartEvents_OnMouseDownEventHandler delegate2 = this.bk;
+                ITChartEvents_OnMouseDownEventHandler delegate2 = this.onMouseDown;
                 ITChartEvents_OnMouseDownEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnMouseDownEventHandler handler3 = (ITChartEvents_OnMouseDownEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseDownEventHandler>(ref this.bk, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseDownEventHandler>(ref this.onMouseDown, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -279,22 +279,22 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnMouseMoveEventHandler OnMouseMove {
             add {
-                ITChartEvents_OnMouseMoveEventHandler delegate2 = this.bl;
+                ITChartEvents_OnMouseMoveEventHandler delegate2 = this.onMouseMove;
                 ITChartEvents_OnMouseMoveEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnMouseMoveEventHandler handler3 = (ITChartEvents_OnMouseMoveEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseMoveEventHandler>(ref this.bl, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseMoveEventHandler>(ref this.onMouseMove, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                ITChartEvents_OnMouseMoveEventHandler delegate2 = this.bl;
+                ITChartEvents_OnMouseMoveEventHandler delegate2 = this.onMouseMove;
                 ITChartEvents_OnMouseMoveEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnMouseMoveEventHandler handler3 = (ITChartEvents_OnMouseMoveEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseMoveEventHandler>(ref this.bl, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseMoveEventHandler>(ref this.onMouseMove, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -306,22 +306,22 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnMouseUpEventHandler OnMouseUp {
             add {
-                ITChartEvents_OnMouseUpEventHandler delegate2 = this.bm;
+                ITChartEvents_OnMouseUpEventHandler delegate2 = this.onMouseUp;
                 ITChartEvents_OnMouseUpEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnMouseUpEventHandler handler3 = (ITChartEvents_OnMouseUpEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseUpEventHandler>(ref this.bm, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseUpEventHandler>(ref this.onMouseUp, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                ITChartEvents_OnMouseUpEventHandler delegate2 = this.bm;
+                ITChartEvents_OnMouseUpEventHandler delegate2 = this.onMouseUp;
                 ITChartEvents_OnMouseUpEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnMouseUpEventHandler handler3 = (ITChartEvents_OnMouseUpEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseUpEventHandler>(ref this.bm, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseUpEventHandler>(ref this.onMouseUp, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -333,22 +333,22 @@ namespace AxTeeChart {
         /// </summary>
         public event EventHandler OnPageChange {
             add {
-                EventHandler delegate2 = this.bn;
+                EventHandler delegate2 = this.notifyHandler27;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bn, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler27, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.bn;
+                EventHandler delegate2 = this.notifyHandler27;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bn, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler27, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -360,22 +360,22 @@ namespace AxTeeChart {
         /// </summary>
         public event EventHandler OnResize {
             add {
-                EventHandler delegate2 = this.bo;
+                EventHandler delegate2 = this.notifyHandler28;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bo, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler28, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.bo;
+                EventHandler delegate2 = this.notifyHandler28;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bo, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler28, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -387,22 +387,22 @@ namespace AxTeeChart {
         /// </summary>
         public event EventHandler OnScroll {
             add {
-                EventHandler delegate2 = this.bp;
+                EventHandler delegate2 = this.notifyHandler29;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bp, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler29, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.bp;
+                EventHandler delegate2 = this.notifyHandler29;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bp, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler29, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -414,22 +414,22 @@ namespace AxTeeChart {
         /// </summary>
         public event EventHandler OnStartDrag {
             add {
-                EventHandler delegate2 = this.bq;
+                EventHandler delegate2 = this.notifyHandler30;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bq, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler30, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.bq;
+                EventHandler delegate2 = this.notifyHandler30;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bq, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler30, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -440,22 +440,22 @@ namespace AxTeeChart {
         /// </summary>
         public event EventHandler OnUndoZoom {
             add {
-                EventHandler delegate2 = this.br;
+                EventHandler delegate2 = this.notifyHandler31;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.br, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler31, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.br;
+                EventHandler delegate2 = this.notifyHandler31;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.br, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler31, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -466,22 +466,22 @@ namespace AxTeeChart {
         /// </summary>
         public event EventHandler OnZoom {
             add {
-                EventHandler delegate2 = this.bs;
+                EventHandler delegate2 = this.notifyHandler32;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bs, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler32, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.bs;
+                EventHandler delegate2 = this.notifyHandler32;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bs, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler32, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -493,22 +493,22 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnAllowScrollEventHandler OnAllowScroll {
             add {
-                ITChartEvents_OnAllowScrollEventHandler delegate2 = this.bt;
+                ITChartEvents_OnAllowScrollEventHandler delegate2 = this.onAllowScroll;
                 ITChartEvents_OnAllowScrollEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnAllowScrollEventHandler handler3 = (ITChartEvents_OnAllowScrollEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnAllowScrollEventHandler>(ref this.bt, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnAllowScrollEventHandler>(ref this.onAllowScroll, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                ITChartEvents_OnAllowScrollEventHandler delegate2 = this.bt;
+                ITChartEvents_OnAllowScrollEventHandler delegate2 = this.onAllowScroll;
                 ITChartEvents_OnAllowScrollEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnAllowScrollEventHandler handler3 = (ITChartEvents_OnAllowScrollEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnAllowScrollEventHandler>(ref this.bt, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnAllowScrollEventHandler>(ref this.onAllowScroll, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -520,22 +520,22 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnGetLegendPosEventHandler OnGetLegendPos {
             add {
-                ITChartEvents_OnGetLegendPosEventHandler delegate2 = this.bu;
+                ITChartEvents_OnGetLegendPosEventHandler delegate2 = this.onGetLegendPos;
                 ITChartEvents_OnGetLegendPosEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnGetLegendPosEventHandler handler3 = (ITChartEvents_OnGetLegendPosEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendPosEventHandler>(ref this.bu, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendPosEventHandler>(ref this.onGetLegendPos, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                ITChartEvents_OnGetLegendPosEventHandler delegate2 = this.bu;
+                ITChartEvents_OnGetLegendPosEventHandler delegate2 = this.onGetLegendPos;
                 ITChartEvents_OnGetLegendPosEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnGetLegendPosEventHandler handler3 = (ITChartEvents_OnGetLegendPosEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendPosEventHandler>(ref this.bu, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendPosEventHandler>(ref this.onGetLegendPos, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -547,22 +547,22 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnGetLegendTextEventHandler OnGetLegendText {
             add {
-                ITChartEvents_OnGetLegendTextEventHandler delegate2 = this.bv;
+                ITChartEvents_OnGetLegendTextEventHandler delegate2 = this.onGetLegendText;
                 ITChartEvents_OnGetLegendTextEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnGetLegendTextEventHandler handler3 = (ITChartEvents_OnGetLegendTextEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendTextEventHandler>(ref this.bv, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendTextEventHandler>(ref this.onGetLegendText, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                ITChartEvents_OnGetLegendTextEventHandler delegate2 = this.bv;
+                ITChartEvents_OnGetLegendTextEventHandler delegate2 = this.onGetLegendText;
                 ITChartEvents_OnGetLegendTextEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnGetLegendTextEventHandler handler3 = (ITChartEvents_OnGetLegendTextEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendTextEventHandler>(ref this.bv, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendTextEventHandler>(ref this.onGetLegendText, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -574,22 +574,22 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnDatabaseRecordEventHandler OnDatabaseRecord {
             add {
-                ITChartEvents_OnDatabaseRecordEventHandler delegate2 = this.bw;
+                ITChartEvents_OnDatabaseRecordEventHandler delegate2 = this.onDatabaseRecord;
                 ITChartEvents_OnDatabaseRecordEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnDatabaseRecordEventHandler handler3 = (ITChartEvents_OnDatabaseRecordEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDatabaseRecordEventHandler>(ref this.bw, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDatabaseRecordEventHandler>(ref this.onDatabaseRecord, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                ITChartEvents_OnDatabaseRecordEventHandler delegate2 = this.bw;
+                ITChartEvents_OnDatabaseRecordEventHandler delegate2 = this.onDatabaseRecord;
                 ITChartEvents_OnDatabaseRecordEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnDatabaseRecordEventHandler handler3 = (ITChartEvents_OnDatabaseRecordEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDatabaseRecordEventHandler>(ref this.bw, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDatabaseRecordEventHandler>(ref this.onDatabaseRecord, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -601,22 +601,22 @@ namespace AxTeeChart {
         /// </summary>
         public event EventHandler OnTimer {
             add {
-                EventHandler delegate2 = this.bx;
+                EventHandler delegate2 = this.notifyHandler33;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bx, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler33, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.bx;
+                EventHandler delegate2 = this.notifyHandler33;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.bx, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler33, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -627,22 +627,22 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnGetSeriesMarkEventHandler OnGetSeriesMark {
             add {
-                ITChartEvents_OnGetSeriesMarkEventHandler delegate2 = this.bz;
+                ITChartEvents_OnGetSeriesMarkEventHandler delegate2 = this.onGetSeriesMark;
                 ITChartEvents_OnGetSeriesMarkEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnGetSeriesMarkEventHandler handler3 = (ITChartEvents_OnGetSeriesMarkEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesMarkEventHandler>(ref this.bz, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesMarkEventHandler>(ref this.onGetSeriesMark, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                ITChartEvents_OnGetSeriesMarkEventHandler delegate2 = this.bz;
+                ITChartEvents_OnGetSeriesMarkEventHandler delegate2 = this.onGetSeriesMark;
                 ITChartEvents_OnGetSeriesMarkEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnGetSeriesMarkEventHandler handler3 = (ITChartEvents_OnGetSeriesMarkEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesMarkEventHandler>(ref this.bz, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesMarkEventHandler>(ref this.onGetSeriesMark, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -653,22 +653,22 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnGetSeriesPointerStyleEventHandler OnGetSeriesPointerStyle {
             add {
-                ITChartEvents_OnGetSeriesPointerStyleEventHandler delegate2 = this.ca;
+                ITChartEvents_OnGetSeriesPointerStyleEventHandler delegate2 = this.onGetSeriesPointerStyle;
                 ITChartEvents_OnGetSeriesPointerStyleEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnGetSeriesPointerStyleEventHandler handler3 = (ITChartEvents_OnGetSeriesPointerStyleEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesPointerStyleEventHandler>(ref this.ca, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesPointerStyleEventHandler>(ref this.onGetSeriesPointerStyle, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                ITChartEvents_OnGetSeriesPointerStyleEventHandler delegate2 = this.ca;
+                ITChartEvents_OnGetSeriesPointerStyleEventHandler delegate2 = this.onGetSeriesPointerStyle;
                 ITChartEvents_OnGetSeriesPointerStyleEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnGetSeriesPointerStyleEventHandler handler3 = (ITChartEvents_OnGetSeriesPointerStyleEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesPointerStyleEventHandler>(ref this.ca, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesPointerStyleEventHandler>(ref this.onGetSeriesPointerStyle, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -679,22 +679,22 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnGetSeriesContourLevelEventHandler OnGetSeriesContourLevel {
             add {
-                ITChartEvents_OnGetSeriesContourLevelEventHandler delegate2 = this.cb;
+                ITChartEvents_OnGetSeriesContourLevelEventHandler delegate2 = this.onGetSeriesContourLevel;
                 ITChartEvents_OnGetSeriesContourLevelEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnGetSeriesContourLevelEventHandler handler3 = (ITChartEvents_OnGetSeriesContourLevelEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesContourLevelEventHandler>(ref this.cb, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesContourLevelEventHandler>(ref this.onGetSeriesContourLevel, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                ITChartEvents_OnGetSeriesContourLevelEventHandler delegate2 = this.cb;
+                ITChartEvents_OnGetSeriesContourLevelEventHandler delegate2 = this.onGetSeriesContourLevel;
                 ITChartEvents_OnGetSeriesContourLevelEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnGetSeriesContourLevelEventHandler handler3 = (ITChartEvents_OnGetSeriesContourLevelEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesContourLevelEventHandler>(ref this.cb, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesContourLevelEventHandler>(ref this.onGetSeriesContourLevel, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -706,22 +706,22 @@ namespace AxTeeChart {
         /// </summary>
         public event EventHandler OnBeforeDrawChart {
             add {
-                EventHandler delegate2 = this.cc;
+                EventHandler delegate2 = this.notifyHandler34;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.cc, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler34, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.cc;
+                EventHandler delegate2 = this.notifyHandler34;
                 EventHandler comparand;
                 do { 
                     comparand = delegate2;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.cc, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler34, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -732,22 +732,22 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnSeriesBeforeDrawValuesEventHandler OnSeriesBeforeDrawValues {
             add {
-                ITChartEvents_OnSeriesBeforeDrawValuesEventHandler delegate2 = this.cd;
+                ITChartEvents_OnSeriesBeforeDrawValuesEventHandler delegate2 = this.onSeriesBeforeDrawValues;
                 ITChartEvents_OnSeriesBeforeDrawValuesEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnSeriesBeforeDrawValuesEventHandler handler3 = (ITChartEvents_OnSeriesBeforeDrawValuesEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnSeriesBeforeDrawValuesEventHandler>(ref this.cd, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnSeriesBeforeDrawValuesEventHandler>(ref this.onSeriesBeforeDrawValues, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                ITChartEvents_OnSeriesBeforeDrawValuesEventHandler delegate2 = this.cd;
+                ITChartEvents_OnSeriesBeforeDrawValuesEventHandler delegate2 = this.onSeriesBeforeDrawValues;
                 ITChartEvents_OnSeriesBeforeDrawValuesEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnSeriesBeforeDrawValuesEventHandler handler3 = (ITChartEvents_OnSeriesBeforeDrawValuesEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnSeriesBeforeDrawValuesEventHandler>(ref this.cd, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnSeriesBeforeDrawValuesEventHandler>(ref this.onSeriesBeforeDrawValues, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -759,22 +759,22 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnSeriesAfterDrawValuesEventHandler OnSeriesAfterDrawValues {
             add {
-                ITChartEvents_OnSeriesAfterDrawValuesEventHandler delegate2 = this.ce;
+                ITChartEvents_OnSeriesAfterDrawValuesEventHandler delegate2 = this.onSeriesAfterDrawValues;
                 ITChartEvents_OnSeriesAfterDrawValuesEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnSeriesAfterDrawValuesEventHandler handler3 = (ITChartEvents_OnSeriesAfterDrawValuesEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnSeriesAfterDrawValuesEventHandler>(ref this.ce, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnSeriesAfterDrawValuesEventHandler>(ref this.onSeriesAfterDrawValues, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                ITChartEvents_OnSeriesAfterDrawValuesEventHandler delegate2 = this.ce;
+                ITChartEvents_OnSeriesAfterDrawValuesEventHandler delegate2 = this.onSeriesAfterDrawValues;
                 ITChartEvents_OnSeriesAfterDrawValuesEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnSeriesAfterDrawValuesEventHandler handler3 = (ITChartEvents_OnSeriesAfterDrawValuesEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnSeriesAfterDrawValuesEventHandler>(ref this.ce, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnSeriesAfterDrawValuesEventHandler>(ref this.onSeriesAfterDrawValues, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
@@ -786,22 +786,22 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnMarkTipToolGetTextEventHandler OnMarkTipToolGetText {
             add {
-                ITChartEvents_OnMarkTipToolGetTextEventHandler delegate2 = this.cf;
+                ITChartEvents_OnMarkTipToolGetTextEventHandler delegate2 = this.onMarkTipToolGetText;
                 ITChartEvents_OnMarkTipToolGetTextEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnMarkTipToolGetTextEventHandler handler3 = (ITChartEvents_OnMarkTipToolGetTextEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMarkTipToolGetTextEventHandler>(ref this.cf, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMarkTipToolGetTextEventHandler>(ref this.onMarkTipToolGetText, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }
             remove {
-                ITChartEvents_OnMarkTipToolGetTextEventHandler delegate2 = this.cf;
+                ITChartEvents_OnMarkTipToolGetTextEventHandler delegate2 = this.onMarkTipToolGetText;
                 ITChartEvents_OnMarkTipToolGetTextEventHandler comparand;
                 do { 
                     comparand = delegate2;
                     ITChartEvents_OnMarkTipToolGetTextEventHandler handler3 = (ITChartEvents_OnMarkTipToolGetTextEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMarkTipToolGetTextEventHandler>(ref this.cf, handler3, comparand);
+                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMarkTipToolGetTextEventHandler>(ref this.onMarkTipToolGetText, handler3, comparand);
                  }
                 while ((object) delegate2 != (object) comparand);
             }

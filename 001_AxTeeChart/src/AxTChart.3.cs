@@ -18,7 +18,7 @@ namespace AxTeeChart
             {
                 // cg is read only once, outside the loop. A retry does not read it again, because
                 // the failed CompareExchange has already returned its current value.
-                ITChartEvents_OnCursorToolChangeEventHandler iTChartEvents_OnCursorToolChangeEventHandler = this.cg;
+                ITChartEvents_OnCursorToolChangeEventHandler iTChartEvents_OnCursorToolChangeEventHandler = this.onCursorToolChange;
                 ITChartEvents_OnCursorToolChangeEventHandler iTChartEvents_OnCursorToolChangeEventHandler2;
                 // The loop ends on reference identity: both sides are cast to object, so the test
                 // asks whether CompareExchange found the exact snapshot object. Delegate == would
@@ -43,7 +43,7 @@ namespace AxTeeChart
                     // changed cg in between, nothing is written and the returned value differs
                     // from the snapshot. The next pass then rebuilds value2 from that returned
                     // value, so neither thread's change is overwritten.
-                    iTChartEvents_OnCursorToolChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCursorToolChangeEventHandler>(ref this.cg, value2, iTChartEvents_OnCursorToolChangeEventHandler2);
+                    iTChartEvents_OnCursorToolChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCursorToolChangeEventHandler>(ref this.onCursorToolChange, value2, iTChartEvents_OnCursorToolChangeEventHandler2);
                 }
                 while ((object)iTChartEvents_OnCursorToolChangeEventHandler != (object)iTChartEvents_OnCursorToolChangeEventHandler2);
             }
@@ -51,7 +51,7 @@ namespace AxTeeChart
             {
                 // As in add, there is a single read before the loop, and retries use the value
                 // returned by CompareExchange.
-                ITChartEvents_OnCursorToolChangeEventHandler iTChartEvents_OnCursorToolChangeEventHandler = this.cg;
+                ITChartEvents_OnCursorToolChangeEventHandler iTChartEvents_OnCursorToolChangeEventHandler = this.onCursorToolChange;
                 ITChartEvents_OnCursorToolChangeEventHandler iTChartEvents_OnCursorToolChangeEventHandler2;
                 // Same exit test as in add: reference identity through the object casts, not
                 // delegate equality.
@@ -69,7 +69,7 @@ namespace AxTeeChart
                     ITChartEvents_OnCursorToolChangeEventHandler value2 = (ITChartEvents_OnCursorToolChangeEventHandler)Delegate.Remove(iTChartEvents_OnCursorToolChangeEventHandler2, value);
                     // Removal uses the same compare-and-retry as add, so a remove racing with an
                     // add on another thread keeps both results.
-                    iTChartEvents_OnCursorToolChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCursorToolChangeEventHandler>(ref this.cg, value2, iTChartEvents_OnCursorToolChangeEventHandler2);
+                    iTChartEvents_OnCursorToolChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCursorToolChangeEventHandler>(ref this.onCursorToolChange, value2, iTChartEvents_OnCursorToolChangeEventHandler2);
                 }
                 while ((object)iTChartEvents_OnCursorToolChangeEventHandler != (object)iTChartEvents_OnCursorToolChangeEventHandler2);
             }
@@ -82,7 +82,7 @@ namespace AxTeeChart
         {
             add
             {
-                EventHandler eventHandler = this.ch;
+                EventHandler eventHandler = this.notifyHandler35;
                 EventHandler eventHandler2;
                 do
                 {
@@ -93,13 +93,13 @@ namespace AxTeeChart
                     EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
                     // The generic CompareExchange takes a ref to a field of exactly the type
                     // argument, so the type of ch and the event type must stay the same.
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.ch, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler35, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
             remove
             {
-                EventHandler eventHandler = this.ch;
+                EventHandler eventHandler = this.notifyHandler35;
                 EventHandler eventHandler2;
                 do
                 {
@@ -110,7 +110,7 @@ namespace AxTeeChart
                     EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
                     // Delegates are immutable, so code that read ch before this exchange still
                     // holds the old list, including the handler removed here.
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.ch, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler35, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
@@ -123,25 +123,25 @@ namespace AxTeeChart
         {
             add
             {
-                EventHandler eventHandler = this.ci;
+                EventHandler eventHandler = this.notifyHandler36;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.ci, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler36, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
             remove
             {
-                EventHandler eventHandler = this.ci;
+                EventHandler eventHandler = this.notifyHandler36;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.ci, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler36, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
@@ -154,25 +154,25 @@ namespace AxTeeChart
         {
             add
             {
-                EventHandler eventHandler = this.cj;
+                EventHandler eventHandler = this.notifyHandler37;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.cj, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler37, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
             remove
             {
-                EventHandler eventHandler = this.cj;
+                EventHandler eventHandler = this.notifyHandler37;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.cj, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler37, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
@@ -185,25 +185,25 @@ namespace AxTeeChart
         {
             add
             {
-                EventHandler eventHandler = this.ck;
+                EventHandler eventHandler = this.notifyHandler38;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.ck, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler38, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
             remove
             {
-                EventHandler eventHandler = this.ck;
+                EventHandler eventHandler = this.notifyHandler38;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.ck, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler38, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
@@ -216,25 +216,25 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnCalendarSeriesChangeEventHandler iTChartEvents_OnCalendarSeriesChangeEventHandler = this.cl;
+                ITChartEvents_OnCalendarSeriesChangeEventHandler iTChartEvents_OnCalendarSeriesChangeEventHandler = this.onCalendarSeriesChange;
                 ITChartEvents_OnCalendarSeriesChangeEventHandler iTChartEvents_OnCalendarSeriesChangeEventHandler2;
                 do
                 {
                     iTChartEvents_OnCalendarSeriesChangeEventHandler2 = iTChartEvents_OnCalendarSeriesChangeEventHandler;
                     ITChartEvents_OnCalendarSeriesChangeEventHandler value2 = (ITChartEvents_OnCalendarSeriesChangeEventHandler)Delegate.Combine(iTChartEvents_OnCalendarSeriesChangeEventHandler2, value);
-                    iTChartEvents_OnCalendarSeriesChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCalendarSeriesChangeEventHandler>(ref this.cl, value2, iTChartEvents_OnCalendarSeriesChangeEventHandler2);
+                    iTChartEvents_OnCalendarSeriesChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCalendarSeriesChangeEventHandler>(ref this.onCalendarSeriesChange, value2, iTChartEvents_OnCalendarSeriesChangeEventHandler2);
                 }
                 while ((object)iTChartEvents_OnCalendarSeriesChangeEventHandler != (object)iTChartEvents_OnCalendarSeriesChangeEventHandler2);
             }
             remove
             {
-                ITChartEvents_OnCalendarSeriesChangeEventHandler iTChartEvents_OnCalendarSeriesChangeEventHandler = this.cl;
+                ITChartEvents_OnCalendarSeriesChangeEventHandler iTChartEvents_OnCalendarSeriesChangeEventHandler = this.onCalendarSeriesChange;
                 ITChartEvents_OnCalendarSeriesChangeEventHandler iTChartEvents_OnCalendarSeriesChangeEventHandler2;
                 do
                 {
                     iTChartEvents_OnCalendarSeriesChangeEventHandler2 = iTChartEvents_OnCalendarSeriesChangeEventHandler;
                     ITChartEvents_OnCalendarSeriesChangeEventHandler value2 = (ITChartEvents_OnCalendarSeriesChangeEventHandler)Delegate.Remove(iTChartEvents_OnCalendarSeriesChangeEventHandler2, value);
-                    iTChartEvents_OnCalendarSeriesChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCalendarSeriesChangeEventHandler>(ref this.cl, value2, iTChartEvents_OnCalendarSeriesChangeEventHandler2);
+                    iTChartEvents_OnCalendarSeriesChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCalendarSeriesChangeEventHandler>(ref this.onCalendarSeriesChange, value2, iTChartEvents_OnCalendarSeriesChangeEventHandler2);
                 }
                 while ((object)iTChartEvents_OnCalendarSeriesChangeEventHandler != (object)iTChartEvents_OnCalendarSeriesChangeEventHandler2);
             }
@@ -247,25 +247,25 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnSeriesBeforeAddEventHandler iTChartEvents_OnSeriesBeforeAddEventHandler = this.cm;
+                ITChartEvents_OnSeriesBeforeAddEventHandler iTChartEvents_OnSeriesBeforeAddEventHandler = this.onSeriesBeforeAdd;
                 ITChartEvents_OnSeriesBeforeAddEventHandler iTChartEvents_OnSeriesBeforeAddEventHandler2;
                 do
                 {
                     iTChartEvents_OnSeriesBeforeAddEventHandler2 = iTChartEvents_OnSeriesBeforeAddEventHandler;
                     ITChartEvents_OnSeriesBeforeAddEventHandler value2 = (ITChartEvents_OnSeriesBeforeAddEventHandler)Delegate.Combine(iTChartEvents_OnSeriesBeforeAddEventHandler2, value);
-                    iTChartEvents_OnSeriesBeforeAddEventHandler = Interlocked.CompareExchange<ITChartEvents_OnSeriesBeforeAddEventHandler>(ref this.cm, value2, iTChartEvents_OnSeriesBeforeAddEventHandler2);
+                    iTChartEvents_OnSeriesBeforeAddEventHandler = Interlocked.CompareExchange<ITChartEvents_OnSeriesBeforeAddEventHandler>(ref this.onSeriesBeforeAdd, value2, iTChartEvents_OnSeriesBeforeAddEventHandler2);
                 }
                 while ((object)iTChartEvents_OnSeriesBeforeAddEventHandler != (object)iTChartEvents_OnSeriesBeforeAddEventHandler2);
             }
             remove
             {
-                ITChartEvents_OnSeriesBeforeAddEventHandler iTChartEvents_OnSeriesBeforeAddEventHandler = this.cm;
+                ITChartEvents_OnSeriesBeforeAddEventHandler iTChartEvents_OnSeriesBeforeAddEventHandler = this.onSeriesBeforeAdd;
                 ITChartEvents_OnSeriesBeforeAddEventHandler iTChartEvents_OnSeriesBeforeAddEventHandler2;
                 do
                 {
                     iTChartEvents_OnSeriesBeforeAddEventHandler2 = iTChartEvents_OnSeriesBeforeAddEventHandler;
                     ITChartEvents_OnSeriesBeforeAddEventHandler value2 = (ITChartEvents_OnSeriesBeforeAddEventHandler)Delegate.Remove(iTChartEvents_OnSeriesBeforeAddEventHandler2, value);
-                    iTChartEvents_OnSeriesBeforeAddEventHandler = Interlocked.CompareExchange<ITChartEvents_OnSeriesBeforeAddEventHandler>(ref this.cm, value2, iTChartEvents_OnSeriesBeforeAddEventHandler2);
+                    iTChartEvents_OnSeriesBeforeAddEventHandler = Interlocked.CompareExchange<ITChartEvents_OnSeriesBeforeAddEventHandler>(ref this.onSeriesBeforeAdd, value2, iTChartEvents_OnSeriesBeforeAddEventHandler2);
                 }
                 while ((object)iTChartEvents_OnSeriesBeforeAddEventHandler != (object)iTChartEvents_OnSeriesBeforeAddEventHandler2);
             }
@@ -278,25 +278,25 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnMouseEnterSeriesEventHandler iTChartEvents_OnMouseEnterSeriesEventHandler = this.cn;
+                ITChartEvents_OnMouseEnterSeriesEventHandler iTChartEvents_OnMouseEnterSeriesEventHandler = this.onMouseEnterSeries;
                 ITChartEvents_OnMouseEnterSeriesEventHandler iTChartEvents_OnMouseEnterSeriesEventHandler2;
                 do
                 {
                     iTChartEvents_OnMouseEnterSeriesEventHandler2 = iTChartEvents_OnMouseEnterSeriesEventHandler;
                     ITChartEvents_OnMouseEnterSeriesEventHandler value2 = (ITChartEvents_OnMouseEnterSeriesEventHandler)Delegate.Combine(iTChartEvents_OnMouseEnterSeriesEventHandler2, value);
-                    iTChartEvents_OnMouseEnterSeriesEventHandler = Interlocked.CompareExchange<ITChartEvents_OnMouseEnterSeriesEventHandler>(ref this.cn, value2, iTChartEvents_OnMouseEnterSeriesEventHandler2);
+                    iTChartEvents_OnMouseEnterSeriesEventHandler = Interlocked.CompareExchange<ITChartEvents_OnMouseEnterSeriesEventHandler>(ref this.onMouseEnterSeries, value2, iTChartEvents_OnMouseEnterSeriesEventHandler2);
                 }
                 while ((object)iTChartEvents_OnMouseEnterSeriesEventHandler != (object)iTChartEvents_OnMouseEnterSeriesEventHandler2);
             }
             remove
             {
-                ITChartEvents_OnMouseEnterSeriesEventHandler iTChartEvents_OnMouseEnterSeriesEventHandler = this.cn;
+                ITChartEvents_OnMouseEnterSeriesEventHandler iTChartEvents_OnMouseEnterSeriesEventHandler = this.onMouseEnterSeries;
                 ITChartEvents_OnMouseEnterSeriesEventHandler iTChartEvents_OnMouseEnterSeriesEventHandler2;
                 do
                 {
                     iTChartEvents_OnMouseEnterSeriesEventHandler2 = iTChartEvents_OnMouseEnterSeriesEventHandler;
                     ITChartEvents_OnMouseEnterSeriesEventHandler value2 = (ITChartEvents_OnMouseEnterSeriesEventHandler)Delegate.Remove(iTChartEvents_OnMouseEnterSeriesEventHandler2, value);
-                    iTChartEvents_OnMouseEnterSeriesEventHandler = Interlocked.CompareExchange<ITChartEvents_OnMouseEnterSeriesEventHandler>(ref this.cn, value2, iTChartEvents_OnMouseEnterSeriesEventHandler2);
+                    iTChartEvents_OnMouseEnterSeriesEventHandler = Interlocked.CompareExchange<ITChartEvents_OnMouseEnterSeriesEventHandler>(ref this.onMouseEnterSeries, value2, iTChartEvents_OnMouseEnterSeriesEventHandler2);
                 }
                 while ((object)iTChartEvents_OnMouseEnterSeriesEventHandler != (object)iTChartEvents_OnMouseEnterSeriesEventHandler2);
             }
@@ -309,25 +309,25 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnMouseLeaveSeriesEventHandler iTChartEvents_OnMouseLeaveSeriesEventHandler = this.co;
+                ITChartEvents_OnMouseLeaveSeriesEventHandler iTChartEvents_OnMouseLeaveSeriesEventHandler = this.onMouseLeaveSeries;
                 ITChartEvents_OnMouseLeaveSeriesEventHandler iTChartEvents_OnMouseLeaveSeriesEventHandler2;
                 do
                 {
                     iTChartEvents_OnMouseLeaveSeriesEventHandler2 = iTChartEvents_OnMouseLeaveSeriesEventHandler;
                     ITChartEvents_OnMouseLeaveSeriesEventHandler value2 = (ITChartEvents_OnMouseLeaveSeriesEventHandler)Delegate.Combine(iTChartEvents_OnMouseLeaveSeriesEventHandler2, value);
-                    iTChartEvents_OnMouseLeaveSeriesEventHandler = Interlocked.CompareExchange<ITChartEvents_OnMouseLeaveSeriesEventHandler>(ref this.co, value2, iTChartEvents_OnMouseLeaveSeriesEventHandler2);
+                    iTChartEvents_OnMouseLeaveSeriesEventHandler = Interlocked.CompareExchange<ITChartEvents_OnMouseLeaveSeriesEventHandler>(ref this.onMouseLeaveSeries, value2, iTChartEvents_OnMouseLeaveSeriesEventHandler2);
                 }
                 while ((object)iTChartEvents_OnMouseLeaveSeriesEventHandler != (object)iTChartEvents_OnMouseLeaveSeriesEventHandler2);
             }
             remove
             {
-                ITChartEvents_OnMouseLeaveSeriesEventHandler iTChartEvents_OnMouseLeaveSeriesEventHandler = this.co;
+                ITChartEvents_OnMouseLeaveSeriesEventHandler iTChartEvents_OnMouseLeaveSeriesEventHandler = this.onMouseLeaveSeries;
                 ITChartEvents_OnMouseLeaveSeriesEventHandler iTChartEvents_OnMouseLeaveSeriesEventHandler2;
                 do
                 {
                     iTChartEvents_OnMouseLeaveSeriesEventHandler2 = iTChartEvents_OnMouseLeaveSeriesEventHandler;
                     ITChartEvents_OnMouseLeaveSeriesEventHandler value2 = (ITChartEvents_OnMouseLeaveSeriesEventHandler)Delegate.Remove(iTChartEvents_OnMouseLeaveSeriesEventHandler2, value);
-                    iTChartEvents_OnMouseLeaveSeriesEventHandler = Interlocked.CompareExchange<ITChartEvents_OnMouseLeaveSeriesEventHandler>(ref this.co, value2, iTChartEvents_OnMouseLeaveSeriesEventHandler2);
+                    iTChartEvents_OnMouseLeaveSeriesEventHandler = Interlocked.CompareExchange<ITChartEvents_OnMouseLeaveSeriesEventHandler>(ref this.onMouseLeaveSeries, value2, iTChartEvents_OnMouseLeaveSeriesEventHandler2);
                 }
                 while ((object)iTChartEvents_OnMouseLeaveSeriesEventHandler != (object)iTChartEvents_OnMouseLeaveSeriesEventHandler2);
             }
@@ -340,25 +340,25 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler = this.cp;
+                ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler = this.onSeriesContourBeforeDrawLevel;
                 ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2;
                 do
                 {
                     iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2 = iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler;
                     ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler value2 = (ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler)Delegate.Combine(iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2, value);
-                    iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler = Interlocked.CompareExchange<ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler>(ref this.cp, value2, iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2);
+                    iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler = Interlocked.CompareExchange<ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler>(ref this.onSeriesContourBeforeDrawLevel, value2, iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2);
                 }
                 while ((object)iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler != (object)iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2);
             }
             remove
             {
-                ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler = this.cp;
+                ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler = this.onSeriesContourBeforeDrawLevel;
                 ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2;
                 do
                 {
                     iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2 = iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler;
                     ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler value2 = (ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler)Delegate.Remove(iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2, value);
-                    iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler = Interlocked.CompareExchange<ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler>(ref this.cp, value2, iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2);
+                    iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler = Interlocked.CompareExchange<ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler>(ref this.onSeriesContourBeforeDrawLevel, value2, iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2);
                 }
                 while ((object)iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler != (object)iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2);
             }
@@ -371,25 +371,25 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnSeriesAnimationToolStepEventHandler iTChartEvents_OnSeriesAnimationToolStepEventHandler = this.cq;
+                ITChartEvents_OnSeriesAnimationToolStepEventHandler iTChartEvents_OnSeriesAnimationToolStepEventHandler = this.onSeriesAnimationToolStep;
                 ITChartEvents_OnSeriesAnimationToolStepEventHandler iTChartEvents_OnSeriesAnimationToolStepEventHandler2;
                 do
                 {
                     iTChartEvents_OnSeriesAnimationToolStepEventHandler2 = iTChartEvents_OnSeriesAnimationToolStepEventHandler;
                     ITChartEvents_OnSeriesAnimationToolStepEventHandler value2 = (ITChartEvents_OnSeriesAnimationToolStepEventHandler)Delegate.Combine(iTChartEvents_OnSeriesAnimationToolStepEventHandler2, value);
-                    iTChartEvents_OnSeriesAnimationToolStepEventHandler = Interlocked.CompareExchange<ITChartEvents_OnSeriesAnimationToolStepEventHandler>(ref this.cq, value2, iTChartEvents_OnSeriesAnimationToolStepEventHandler2);
+                    iTChartEvents_OnSeriesAnimationToolStepEventHandler = Interlocked.CompareExchange<ITChartEvents_OnSeriesAnimationToolStepEventHandler>(ref this.onSeriesAnimationToolStep, value2, iTChartEvents_OnSeriesAnimationToolStepEventHandler2);
                 }
                 while ((object)iTChartEvents_OnSeriesAnimationToolStepEventHandler != (object)iTChartEvents_OnSeriesAnimationToolStepEventHandler2);
             }
             remove
             {
-                ITChartEvents_OnSeriesAnimationToolStepEventHandler iTChartEvents_OnSeriesAnimationToolStepEventHandler = this.cq;
+                ITChartEvents_OnSeriesAnimationToolStepEventHandler iTChartEvents_OnSeriesAnimationToolStepEventHandler = this.onSeriesAnimationToolStep;
                 ITChartEvents_OnSeriesAnimationToolStepEventHandler iTChartEvents_OnSeriesAnimationToolStepEventHandler2;
                 do
                 {
                     iTChartEvents_OnSeriesAnimationToolStepEventHandler2 = iTChartEvents_OnSeriesAnimationToolStepEventHandler;
                     ITChartEvents_OnSeriesAnimationToolStepEventHandler value2 = (ITChartEvents_OnSeriesAnimationToolStepEventHandler)Delegate.Remove(iTChartEvents_OnSeriesAnimationToolStepEventHandler2, value);
-                    iTChartEvents_OnSeriesAnimationToolStepEventHandler = Interlocked.CompareExchange<ITChartEvents_OnSeriesAnimationToolStepEventHandler>(ref this.cq, value2, iTChartEvents_OnSeriesAnimationToolStepEventHandler2);
+                    iTChartEvents_OnSeriesAnimationToolStepEventHandler = Interlocked.CompareExchange<ITChartEvents_OnSeriesAnimationToolStepEventHandler>(ref this.onSeriesAnimationToolStep, value2, iTChartEvents_OnSeriesAnimationToolStepEventHandler2);
                 }
                 while ((object)iTChartEvents_OnSeriesAnimationToolStepEventHandler != (object)iTChartEvents_OnSeriesAnimationToolStepEventHandler2);
             }
@@ -401,25 +401,25 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnGanttToolDragBarEventHandler iTChartEvents_OnGanttToolDragBarEventHandler = this.cr;
+                ITChartEvents_OnGanttToolDragBarEventHandler iTChartEvents_OnGanttToolDragBarEventHandler = this.onGanttToolDragBar;
                 ITChartEvents_OnGanttToolDragBarEventHandler iTChartEvents_OnGanttToolDragBarEventHandler2;
                 do
                 {
                     iTChartEvents_OnGanttToolDragBarEventHandler2 = iTChartEvents_OnGanttToolDragBarEventHandler;
                     ITChartEvents_OnGanttToolDragBarEventHandler value2 = (ITChartEvents_OnGanttToolDragBarEventHandler)Delegate.Combine(iTChartEvents_OnGanttToolDragBarEventHandler2, value);
-                    iTChartEvents_OnGanttToolDragBarEventHandler = Interlocked.CompareExchange<ITChartEvents_OnGanttToolDragBarEventHandler>(ref this.cr, value2, iTChartEvents_OnGanttToolDragBarEventHandler2);
+                    iTChartEvents_OnGanttToolDragBarEventHandler = Interlocked.CompareExchange<ITChartEvents_OnGanttToolDragBarEventHandler>(ref this.onGanttToolDragBar, value2, iTChartEvents_OnGanttToolDragBarEventHandler2);
                 }
                 while ((object)iTChartEvents_OnGanttToolDragBarEventHandler != (object)iTChartEvents_OnGanttToolDragBarEventHandler2);
             }
             remove
             {
-                ITChartEvents_OnGanttToolDragBarEventHandler iTChartEvents_OnGanttToolDragBarEventHandler = this.cr;
+                ITChartEvents_OnGanttToolDragBarEventHandler iTChartEvents_OnGanttToolDragBarEventHandler = this.onGanttToolDragBar;
                 ITChartEvents_OnGanttToolDragBarEventHandler iTChartEvents_OnGanttToolDragBarEventHandler2;
                 do
                 {
                     iTChartEvents_OnGanttToolDragBarEventHandler2 = iTChartEvents_OnGanttToolDragBarEventHandler;
                     ITChartEvents_OnGanttToolDragBarEventHandler value2 = (ITChartEvents_OnGanttToolDragBarEventHandler)Delegate.Remove(iTChartEvents_OnGanttToolDragBarEventHandler2, value);
-                    iTChartEvents_OnGanttToolDragBarEventHandler = Interlocked.CompareExchange<ITChartEvents_OnGanttToolDragBarEventHandler>(ref this.cr, value2, iTChartEvents_OnGanttToolDragBarEventHandler2);
+                    iTChartEvents_OnGanttToolDragBarEventHandler = Interlocked.CompareExchange<ITChartEvents_OnGanttToolDragBarEventHandler>(ref this.onGanttToolDragBar, value2, iTChartEvents_OnGanttToolDragBarEventHandler2);
                 }
                 while ((object)iTChartEvents_OnGanttToolDragBarEventHandler != (object)iTChartEvents_OnGanttToolDragBarEventHandler2);
             }
@@ -431,25 +431,25 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnGanttToolResizeBarEventHandler iTChartEvents_OnGanttToolResizeBarEventHandler = this.cs;
+                ITChartEvents_OnGanttToolResizeBarEventHandler iTChartEvents_OnGanttToolResizeBarEventHandler = this.onGanttToolResizeBar;
                 ITChartEvents_OnGanttToolResizeBarEventHandler iTChartEvents_OnGanttToolResizeBarEventHandler2;
                 do
                 {
                     iTChartEvents_OnGanttToolResizeBarEventHandler2 = iTChartEvents_OnGanttToolResizeBarEventHandler;
                     ITChartEvents_OnGanttToolResizeBarEventHandler value2 = (ITChartEvents_OnGanttToolResizeBarEventHandler)Delegate.Combine(iTChartEvents_OnGanttToolResizeBarEventHandler2, value);
-                    iTChartEvents_OnGanttToolResizeBarEventHandler = Interlocked.CompareExchange<ITChartEvents_OnGanttToolResizeBarEventHandler>(ref this.cs, value2, iTChartEvents_OnGanttToolResizeBarEventHandler2);
+                    iTChartEvents_OnGanttToolResizeBarEventHandler = Interlocked.CompareExchange<ITChartEvents_OnGanttToolResizeBarEventHandler>(ref this.onGanttToolResizeBar, value2, iTChartEvents_OnGanttToolResizeBarEventHandler2);
                 }
                 while ((object)iTChartEvents_OnGanttToolResizeBarEventHandler != (object)iTChartEvents_OnGanttToolResizeBarEventHandler2);
             }
             remove
             {
-                ITChartEvents_OnGanttToolResizeBarEventHandler iTChartEvents_OnGanttToolResizeBarEventHandler = this.cs;
+                ITChartEvents_OnGanttToolResizeBarEventHandler iTChartEvents_OnGanttToolResizeBarEventHandler = this.onGanttToolResizeBar;
                 ITChartEvents_OnGanttToolResizeBarEventHandler iTChartEvents_OnGanttToolResizeBarEventHandler2;
                 do
                 {
                     iTChartEvents_OnGanttToolResizeBarEventHandler2 = iTChartEvents_OnGanttToolResizeBarEventHandler;
                     ITChartEvents_OnGanttToolResizeBarEventHandler value2 = (ITChartEvents_OnGanttToolResizeBarEventHandler)Delegate.Remove(iTChartEvents_OnGanttToolResizeBarEventHandler2, value);
-                    iTChartEvents_OnGanttToolResizeBarEventHandler = Interlocked.CompareExchange<ITChartEvents_OnGanttToolResizeBarEventHandler>(ref this.cs, value2, iTChartEvents_OnGanttToolResizeBarEventHandler2);
+                    iTChartEvents_OnGanttToolResizeBarEventHandler = Interlocked.CompareExchange<ITChartEvents_OnGanttToolResizeBarEventHandler>(ref this.onGanttToolResizeBar, value2, iTChartEvents_OnGanttToolResizeBarEventHandler2);
                 }
                 while ((object)iTChartEvents_OnGanttToolResizeBarEventHandler != (object)iTChartEvents_OnGanttToolResizeBarEventHandler2);
             }
@@ -462,25 +462,25 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnFunctionCalculateEventHandler iTChartEvents_OnFunctionCalculateEventHandler = this.ct;
+                ITChartEvents_OnFunctionCalculateEventHandler iTChartEvents_OnFunctionCalculateEventHandler = this.onFunctionCalculate;
                 ITChartEvents_OnFunctionCalculateEventHandler iTChartEvents_OnFunctionCalculateEventHandler2;
                 do
                 {
                     iTChartEvents_OnFunctionCalculateEventHandler2 = iTChartEvents_OnFunctionCalculateEventHandler;
                     ITChartEvents_OnFunctionCalculateEventHandler value2 = (ITChartEvents_OnFunctionCalculateEventHandler)Delegate.Combine(iTChartEvents_OnFunctionCalculateEventHandler2, value);
-                    iTChartEvents_OnFunctionCalculateEventHandler = Interlocked.CompareExchange<ITChartEvents_OnFunctionCalculateEventHandler>(ref this.ct, value2, iTChartEvents_OnFunctionCalculateEventHandler2);
+                    iTChartEvents_OnFunctionCalculateEventHandler = Interlocked.CompareExchange<ITChartEvents_OnFunctionCalculateEventHandler>(ref this.onFunctionCalculate, value2, iTChartEvents_OnFunctionCalculateEventHandler2);
                 }
                 while ((object)iTChartEvents_OnFunctionCalculateEventHandler != (object)iTChartEvents_OnFunctionCalculateEventHandler2);
             }
             remove
             {
-                ITChartEvents_OnFunctionCalculateEventHandler iTChartEvents_OnFunctionCalculateEventHandler = this.ct;
+                ITChartEvents_OnFunctionCalculateEventHandler iTChartEvents_OnFunctionCalculateEventHandler = this.onFunctionCalculate;
                 ITChartEvents_OnFunctionCalculateEventHandler iTChartEvents_OnFunctionCalculateEventHandler2;
                 do
                 {
                     iTChartEvents_OnFunctionCalculateEventHandler2 = iTChartEvents_OnFunctionCalculateEventHandler;
                     ITChartEvents_OnFunctionCalculateEventHandler value2 = (ITChartEvents_OnFunctionCalculateEventHandler)Delegate.Remove(iTChartEvents_OnFunctionCalculateEventHandler2, value);
-                    iTChartEvents_OnFunctionCalculateEventHandler = Interlocked.CompareExchange<ITChartEvents_OnFunctionCalculateEventHandler>(ref this.ct, value2, iTChartEvents_OnFunctionCalculateEventHandler2);
+                    iTChartEvents_OnFunctionCalculateEventHandler = Interlocked.CompareExchange<ITChartEvents_OnFunctionCalculateEventHandler>(ref this.onFunctionCalculate, value2, iTChartEvents_OnFunctionCalculateEventHandler2);
                 }
                 while ((object)iTChartEvents_OnFunctionCalculateEventHandler != (object)iTChartEvents_OnFunctionCalculateEventHandler2);
             }
@@ -492,25 +492,25 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnCompressFunctionGetDateEventHandler iTChartEvents_OnCompressFunctionGetDateEventHandler = this.cu;
+                ITChartEvents_OnCompressFunctionGetDateEventHandler iTChartEvents_OnCompressFunctionGetDateEventHandler = this.onCompressFunctionGetDate;
                 ITChartEvents_OnCompressFunctionGetDateEventHandler iTChartEvents_OnCompressFunctionGetDateEventHandler2;
                 do
                 {
                     iTChartEvents_OnCompressFunctionGetDateEventHandler2 = iTChartEvents_OnCompressFunctionGetDateEventHandler;
                     ITChartEvents_OnCompressFunctionGetDateEventHandler value2 = (ITChartEvents_OnCompressFunctionGetDateEventHandler)Delegate.Combine(iTChartEvents_OnCompressFunctionGetDateEventHandler2, value);
-                    iTChartEvents_OnCompressFunctionGetDateEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCompressFunctionGetDateEventHandler>(ref this.cu, value2, iTChartEvents_OnCompressFunctionGetDateEventHandler2);
+                    iTChartEvents_OnCompressFunctionGetDateEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCompressFunctionGetDateEventHandler>(ref this.onCompressFunctionGetDate, value2, iTChartEvents_OnCompressFunctionGetDateEventHandler2);
                 }
                 while ((object)iTChartEvents_OnCompressFunctionGetDateEventHandler != (object)iTChartEvents_OnCompressFunctionGetDateEventHandler2);
             }
             remove
             {
-                ITChartEvents_OnCompressFunctionGetDateEventHandler iTChartEvents_OnCompressFunctionGetDateEventHandler = this.cu;
+                ITChartEvents_OnCompressFunctionGetDateEventHandler iTChartEvents_OnCompressFunctionGetDateEventHandler = this.onCompressFunctionGetDate;
                 ITChartEvents_OnCompressFunctionGetDateEventHandler iTChartEvents_OnCompressFunctionGetDateEventHandler2;
                 do
                 {
                     iTChartEvents_OnCompressFunctionGetDateEventHandler2 = iTChartEvents_OnCompressFunctionGetDateEventHandler;
                     ITChartEvents_OnCompressFunctionGetDateEventHandler value2 = (ITChartEvents_OnCompressFunctionGetDateEventHandler)Delegate.Remove(iTChartEvents_OnCompressFunctionGetDateEventHandler2, value);
-                    iTChartEvents_OnCompressFunctionGetDateEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCompressFunctionGetDateEventHandler>(ref this.cu, value2, iTChartEvents_OnCompressFunctionGetDateEventHandler2);
+                    iTChartEvents_OnCompressFunctionGetDateEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCompressFunctionGetDateEventHandler>(ref this.onCompressFunctionGetDate, value2, iTChartEvents_OnCompressFunctionGetDateEventHandler2);
                 }
                 while ((object)iTChartEvents_OnCompressFunctionGetDateEventHandler != (object)iTChartEvents_OnCompressFunctionGetDateEventHandler2);
             }
@@ -523,25 +523,25 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnGaugeChangeEventHandler iTChartEvents_OnGaugeChangeEventHandler = this.cv;
+                ITChartEvents_OnGaugeChangeEventHandler iTChartEvents_OnGaugeChangeEventHandler = this.onGaugeChange;
                 ITChartEvents_OnGaugeChangeEventHandler iTChartEvents_OnGaugeChangeEventHandler2;
                 do
                 {
                     iTChartEvents_OnGaugeChangeEventHandler2 = iTChartEvents_OnGaugeChangeEventHandler;
                     ITChartEvents_OnGaugeChangeEventHandler value2 = (ITChartEvents_OnGaugeChangeEventHandler)Delegate.Combine(iTChartEvents_OnGaugeChangeEventHandler2, value);
-                    iTChartEvents_OnGaugeChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnGaugeChangeEventHandler>(ref this.cv, value2, iTChartEvents_OnGaugeChangeEventHandler2);
+                    iTChartEvents_OnGaugeChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnGaugeChangeEventHandler>(ref this.onGaugeChange, value2, iTChartEvents_OnGaugeChangeEventHandler2);
                 }
                 while ((object)iTChartEvents_OnGaugeChangeEventHandler != (object)iTChartEvents_OnGaugeChangeEventHandler2);
             }
             remove
             {
-                ITChartEvents_OnGaugeChangeEventHandler iTChartEvents_OnGaugeChangeEventHandler = this.cv;
+                ITChartEvents_OnGaugeChangeEventHandler iTChartEvents_OnGaugeChangeEventHandler = this.onGaugeChange;
                 ITChartEvents_OnGaugeChangeEventHandler iTChartEvents_OnGaugeChangeEventHandler2;
                 do
                 {
                     iTChartEvents_OnGaugeChangeEventHandler2 = iTChartEvents_OnGaugeChangeEventHandler;
                     ITChartEvents_OnGaugeChangeEventHandler value2 = (ITChartEvents_OnGaugeChangeEventHandler)Delegate.Remove(iTChartEvents_OnGaugeChangeEventHandler2, value);
-                    iTChartEvents_OnGaugeChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnGaugeChangeEventHandler>(ref this.cv, value2, iTChartEvents_OnGaugeChangeEventHandler2);
+                    iTChartEvents_OnGaugeChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnGaugeChangeEventHandler>(ref this.onGaugeChange, value2, iTChartEvents_OnGaugeChangeEventHandler2);
                 }
                 while ((object)iTChartEvents_OnGaugeChangeEventHandler != (object)iTChartEvents_OnGaugeChangeEventHandler2);
             }
@@ -553,25 +553,25 @@ namespace AxTeeChart
         {
             add
             {
-                EventHandler eventHandler = this.cw;
+                EventHandler eventHandler = this.notifyHandler39;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.cw, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler39, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
             remove
             {
-                EventHandler eventHandler = this.cw;
+                EventHandler eventHandler = this.notifyHandler39;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.cw, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler39, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
@@ -584,25 +584,25 @@ namespace AxTeeChart
         {
             add
             {
-                EventHandler eventHandler = this.cx;
+                EventHandler eventHandler = this.notifyHandler40;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.cx, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler40, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
             remove
             {
-                EventHandler eventHandler = this.cx;
+                EventHandler eventHandler = this.notifyHandler40;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.cx, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler40, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
@@ -615,25 +615,25 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnKeyDownEventHandler iTChartEvents_OnKeyDownEventHandler = this.cy;
+                ITChartEvents_OnKeyDownEventHandler iTChartEvents_OnKeyDownEventHandler = this.onKeyDown;
                 ITChartEvents_OnKeyDownEventHandler iTChartEvents_OnKeyDownEventHandler2;
                 do
                 {
                     iTChartEvents_OnKeyDownEventHandler2 = iTChartEvents_OnKeyDownEventHandler;
                     ITChartEvents_OnKeyDownEventHandler value2 = (ITChartEvents_OnKeyDownEventHandler)Delegate.Combine(iTChartEvents_OnKeyDownEventHandler2, value);
-                    iTChartEvents_OnKeyDownEventHandler = Interlocked.CompareExchange<ITChartEvents_OnKeyDownEventHandler>(ref this.cy, value2, iTChartEvents_OnKeyDownEventHandler2);
+                    iTChartEvents_OnKeyDownEventHandler = Interlocked.CompareExchange<ITChartEvents_OnKeyDownEventHandler>(ref this.onKeyDown, value2, iTChartEvents_OnKeyDownEventHandler2);
                 }
                 while ((object)iTChartEvents_OnKeyDownEventHandler != (object)iTChartEvents_OnKeyDownEventHandler2);
             }
             remove
             {
-                ITChartEvents_OnKeyDownEventHandler iTChartEvents_OnKeyDownEventHandler = this.cy;
+                ITChartEvents_OnKeyDownEventHandler iTChartEvents_OnKeyDownEventHandler = this.onKeyDown;
                 ITChartEvents_OnKeyDownEventHandler iTChartEvents_OnKeyDownEventHandler2;
                 do
                 {
                     iTChartEvents_OnKeyDownEventHandler2 = iTChartEvents_OnKeyDownEventHandler;
                     ITChartEvents_OnKeyDownEventHandler value2 = (ITChartEvents_OnKeyDownEventHandler)Delegate.Remove(iTChartEvents_OnKeyDownEventHandler2, value);
-                    iTChartEvents_OnKeyDownEventHandler = Interlocked.CompareExchange<ITChartEvents_OnKeyDownEventHandler>(ref this.cy, value2, iTChartEvents_OnKeyDownEventHandler2);
+                    iTChartEvents_OnKeyDownEventHandler = Interlocked.CompareExchange<ITChartEvents_OnKeyDownEventHandler>(ref this.onKeyDown, value2, iTChartEvents_OnKeyDownEventHandler2);
                 }
                 while ((object)iTChartEvents_OnKeyDownEventHandler != (object)iTChartEvents_OnKeyDownEventHandler2);
             }
@@ -646,25 +646,25 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnKeyUpEventHandler iTChartEvents_OnKeyUpEventHandler = this.cz;
+                ITChartEvents_OnKeyUpEventHandler iTChartEvents_OnKeyUpEventHandler = this.onKeyUp;
                 ITChartEvents_OnKeyUpEventHandler iTChartEvents_OnKeyUpEventHandler2;
                 do
                 {
                     iTChartEvents_OnKeyUpEventHandler2 = iTChartEvents_OnKeyUpEventHandler;
                     ITChartEvents_OnKeyUpEventHandler value2 = (ITChartEvents_OnKeyUpEventHandler)Delegate.Combine(iTChartEvents_OnKeyUpEventHandler2, value);
-                    iTChartEvents_OnKeyUpEventHandler = Interlocked.CompareExchange<ITChartEvents_OnKeyUpEventHandler>(ref this.cz, value2, iTChartEvents_OnKeyUpEventHandler2);
+                    iTChartEvents_OnKeyUpEventHandler = Interlocked.CompareExchange<ITChartEvents_OnKeyUpEventHandler>(ref this.onKeyUp, value2, iTChartEvents_OnKeyUpEventHandler2);
                 }
                 while ((object)iTChartEvents_OnKeyUpEventHandler != (object)iTChartEvents_OnKeyUpEventHandler2);
             }
             remove
             {
-                ITChartEvents_OnKeyUpEventHandler iTChartEvents_OnKeyUpEventHandler = this.cz;
+                ITChartEvents_OnKeyUpEventHandler iTChartEvents_OnKeyUpEventHandler = this.onKeyUp;
                 ITChartEvents_OnKeyUpEventHandler iTChartEvents_OnKeyUpEventHandler2;
                 do
                 {
                     iTChartEvents_OnKeyUpEventHandler2 = iTChartEvents_OnKeyUpEventHandler;
                     ITChartEvents_OnKeyUpEventHandler value2 = (ITChartEvents_OnKeyUpEventHandler)Delegate.Remove(iTChartEvents_OnKeyUpEventHandler2, value);
-                    iTChartEvents_OnKeyUpEventHandler = Interlocked.CompareExchange<ITChartEvents_OnKeyUpEventHandler>(ref this.cz, value2, iTChartEvents_OnKeyUpEventHandler2);
+                    iTChartEvents_OnKeyUpEventHandler = Interlocked.CompareExchange<ITChartEvents_OnKeyUpEventHandler>(ref this.onKeyUp, value2, iTChartEvents_OnKeyUpEventHandler2);
                 }
                 while ((object)iTChartEvents_OnKeyUpEventHandler != (object)iTChartEvents_OnKeyUpEventHandler2);
             }
@@ -676,25 +676,25 @@ namespace AxTeeChart
         {
             add
             {
-                EventHandler eventHandler = this.da;
+                EventHandler eventHandler = this.notifyHandler41;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.da, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler41, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
             remove
             {
-                EventHandler eventHandler = this.da;
+                EventHandler eventHandler = this.notifyHandler41;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.da, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler41, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
@@ -706,25 +706,25 @@ namespace AxTeeChart
         {
             add
             {
-                EventHandler eventHandler = this.db;
+                EventHandler eventHandler = this.notifyHandler42;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.db, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler42, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
             remove
             {
-                EventHandler eventHandler = this.db;
+                EventHandler eventHandler = this.notifyHandler42;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.db, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler42, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
@@ -737,25 +737,25 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnDrawAxisLabelEventHandler iTChartEvents_OnDrawAxisLabelEventHandler = this.dc;
+                ITChartEvents_OnDrawAxisLabelEventHandler iTChartEvents_OnDrawAxisLabelEventHandler = this.onDrawAxisLabel;
                 ITChartEvents_OnDrawAxisLabelEventHandler iTChartEvents_OnDrawAxisLabelEventHandler2;
                 do
                 {
                     iTChartEvents_OnDrawAxisLabelEventHandler2 = iTChartEvents_OnDrawAxisLabelEventHandler;
                     ITChartEvents_OnDrawAxisLabelEventHandler value2 = (ITChartEvents_OnDrawAxisLabelEventHandler)Delegate.Combine(iTChartEvents_OnDrawAxisLabelEventHandler2, value);
-                    iTChartEvents_OnDrawAxisLabelEventHandler = Interlocked.CompareExchange<ITChartEvents_OnDrawAxisLabelEventHandler>(ref this.dc, value2, iTChartEvents_OnDrawAxisLabelEventHandler2);
+                    iTChartEvents_OnDrawAxisLabelEventHandler = Interlocked.CompareExchange<ITChartEvents_OnDrawAxisLabelEventHandler>(ref this.onDrawAxisLabel, value2, iTChartEvents_OnDrawAxisLabelEventHandler2);
                 }
                 while ((object)iTChartEvents_OnDrawAxisLabelEventHandler != (object)iTChartEvents_OnDrawAxisLabelEventHandler2);
             }
             remove
             {
-                ITChartEvents_OnDrawAxisLabelEventHandler iTChartEvents_OnDrawAxisLabelEventHandler = this.dc;
+                ITChartEvents_OnDrawAxisLabelEventHandler iTChartEvents_OnDrawAxisLabelEventHandler = this.onDrawAxisLabel;
                 ITChartEvents_OnDrawAxisLabelEventHandler iTChartEvents_OnDrawAxisLabelEventHandler2;
                 do
                 {
                     iTChartEvents_OnDrawAxisLabelEventHandler2 = iTChartEvents_OnDrawAxisLabelEventHandler;
                     ITChartEvents_OnDrawAxisLabelEventHandler value2 = (ITChartEvents_OnDrawAxisLabelEventHandler)Delegate.Remove(iTChartEvents_OnDrawAxisLabelEventHandler2, value);
-                    iTChartEvents_OnDrawAxisLabelEventHandler = Interlocked.CompareExchange<ITChartEvents_OnDrawAxisLabelEventHandler>(ref this.dc, value2, iTChartEvents_OnDrawAxisLabelEventHandler2);
+                    iTChartEvents_OnDrawAxisLabelEventHandler = Interlocked.CompareExchange<ITChartEvents_OnDrawAxisLabelEventHandler>(ref this.onDrawAxisLabel, value2, iTChartEvents_OnDrawAxisLabelEventHandler2);
                 }
                 while ((object)iTChartEvents_OnDrawAxisLabelEventHandler != (object)iTChartEvents_OnDrawAxisLabelEventHandler2);
             }
@@ -767,25 +767,25 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnLegendDrawSymbolEventHandler iTChartEvents_OnLegendDrawSymbolEventHandler = this.dd;
+                ITChartEvents_OnLegendDrawSymbolEventHandler iTChartEvents_OnLegendDrawSymbolEventHandler = this.onLegendDrawSymbol;
                 ITChartEvents_OnLegendDrawSymbolEventHandler iTChartEvents_OnLegendDrawSymbolEventHandler2;
                 do
                 {
                     iTChartEvents_OnLegendDrawSymbolEventHandler2 = iTChartEvents_OnLegendDrawSymbolEventHandler;
                     ITChartEvents_OnLegendDrawSymbolEventHandler value2 = (ITChartEvents_OnLegendDrawSymbolEventHandler)Delegate.Combine(iTChartEvents_OnLegendDrawSymbolEventHandler2, value);
-                    iTChartEvents_OnLegendDrawSymbolEventHandler = Interlocked.CompareExchange<ITChartEvents_OnLegendDrawSymbolEventHandler>(ref this.dd, value2, iTChartEvents_OnLegendDrawSymbolEventHandler2);
+                    iTChartEvents_OnLegendDrawSymbolEventHandler = Interlocked.CompareExchange<ITChartEvents_OnLegendDrawSymbolEventHandler>(ref this.onLegendDrawSymbol, value2, iTChartEvents_OnLegendDrawSymbolEventHandler2);
                 }
                 while ((object)iTChartEvents_OnLegendDrawSymbolEventHandler != (object)iTChartEvents_OnLegendDrawSymbolEventHandler2);
             }
             remove
             {
-                ITChartEvents_OnLegendDrawSymbolEventHandler iTChartEvents_OnLegendDrawSymbolEventHandler = this.dd;
+                ITChartEvents_OnLegendDrawSymbolEventHandler iTChartEvents_OnLegendDrawSymbolEventHandler = this.onLegendDrawSymbol;
                 ITChartEvents_OnLegendDrawSymbolEventHandler iTChartEvents_OnLegendDrawSymbolEventHandler2;
                 do
                 {
                     iTChartEvents_OnLegendDrawSymbolEventHandler2 = iTChartEvents_OnLegendDrawSymbolEventHandler;
                     ITChartEvents_OnLegendDrawSymbolEventHandler value2 = (ITChartEvents_OnLegendDrawSymbolEventHandler)Delegate.Remove(iTChartEvents_OnLegendDrawSymbolEventHandler2, value);
-                    iTChartEvents_OnLegendDrawSymbolEventHandler = Interlocked.CompareExchange<ITChartEvents_OnLegendDrawSymbolEventHandler>(ref this.dd, value2, iTChartEvents_OnLegendDrawSymbolEventHandler2);
+                    iTChartEvents_OnLegendDrawSymbolEventHandler = Interlocked.CompareExchange<ITChartEvents_OnLegendDrawSymbolEventHandler>(ref this.onLegendDrawSymbol, value2, iTChartEvents_OnLegendDrawSymbolEventHandler2);
                 }
                 while ((object)iTChartEvents_OnLegendDrawSymbolEventHandler != (object)iTChartEvents_OnLegendDrawSymbolEventHandler2);
             }
@@ -797,25 +797,25 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnColorBandToolClickEventHandler iTChartEvents_OnColorBandToolClickEventHandler = this.de;
+                ITChartEvents_OnColorBandToolClickEventHandler iTChartEvents_OnColorBandToolClickEventHandler = this.onColorBandToolClick;
                 ITChartEvents_OnColorBandToolClickEventHandler iTChartEvents_OnColorBandToolClickEventHandler2;
                 do
                 {
                     iTChartEvents_OnColorBandToolClickEventHandler2 = iTChartEvents_OnColorBandToolClickEventHandler;
                     ITChartEvents_OnColorBandToolClickEventHandler value2 = (ITChartEvents_OnColorBandToolClickEventHandler)Delegate.Combine(iTChartEvents_OnColorBandToolClickEventHandler2, value);
-                    iTChartEvents_OnColorBandToolClickEventHandler = Interlocked.CompareExchange<ITChartEvents_OnColorBandToolClickEventHandler>(ref this.de, value2, iTChartEvents_OnColorBandToolClickEventHandler2);
+                    iTChartEvents_OnColorBandToolClickEventHandler = Interlocked.CompareExchange<ITChartEvents_OnColorBandToolClickEventHandler>(ref this.onColorBandToolClick, value2, iTChartEvents_OnColorBandToolClickEventHandler2);
                 }
                 while ((object)iTChartEvents_OnColorBandToolClickEventHandler != (object)iTChartEvents_OnColorBandToolClickEventHandler2);
             }
             remove
             {
-                ITChartEvents_OnColorBandToolClickEventHandler iTChartEvents_OnColorBandToolClickEventHandler = this.de;
+                ITChartEvents_OnColorBandToolClickEventHandler iTChartEvents_OnColorBandToolClickEventHandler = this.onColorBandToolClick;
                 ITChartEvents_OnColorBandToolClickEventHandler iTChartEvents_OnColorBandToolClickEventHandler2;
                 do
                 {
                     iTChartEvents_OnColorBandToolClickEventHandler2 = iTChartEvents_OnColorBandToolClickEventHandler;
                     ITChartEvents_OnColorBandToolClickEventHandler value2 = (ITChartEvents_OnColorBandToolClickEventHandler)Delegate.Remove(iTChartEvents_OnColorBandToolClickEventHandler2, value);
-                    iTChartEvents_OnColorBandToolClickEventHandler = Interlocked.CompareExchange<ITChartEvents_OnColorBandToolClickEventHandler>(ref this.de, value2, iTChartEvents_OnColorBandToolClickEventHandler2);
+                    iTChartEvents_OnColorBandToolClickEventHandler = Interlocked.CompareExchange<ITChartEvents_OnColorBandToolClickEventHandler>(ref this.onColorBandToolClick, value2, iTChartEvents_OnColorBandToolClickEventHandler2);
                 }
                 while ((object)iTChartEvents_OnColorBandToolClickEventHandler != (object)iTChartEvents_OnColorBandToolClickEventHandler2);
             }
@@ -827,25 +827,25 @@ namespace AxTeeChart
         {
             add
             {
-                EventHandler eventHandler = this.df;
+                EventHandler eventHandler = this.notifyHandler43;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.df, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler43, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
             remove
             {
-                EventHandler eventHandler = this.df;
+                EventHandler eventHandler = this.notifyHandler43;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.df, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler43, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
@@ -858,25 +858,25 @@ namespace AxTeeChart
         {
             add
             {
-                EventHandler eventHandler = this.dg;
+                EventHandler eventHandler = this.notifyHandler44;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.dg, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler44, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
             remove
             {
-                EventHandler eventHandler = this.dg;
+                EventHandler eventHandler = this.notifyHandler44;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.dg, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler44, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
@@ -888,25 +888,25 @@ namespace AxTeeChart
         {
             add
             {
-                EventHandler eventHandler = this.dh;
+                EventHandler eventHandler = this.notifyHandler45;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.dh, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler45, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
             remove
             {
-                EventHandler eventHandler = this.dh;
+                EventHandler eventHandler = this.notifyHandler45;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.dh, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler45, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
@@ -919,25 +919,25 @@ namespace AxTeeChart
         {
             add
             {
-                EventHandler eventHandler = this.di;
+                EventHandler eventHandler = this.notifyHandler46;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.di, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler46, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
             remove
             {
-                EventHandler eventHandler = this.di;
+                EventHandler eventHandler = this.notifyHandler46;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.di, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler46, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }

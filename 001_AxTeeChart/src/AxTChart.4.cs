@@ -16,93 +16,93 @@ namespace AxTeeChart
         /// </summary>
         public event AxTeeChart.ITChartEvents_OnDragPointToolDragPointEventHandler OnDragPointToolDragPoint
         {
-            add { dj += value; }
-            remove { dj -= value; }
+            add { onDragPointToolDragPoint += value; }
+            remove { onDragPointToolDragPoint -= value; }
         }
         public event AxTeeChart.ITChartEvents_OnDrawLineToolSelectingEventHandler OnDrawLineToolSelecting
         {
-            add { dk += value; }
-            remove { dk -= value; }
+            add { onDrawLineToolSelecting += value; }
+            remove { onDrawLineToolSelecting -= value; }
         }
         public event System.EventHandler OnSelectorToolDragged
         {
-            add { dl += value; }
-            remove { dl -= value; }
+            add { notifyHandler47 += value; }
+            remove { notifyHandler47 -= value; }
         }
         public event System.EventHandler OnSelectorToolDragging
         {
-            add { dm += value; }
-            remove { dm -= value; }
+            add { notifyHandler48 += value; }
+            remove { notifyHandler48 -= value; }
         }
         public event System.EventHandler OnSelectorToolResized
         {
-            add { dn += value; }
-            remove { dn -= value; }
+            add { notifyHandler49 += value; }
+            remove { notifyHandler49 -= value; }
         }
         public event System.EventHandler OnSelectorToolResizing
         {
-            add { dp += value; }
-            remove { dp -= value; }
+            add { notifyHandler50 += value; }
+            remove { notifyHandler50 -= value; }
         }
         public event System.EventHandler OnSelectorToolSelected
         {
-            add { dq += value; }
-            remove { dq -= value; }
+            add { notifyHandler51 += value; }
+            remove { notifyHandler51 -= value; }
         }
         public event AxTeeChart.ITChartEvents_OnAnnotationToolClickEventHandler OnAnnotationToolClick
         {
-            add { dr += value; }
-            remove { dr -= value; }
+            add { onAnnotationToolClick += value; }
+            remove { onAnnotationToolClick -= value; }
         }
         public event System.EventHandler OnRectangleToolDragging
         {
-            add { ds += value; }
-            remove { ds -= value; }
+            add { notifyHandler52 += value; }
+            remove { notifyHandler52 -= value; }
         }
         public event System.EventHandler OnRectangleToolResizing
         {
-            add { dt += value; }
-            remove { dt -= value; }
+            add { notifyHandler53 += value; }
+            remove { notifyHandler53 -= value; }
         }
         public event AxTeeChart.ITChartEvents_OnRectangleToolClickEventHandler OnRectangleToolClick
         {
-            add { du += value; }
-            remove { du -= value; }
+            add { onRectangleToolClick += value; }
+            remove { onRectangleToolClick -= value; }
         }
         public event AxTeeChart.ITChartEvents_OnSeriesAfterAddEventHandler OnSeriesAfterAdd
         {
-            add { dv += value; }
-            remove { dv -= value; }
+            add { onSeriesAfterAdd += value; }
+            remove { onSeriesAfterAdd -= value; }
         }
         public event AxTeeChart.ITChartEvents_OnGetSeriesBarStyleEventHandler OnGetSeriesBarStyle
         {
-            add { dw += value; }
-            remove { dw -= value; }
+            add { onGetSeriesBarStyle += value; }
+            remove { onGetSeriesBarStyle -= value; }
         }
         public event System.EventHandler OnVideoToolNewFrame
         {
-            add { dx += value; }
-            remove { dx -= value; }
+            add { notifyHandler54 += value; }
+            remove { notifyHandler54 -= value; }
         }
         public event System.EventHandler OnVideoToolStart
         {
-            add { dy += value; }
-            remove { dy -= value; }
+            add { notifyHandler55 += value; }
+            remove { notifyHandler55 -= value; }
         }
         public event System.EventHandler OnVideoToolStop
         {
-            add { dz += value; }
-            remove { dz -= value; }
+            add { notifyHandler56 += value; }
+            remove { notifyHandler56 -= value; }
         }
         public event System.EventHandler OnVideoPlayerToolFrame
         {
-            add { ea += value; }
-            remove { ea -= value; }
+            add { notifyHandler57 += value; }
+            remove { notifyHandler57 -= value; }
         }
         public event System.EventHandler OnOpenGLInit
         {
-            add { eb += value; }
-            remove { eb -= value; }
+            add { notifyHandler58 += value; }
+            remove { notifyHandler58 -= value; }
         }
         /// <summary>
         /// Every method below first checks ocx because the underlying control exists only after the

@@ -18,26 +18,26 @@ namespace AxTeeChart {
                 // immutable, so building f never disturbs handlers already being invoked from e.
                 ITChartEvents_OnGetSeriesCircleLabelEventHandler e,f;
                 do {
-                    e=t;
+                    e=onGetSeriesCircleLabel;
                     // Combine with a null snapshot returns value itself, so the first subscriber
                     // needs no special case. Combine with a null value returns e unchanged, and
                     // the exchange then succeeds without altering anything.
                     f=((ITChartEvents_OnGetSeriesCircleLabelEventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnGetSeriesCircleLabelEventHandler>(ref t,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnGetSeriesCircleLabelEventHandler>(ref onGetSeriesCircleLabel,f,e)!=(object)e);
             }
             // Removal mirrors the add loop so a remove racing with an add on another thread cannot
             // overwrite it.
             remove {
                 ITChartEvents_OnGetSeriesCircleLabelEventHandler e,f;
                 do {
-                    e=t;
+                    e=onGetSeriesCircleLabel;
                     // Remove takes off only the last matching occurrence of value; a handler
                     // subscribed twice must be removed twice. Removing a handler that was never
                     // added leaves e unchanged, and removing the only handler yields null.
                     f=((ITChartEvents_OnGetSeriesCircleLabelEventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnGetSeriesCircleLabelEventHandler>(ref t,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnGetSeriesCircleLabelEventHandler>(ref onGetSeriesCircleLabel,f,e)!=(object)e);
             }
         }
         
@@ -52,20 +52,20 @@ namespace AxTeeChart {
                     // The snapshot must be taken inside the loop; hoisting it out would make every
                     // retry compare against a stale value and spin forever once another thread had
                     // changed u.
-                    e=u;
+                    e=onTagCloudSeriesDrawTag;
                     f=((ITChartEvents_OnTagCloudSeriesDrawTagEventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnTagCloudSeriesDrawTagEventHandler>(ref u,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnTagCloudSeriesDrawTagEventHandler>(ref onTagCloudSeriesDrawTag,f,e)!=(object)e);
             }
             // Removal for this event also goes through u, so add and remove must keep naming the
             // same field or handlers would be added to one list and removed from another.
             remove {
                 ITChartEvents_OnTagCloudSeriesDrawTagEventHandler e,f;
                 do {
-                    e=u;
+                    e=onTagCloudSeriesDrawTag;
                     f=((ITChartEvents_OnTagCloudSeriesDrawTagEventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnTagCloudSeriesDrawTagEventHandler>(ref u,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnTagCloudSeriesDrawTagEventHandler>(ref onTagCloudSeriesDrawTag,f,e)!=(object)e);
             }
         }
         
@@ -79,18 +79,18 @@ namespace AxTeeChart {
                     // Reading v without a lock is acceptable here because a stale read only causes
                     // one more loop turn; the CompareExchange is what decides whether the update
                     // lands.
-                    e=v;
+                    e=onSurfaceSeriesGetYValue;
                     f=((ITChartEvents_OnSurfaceSeriesGetYValueEventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnSurfaceSeriesGetYValueEventHandler>(ref v,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnSurfaceSeriesGetYValueEventHandler>(ref onSurfaceSeriesGetYValue,f,e)!=(object)e);
             }
             remove {
                 ITChartEvents_OnSurfaceSeriesGetYValueEventHandler e,f;
                 do {
-                    e=v;
+                    e=onSurfaceSeriesGetYValue;
                     f=((ITChartEvents_OnSurfaceSeriesGetYValueEventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnSurfaceSeriesGetYValueEventHandler>(ref v,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnSurfaceSeriesGetYValueEventHandler>(ref onSurfaceSeriesGetYValue,f,e)!=(object)e);
             }
         }
         
@@ -103,18 +103,18 @@ namespace AxTeeChart {
             add {
                 ITChartEvents_OnDataTableToolFilterSeriesEventHandler e,f;
                 do {
-                    e=w;
+                    e=onDataTableToolFilterSeries;
                     f=((ITChartEvents_OnDataTableToolFilterSeriesEventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDataTableToolFilterSeriesEventHandler>(ref w,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDataTableToolFilterSeriesEventHandler>(ref onDataTableToolFilterSeries,f,e)!=(object)e);
             }
             remove {
                 ITChartEvents_OnDataTableToolFilterSeriesEventHandler e,f;
                 do {
-                    e=w;
+                    e=onDataTableToolFilterSeries;
                     f=((ITChartEvents_OnDataTableToolFilterSeriesEventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDataTableToolFilterSeriesEventHandler>(ref w,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDataTableToolFilterSeriesEventHandler>(ref onDataTableToolFilterSeries,f,e)!=(object)e);
             }
         }
         
@@ -128,18 +128,18 @@ namespace AxTeeChart {
                 do {
                     // The cast after Combine is needed because Delegate.Combine returns the base
                     // Delegate type, and CompareExchange<T> requires the exact field type.
-                    e=aa;
+                    e=notifyHandler8;
                     f=((System.EventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref aa,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler8,f,e)!=(object)e);
             }
             remove {
                 System.EventHandler e,f;
                 do {
-                    e=aa;
+                    e=notifyHandler8;
                     f=((System.EventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref aa,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler8,f,e)!=(object)e);
             }
         }
         
@@ -151,18 +151,18 @@ namespace AxTeeChart {
             add {
                 System.EventHandler e,f;
                 do {
-                    e=ab;
+                    e=notifyHandler9;
                     f=((System.EventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ab,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler9,f,e)!=(object)e);
             }
             remove {
                 System.EventHandler e,f;
                 do {
-                    e=ab;
+                    e=notifyHandler9;
                     f=((System.EventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ab,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler9,f,e)!=(object)e);
             }
         }
         
@@ -173,18 +173,18 @@ namespace AxTeeChart {
             add {
                 System.EventHandler e,f;
                 do {
-                    e=ac;
+                    e=notifyHandler10;
                     f=((System.EventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ac,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler10,f,e)!=(object)e);
             }
             remove {
                 System.EventHandler e,f;
                 do {
-                    e=ac;
+                    e=notifyHandler10;
                     f=((System.EventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ac,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler10,f,e)!=(object)e);
             }
         }
         
@@ -195,18 +195,18 @@ namespace AxTeeChart {
             add {
                 System.EventHandler e,f;
                 do {
-                    e=ad;
+                    e=notifyHandler11;
                     f=((System.EventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ad,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler11,f,e)!=(object)e);
             }
             remove {
                 System.EventHandler e,f;
                 do {
-                    e=ad;
+                    e=notifyHandler11;
                     f=((System.EventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ad,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler11,f,e)!=(object)e);
             }
         }
         
@@ -217,18 +217,18 @@ namespace AxTeeChart {
             add {
                 ITChartEvents_OnDragPointToolStartDragEventHandler e,f;
                 do {
-                    e=ae;
+                    e=onDragPointToolStartDrag;
                     f=((ITChartEvents_OnDragPointToolStartDragEventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolStartDragEventHandler>(ref ae,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolStartDragEventHandler>(ref onDragPointToolStartDrag,f,e)!=(object)e);
             }
             remove {
                 ITChartEvents_OnDragPointToolStartDragEventHandler e,f;
                 do {
-                    e=ae;
+                    e=onDragPointToolStartDrag;
                     f=((ITChartEvents_OnDragPointToolStartDragEventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolStartDragEventHandler>(ref ae,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolStartDragEventHandler>(ref onDragPointToolStartDrag,f,e)!=(object)e);
             }
         }
         
@@ -239,18 +239,18 @@ namespace AxTeeChart {
             add {
                 System.EventHandler e,f;
                 do {
-                    e=af;
+                    e=notifyHandler12;
                     f=((System.EventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref af,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler12,f,e)!=(object)e);
             }
             remove {
                 System.EventHandler e,f;
                 do {
-                    e=af;
+                    e=notifyHandler12;
                     f=((System.EventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref af,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler12,f,e)!=(object)e);
             }
         }
         
@@ -261,18 +261,18 @@ namespace AxTeeChart {
             add {
                 System.EventHandler e,f;
                 do {
-                    e=ag;
+                    e=notifyHandler13;
                     f=((System.EventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ag,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler13,f,e)!=(object)e);
             }
             remove {
                 System.EventHandler e,f;
                 do {
-                    e=ag;
+                    e=notifyHandler13;
                     f=((System.EventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ag,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler13,f,e)!=(object)e);
             }
         }
         
@@ -284,18 +284,18 @@ namespace AxTeeChart {
             add {
                 ITChartEvents_OnAnimationBeginEventHandler e,f;
                 do {
-                    e=ah;
+                    e=onAnimationBegin;
                     f=((ITChartEvents_OnAnimationBeginEventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationBeginEventHandler>(ref ah,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationBeginEventHandler>(ref onAnimationBegin,f,e)!=(object)e);
             }
             remove {
                 ITChartEvents_OnAnimationBeginEventHandler e,f;
                 do {
-                    e=ah;
+                    e=onAnimationBegin;
                     f=((ITChartEvents_OnAnimationBeginEventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationBeginEventHandler>(ref ah,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationBeginEventHandler>(ref onAnimationBegin,f,e)!=(object)e);
             }
         }
         
@@ -306,18 +306,18 @@ namespace AxTeeChart {
             add {
                 ITChartEvents_OnAnimationEndEventHandler e,f;
                 do {
-                    e=ai;
+                    e=onAnimationEnd;
                     f=((ITChartEvents_OnAnimationEndEventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationEndEventHandler>(ref ai,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationEndEventHandler>(ref onAnimationEnd,f,e)!=(object)e);
             }
             remove {
                 ITChartEvents_OnAnimationEndEventHandler e,f;
                 do {
-                    e=ai;
+                    e=onAnimationEnd;
                     f=((ITChartEvents_OnAnimationEndEventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationEndEventHandler>(ref ai,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationEndEventHandler>(ref onAnimationEnd,f,e)!=(object)e);
             }
         }
         
@@ -329,18 +329,18 @@ namespace AxTeeChart {
             add {
                 ITChartEvents_OnAnimationFrameEventHandler e,f;
                 do {
-                    e=aj;
+                    e=onAnimationFrame;
                     f=((ITChartEvents_OnAnimationFrameEventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationFrameEventHandler>(ref aj,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationFrameEventHandler>(ref onAnimationFrame,f,e)!=(object)e);
             }
             remove {
                 ITChartEvents_OnAnimationFrameEventHandler e,f;
                 do {
-                    e=aj;
+                    e=onAnimationFrame;
                     f=((ITChartEvents_OnAnimationFrameEventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationFrameEventHandler>(ref aj,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationFrameEventHandler>(ref onAnimationFrame,f,e)!=(object)e);
             }
         }
         
@@ -352,18 +352,18 @@ namespace AxTeeChart {
             add {
                 System.EventHandler e,f;
                 do {
-                    e=ak;
+                    e=notifyHandler14;
                     f=((System.EventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ak,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler14,f,e)!=(object)e);
             }
             remove {
                 System.EventHandler e,f;
                 do {
-                    e=ak;
+                    e=notifyHandler14;
                     f=((System.EventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ak,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler14,f,e)!=(object)e);
             }
         }
         
@@ -375,18 +375,18 @@ namespace AxTeeChart {
             add {
                 System.EventHandler e,f;
                 do {
-                    e=al;
+                    e=notifyHandler15;
                     f=((System.EventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref al,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler15,f,e)!=(object)e);
             }
             remove {
                 System.EventHandler e,f;
                 do {
-                    e=al;
+                    e=notifyHandler15;
                     f=((System.EventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref al,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler15,f,e)!=(object)e);
             }
         }
         
@@ -398,18 +398,18 @@ namespace AxTeeChart {
             add {
                 System.EventHandler e,f;
                 do {
-                    e=am;
+                    e=notifyHandler16;
                     f=((System.EventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref am,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler16,f,e)!=(object)e);
             }
             remove {
                 System.EventHandler e,f;
                 do {
-                    e=am;
+                    e=notifyHandler16;
                     f=((System.EventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref am,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler16,f,e)!=(object)e);
             }
         }
         
@@ -420,18 +420,18 @@ namespace AxTeeChart {
             add {
                 System.EventHandler e,f;
                 do {
-                    e=an;
+                    e=notifyHandler17;
                     f=((System.EventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref an,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler17,f,e)!=(object)e);
             }
             remove {
                 System.EventHandler e,f;
                 do {
-                    e=an;
+                    e=notifyHandler17;
                     f=((System.EventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref an,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler17,f,e)!=(object)e);
             }
         }
         
@@ -442,18 +442,18 @@ namespace AxTeeChart {
             add {
                 System.EventHandler e,f;
                 do {
-                    e=ao;
+                    e=notifyHandler18;
                     f=((System.EventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ao,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler18,f,e)!=(object)e);
             }
             remove {
                 System.EventHandler e,f;
                 do {
-                    e=ao;
+                    e=notifyHandler18;
                     f=((System.EventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ao,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler18,f,e)!=(object)e);
             }
         }
         
@@ -464,18 +464,18 @@ namespace AxTeeChart {
             add {
                 System.EventHandler e,f;
                 do {
-                    e=ap;
+                    e=notifyHandler19;
                     f=((System.EventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ap,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler19,f,e)!=(object)e);
             }
             remove {
                 System.EventHandler e,f;
                 do {
-                    e=ap;
+                    e=notifyHandler19;
                     f=((System.EventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref ap,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler19,f,e)!=(object)e);
             }
         }
         
@@ -486,18 +486,18 @@ namespace AxTeeChart {
             add {
                 ITChartEvents_OnDragPointToolEndDragEventHandler e,f;
                 do {
-                    e=aq;
+                    e=onDragPointToolEndDrag;
                     f=((ITChartEvents_OnDragPointToolEndDragEventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolEndDragEventHandler>(ref aq,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolEndDragEventHandler>(ref onDragPointToolEndDrag,f,e)!=(object)e);
             }
             remove {
                 ITChartEvents_OnDragPointToolEndDragEventHandler e,f;
                 do {
-                    e=aq;
+                    e=onDragPointToolEndDrag;
                     f=((ITChartEvents_OnDragPointToolEndDragEventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolEndDragEventHandler>(ref aq,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolEndDragEventHandler>(ref onDragPointToolEndDrag,f,e)!=(object)e);
             }
         }
         
@@ -508,18 +508,18 @@ namespace AxTeeChart {
             add {
                 ITChartEvents_OnScrollPagerScrollEventHandler e,f;
                 do {
-                    e=ar;
+                    e=onScrollPagerScroll;
                     f=((ITChartEvents_OnScrollPagerScrollEventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnScrollPagerScrollEventHandler>(ref ar,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnScrollPagerScrollEventHandler>(ref onScrollPagerScroll,f,e)!=(object)e);
             }
             remove {
                 ITChartEvents_OnScrollPagerScrollEventHandler e,f;
                 do {
-                    e=ar;
+                    e=onScrollPagerScroll;
                     f=((ITChartEvents_OnScrollPagerScrollEventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnScrollPagerScrollEventHandler>(ref ar,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnScrollPagerScrollEventHandler>(ref onScrollPagerScroll,f,e)!=(object)e);
             }
         }
         
@@ -531,18 +531,18 @@ namespace AxTeeChart {
             add {
                 System.EventHandler e,f;
                 do {
-                    e=at;
+                    e=notifyHandler20;
                     f=((System.EventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref at,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler20,f,e)!=(object)e);
             }
             remove {
                 System.EventHandler e,f;
                 do {
-                    e=at;
+                    e=notifyHandler20;
                     f=((System.EventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref at,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler20,f,e)!=(object)e);
             }
         }
         
@@ -553,18 +553,18 @@ namespace AxTeeChart {
             add {
                 System.EventHandler e,f;
                 do {
-                    e=au;
+                    e=notifyHandler21;
                     f=((System.EventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref au,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler21,f,e)!=(object)e);
             }
             remove {
                 System.EventHandler e,f;
                 do {
-                    e=au;
+                    e=notifyHandler21;
                     f=((System.EventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref au,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler21,f,e)!=(object)e);
             }
         }
         
@@ -575,18 +575,18 @@ namespace AxTeeChart {
             add {
                 System.EventHandler e,f;
                 do {
-                    e=av;
+                    e=notifyHandler22;
                     f=((System.EventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref av,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler22,f,e)!=(object)e);
             }
             remove {
                 System.EventHandler e,f;
                 do {
-                    e=av;
+                    e=notifyHandler22;
                     f=((System.EventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref av,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler22,f,e)!=(object)e);
             }
         }
         
@@ -598,18 +598,18 @@ namespace AxTeeChart {
             add {
                 System.EventHandler e,f;
                 do {
-                    e=aw;
+                    e=notifyHandler23;
                     f=((System.EventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref aw,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler23,f,e)!=(object)e);
             }
             remove {
                 System.EventHandler e,f;
                 do {
-                    e=aw;
+                    e=notifyHandler23;
                     f=((System.EventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref aw,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler23,f,e)!=(object)e);
             }
         }
         
@@ -621,18 +621,18 @@ namespace AxTeeChart {
             add {
                 ITChartEvents_OnClickAxisEventHandler e,f;
                 do {
-                    e=ax;
+                    e=onClickAxis;
                     f=((ITChartEvents_OnClickAxisEventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickAxisEventHandler>(ref ax,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickAxisEventHandler>(ref onClickAxis,f,e)!=(object)e);
             }
             remove {
                 ITChartEvents_OnClickAxisEventHandler e,f;
                 do {
-                    e=ax;
+                    e=onClickAxis;
                     f=((ITChartEvents_OnClickAxisEventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickAxisEventHandler>(ref ax,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickAxisEventHandler>(ref onClickAxis,f,e)!=(object)e);
             }
         }
         
@@ -643,18 +643,18 @@ namespace AxTeeChart {
             add {
                 ITChartEvents_OnClickBackgroundEventHandler e,f;
                 do {
-                    e=ay;
+                    e=onClickBackground;
                     f=((ITChartEvents_OnClickBackgroundEventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickBackgroundEventHandler>(ref ay,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickBackgroundEventHandler>(ref onClickBackground,f,e)!=(object)e);
             }
             remove {
                 ITChartEvents_OnClickBackgroundEventHandler e,f;
                 do {
-                    e=ay;
+                    e=onClickBackground;
                     f=((ITChartEvents_OnClickBackgroundEventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickBackgroundEventHandler>(ref ay,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickBackgroundEventHandler>(ref onClickBackground,f,e)!=(object)e);
             }
         }
         
@@ -665,18 +665,18 @@ namespace AxTeeChart {
             add {
                 ITChartEvents_OnClickLegendEventHandler e,f;
                 do {
-                    e=az;
+                    e=onClickLegend;
                     f=((ITChartEvents_OnClickLegendEventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickLegendEventHandler>(ref az,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickLegendEventHandler>(ref onClickLegend,f,e)!=(object)e);
             }
             remove {
                 ITChartEvents_OnClickLegendEventHandler e,f;
                 do {
-                    e=az;
+                    e=onClickLegend;
                     f=((ITChartEvents_OnClickLegendEventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickLegendEventHandler>(ref az,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickLegendEventHandler>(ref onClickLegend,f,e)!=(object)e);
             }
         }
         
@@ -687,18 +687,18 @@ namespace AxTeeChart {
             add {
                 ITChartEvents_OnClickSeriesEventHandler e,f;
                 do {
-                    e=ba;
+                    e=onClickSeries;
                     f=((ITChartEvents_OnClickSeriesEventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickSeriesEventHandler>(ref ba,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickSeriesEventHandler>(ref onClickSeries,f,e)!=(object)e);
             }
             remove {
                 ITChartEvents_OnClickSeriesEventHandler e,f;
                 do {
-                    e=ba;
+                    e=onClickSeries;
                     f=((ITChartEvents_OnClickSeriesEventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickSeriesEventHandler>(ref ba,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickSeriesEventHandler>(ref onClickSeries,f,e)!=(object)e);
             }
         }
         
@@ -710,18 +710,18 @@ namespace AxTeeChart {
             add {
                 System.EventHandler e,f;
                 do {
-                    e=bb;
+                    e=notifyHandler24;
                     f=((System.EventHandler)(System.Delegate.Combine(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref bb,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler24,f,e)!=(object)e);
             }
             remove {
                 System.EventHandler e,f;
                 do {
-                    e=bb;
+                    e=notifyHandler24;
                     f=((System.EventHandler)(System.Delegate.Remove(e,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref bb,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler24,f,e)!=(object)e);
             }
         }
     }

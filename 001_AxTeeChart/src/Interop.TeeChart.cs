@@ -311,10 +311,10 @@ namespace AxTeeChart
         public event System.EventHandler OnOpenGLRepaint {
             // The += and -= on the delegate field are not synchronized. Subscribe from the UI
             // thread that owns the control.
-            add { this.a += value; }
+            add { this.notifyHandler1 += value; }
             // Removing a handler that was never added leaves the field unchanged and does not
             // throw.
-            remove { this.a -= value; }
+            remove { this.notifyHandler1 -= value; }
         }
 
         /// <summary>
@@ -322,8 +322,8 @@ namespace AxTeeChart
         /// ITChartEvents_OnCursorToolSnapChangeEventHandler exactly.
         /// </summary>
         public event ITChartEvents_OnCursorToolSnapChangeEventHandler OnCursorToolSnapChange {
-            add { this.b += value; }
-            remove { this.b -= value; }
+            add { this.onCursorToolSnapChange += value; }
+            remove { this.onCursorToolSnapChange -= value; }
         }
 
         /// <summary>
@@ -331,13 +331,13 @@ namespace AxTeeChart
         /// does not receive the other.
         /// </summary>
         public event ITChartEvents_OnDragMarksToolDraggedMarkEventHandler OnDragMarksToolDraggedMark {
-            add { this.c += value; }
-            remove { this.c -= value; }
+            add { this.onDragMarksToolDraggedMark += value; }
+            remove { this.onDragMarksToolDraggedMark -= value; }
         }
 
         public event ITChartEvents_OnDragMarksToolDraggingMarkEventHandler OnDragMarksToolDraggingMark {
-            add { this.f += value; }
-            remove { this.f -= value; }
+            add { this.onDragMarksToolDraggingMark += value; }
+            remove { this.onDragMarksToolDraggingMark -= value; }
         }
 
         /// <summary>
@@ -345,18 +345,18 @@ namespace AxTeeChart
         /// data.
         /// </summary>
         public event System.EventHandler OnRectangleToolDragged {
-            add { this.g += value; }
-            remove { this.g -= value; }
+            add { this.notifyHandler2 += value; }
+            remove { this.notifyHandler2 -= value; }
         }
 
         public event System.EventHandler OnRectangleToolResized {
-            add { this.h += value; }
-            remove { this.h -= value; }
+            add { this.notifyHandler3 += value; }
+            remove { this.notifyHandler3 -= value; }
         }
 
         public event System.EventHandler OnMarkTipToolCancelHint {
-            add { this.i += value; }
-            remove { this.i -= value; }
+            add { this.notifyHandler4 += value; }
+            remove { this.notifyHandler4 -= value; }
         }
 
         /// <summary>
@@ -364,28 +364,28 @@ namespace AxTeeChart
         /// from either kind of series.
         /// </summary>
         public event ITChartEvents_OnSeriesClickPointerEventHandler OnSeriesClickPointer {
-            add { this.j += value; }
-            remove { this.j -= value; }
+            add { this.onSeriesClickPointer += value; }
+            remove { this.onSeriesClickPointer -= value; }
         }
 
         public event ITChartEvents_OnSeriesClickPointer3DEventHandler OnSeriesClickPointer3D {
-            add { this.k += value; }
-            remove { this.k -= value; }
+            add { this.onSeriesClickPointer3D += value; }
+            remove { this.onSeriesClickPointer3D -= value; }
         }
 
         public event System.EventHandler OnFaderToolStop {
-            add { this.l += value; }
-            remove { this.l -= value; }
+            add { this.notifyHandler5 += value; }
+            remove { this.notifyHandler5 -= value; }
         }
 
         public event ITChartEvents_OnAxisArrowToolClickEventHandler OnAxisArrowToolClick {
-            add { this.m += value; }
-            remove { this.m -= value; }
+            add { this.onAxisArrowToolClick += value; }
+            remove { this.onAxisArrowToolClick -= value; }
         }
 
         public event System.EventHandler OnColorBandToolResized {
-            add { this.n += value; }
-            remove { this.n -= value; }
+            add { this.notifyHandler6 += value; }
+            remove { this.notifyHandler6 -= value; }
         }
 
         /// <summary>
@@ -393,23 +393,23 @@ namespace AxTeeChart
         /// its own when the form closes.
         /// </summary>
         public event ITChartEvents_OnAddSeriesEventHandler OnAddSeries {
-            add { this.o += value; }
-            remove { this.o -= value; }
+            add { this.onAddSeries += value; }
+            remove { this.onAddSeries -= value; }
         }
 
         public event ITChartEvents_OnRemoveSeriesEventHandler OnRemoveSeries {
-            add { this.p += value; }
-            remove { this.p -= value; }
+            add { this.onRemoveSeries += value; }
+            remove { this.onRemoveSeries -= value; }
         }
 
         public event System.EventHandler OnLegendScrollBarToolChangeSize {
-            add { this.q += value; }
-            remove { this.q -= value; }
+            add { this.notifyHandler7 += value; }
+            remove { this.notifyHandler7 -= value; }
         }
 
         public event ITChartEvents_OnLegendScrollBarToolSetPositionEventHandler OnLegendScrollBarToolSetPosition {
-            add { this.r += value; }
-            remove { this.r -= value; }
+            add { this.onLegendScrollBarToolSetPosition += value; }
+            remove { this.onLegendScrollBarToolSetPosition -= value; }
         }
 
         /// <summary>
@@ -417,8 +417,8 @@ namespace AxTeeChart
         /// ITChartEvents_OnImageSeriesGetImageEventHandler.
         /// </summary>
         public event ITChartEvents_OnImageSeriesGetImageEventHandler OnImageSeriesGetImage {
-            add { this.s += value; }
-            remove { this.s -= value; }
+            add { this.onImageSeriesGetImage += value; }
+            remove { this.onImageSeriesGetImage -= value; }
         }
     }
 }
