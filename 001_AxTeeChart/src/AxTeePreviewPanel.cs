@@ -5,7 +5,8 @@ namespace AxTeeChart
     using System.Windows.Forms;
 
     /// <summary>
-    /// Wrapper of the TeePreviewPanel control; its events come from AxTeePreviewPanelEventMulticaster.
+    /// Wrapper of the TeePreviewPanel control; its events come from
+    /// AxTeePreviewPanelEventMulticaster.
     /// </summary>
     [DefaultEvent("OnChangeMargins"), DesignTimeVisible(true), AxHost.ClsidAttribute("{15a37e70-94ef-4a19-8673-9fd6c38e02bd}")]
     public class AxTeePreviewPanel : AxHost
