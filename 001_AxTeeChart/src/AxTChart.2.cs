@@ -59,7 +59,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnDragOver keeps its handlers in bd, apart from OnDragDrop's. Subscribing to one event
+        /// OnDragOver keeps its handlers in onDragOver, apart from OnDragDrop's. Subscribing to one event
         /// never forces a retry on another.
         /// </summary>
         public event ITChartEvents_OnDragOverEventHandler OnDragOver {
@@ -86,7 +86,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnEndDrag uses the same lock-free add and remove on be. A duplicate subscription runs
+        /// OnEndDrag uses the same lock-free add and remove on onEndDrag. A duplicate subscription runs
         /// twice, and one remove drops one copy.
         /// </summary>
         public event ITChartEvents_OnEndDragEventHandler OnEndDrag {
@@ -113,7 +113,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnEnter uses the plain EventHandler signature. Its list in bf is swapped with the same
+        /// OnEnter uses the plain EventHandler signature. Its list in notifyHandler25 is swapped with the same
         /// compare-and-swap loop.
         /// </summary>
         public event EventHandler OnEnter {
@@ -140,7 +140,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnExit keeps its own list in bg. Removing a handler that was never added leaves the list
+        /// OnExit keeps its own list in notifyHandler26. Removing a handler that was never added leaves the list
         /// unchanged.
         /// </summary>
         public event EventHandler OnExit {
@@ -167,7 +167,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnGetAxisLabel handlers live in bh. When every handler is removed, the field returns to
+        /// OnGetAxisLabel handlers live in onGetAxisLabel. When every handler is removed, the field returns to
         /// null rather than to an empty delegate.
         /// </summary>
         public event ITChartEvents_OnGetAxisLabelEventHandler OnGetAxisLabel {
@@ -194,7 +194,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnGetLegendRect uses the same retrying add and remove on bi. A failed swap costs only a
+        /// OnGetLegendRect uses the same retrying add and remove on onGetLegendRect. A failed swap costs only a
         /// rebuild of the list.
         /// </summary>
         public event ITChartEvents_OnGetLegendRectEventHandler OnGetLegendRect {
@@ -221,7 +221,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnGetNextAxisLabel keeps its handlers in bj. Concurrent subscribers each see their own
+        /// OnGetNextAxisLabel keeps its handlers in onGetNextAxisLabel. Concurrent subscribers each see their own
         /// update survive.
         /// </summary>
         public event ITChartEvents_OnGetNextAxisLabelEventHandler OnGetNextAxisLabel {
@@ -248,7 +248,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnMouseDown handlers live in bk. Each add or remove replaces the whole list instead of
+        /// OnMouseDown handlers live in onMouseDown. Each add or remove replaces the whole list instead of
         /// editing it in place.
         /// </summary>
         public event ITChartEvents_OnMouseDownEventHandler OnMouseDown {
@@ -275,7 +275,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnMouseMove uses bl. Adding the same handler twice makes it fire twice for each event.
+        /// OnMouseMove uses onMouseMove. Adding the same handler twice makes it fire twice for each event.
         /// </summary>
         public event ITChartEvents_OnMouseMoveEventHandler OnMouseMove {
             add {
@@ -301,7 +301,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnMouseUp keeps its list in bm, and the add and remove loops are identical to the ones
+        /// OnMouseUp keeps its list in onMouseUp, and the add and remove loops are identical to the ones
         /// above.
         /// </summary>
         public event ITChartEvents_OnMouseUpEventHandler OnMouseUp {
@@ -328,7 +328,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnPageChange is an EventHandler event stored in bn. Removing null or an absent handler
+        /// OnPageChange is an EventHandler event stored in notifyHandler27. Removing null or an absent handler
         /// is a no-op.
         /// </summary>
         public event EventHandler OnPageChange {
@@ -355,7 +355,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnResize is declared on this class with its own list in bo. Subscribing here does not
+        /// OnResize is declared on this class with its own list in notifyHandler28. Subscribing here does not
         /// touch any other handler list.
         /// </summary>
         public event EventHandler OnResize {
@@ -382,7 +382,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnScroll stores its EventHandler list in bp, updated only through the compare-and-swap
+        /// OnScroll stores its EventHandler list in notifyHandler29, updated only through the compare-and-swap
         /// loop.
         /// </summary>
         public event EventHandler OnScroll {
@@ -409,7 +409,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnStartDrag keeps its list in bq. Each remove drops the most recently added matching
+        /// OnStartDrag keeps its list in notifyHandler30. Each remove drops the most recently added matching
         /// copy.
         /// </summary>
         public event EventHandler OnStartDrag {
@@ -436,7 +436,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnUndoZoom uses br, with the same lock-free add and remove as the other events.
+        /// OnUndoZoom uses notifyHandler31, with the same lock-free add and remove as the other events.
         /// </summary>
         public event EventHandler OnUndoZoom {
             add {
@@ -462,7 +462,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnZoom keeps its list in bs. The field holds null whenever no handler is attached.
+        /// OnZoom keeps its list in notifyHandler32. The field holds null whenever no handler is attached.
         /// </summary>
         public event EventHandler OnZoom {
             add {
@@ -488,7 +488,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnAllowScroll handlers live in bt. The delegate type differs from EventHandler, but the
+        /// OnAllowScroll handlers live in onAllowScroll. The delegate type differs from EventHandler, but the
         /// update scheme is the same.
         /// </summary>
         public event ITChartEvents_OnAllowScrollEventHandler OnAllowScroll {
@@ -515,7 +515,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnGetLegendPos keeps its list in bu. A swap that loses a race is retried with the newer
+        /// OnGetLegendPos keeps its list in onGetLegendPos. A swap that loses a race is retried with the newer
         /// list.
         /// </summary>
         public event ITChartEvents_OnGetLegendPosEventHandler OnGetLegendPos {
@@ -542,7 +542,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnGetLegendText uses bv. Combine and Remove never alter a list that another thread may
+        /// OnGetLegendText uses onGetLegendText. Combine and Remove never alter a list that another thread may
         /// be invoking.
         /// </summary>
         public event ITChartEvents_OnGetLegendTextEventHandler OnGetLegendText {
@@ -569,7 +569,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnDatabaseRecord stores its handlers in bw, added and removed through the
+        /// OnDatabaseRecord stores its handlers in onDatabaseRecord, added and removed through the
         /// compare-and-swap loop.
         /// </summary>
         public event ITChartEvents_OnDatabaseRecordEventHandler OnDatabaseRecord {
@@ -596,7 +596,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnTimer is an EventHandler event whose list lives in bx. It may be subscribed from any
+        /// OnTimer is an EventHandler event whose list lives in notifyHandler33. It may be subscribed from any
         /// thread.
         /// </summary>
         public event EventHandler OnTimer {
@@ -623,7 +623,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnGetSeriesMark keeps its handlers in bz, with the same add and remove loops.
+        /// OnGetSeriesMark keeps its handlers in onGetSeriesMark, with the same add and remove loops.
         /// </summary>
         public event ITChartEvents_OnGetSeriesMarkEventHandler OnGetSeriesMark {
             add {
@@ -649,7 +649,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnGetSeriesPointerStyle uses ca. Removing the last handler sets the field back to null.
+        /// OnGetSeriesPointerStyle uses onGetSeriesPointerStyle. Removing the last handler sets the field back to null.
         /// </summary>
         public event ITChartEvents_OnGetSeriesPointerStyleEventHandler OnGetSeriesPointerStyle {
             add {
@@ -675,7 +675,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnGetSeriesContourLevel keeps its list in cb, updated only by whole-list replacement.
+        /// OnGetSeriesContourLevel keeps its list in onGetSeriesContourLevel, updated only by whole-list replacement.
         /// </summary>
         public event ITChartEvents_OnGetSeriesContourLevelEventHandler OnGetSeriesContourLevel {
             add {
@@ -701,7 +701,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnBeforeDrawChart is an EventHandler event stored in cc. Duplicate subscriptions fire
+        /// OnBeforeDrawChart is an EventHandler event stored in notifyHandler34. Duplicate subscriptions fire
         /// once for each copy.
         /// </summary>
         public event EventHandler OnBeforeDrawChart {
@@ -728,7 +728,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnSeriesBeforeDrawValues keeps its handlers in cd, apart from the after-draw list.
+        /// OnSeriesBeforeDrawValues keeps its handlers in onSeriesBeforeDrawValues, apart from the after-draw list.
         /// </summary>
         public event ITChartEvents_OnSeriesBeforeDrawValuesEventHandler OnSeriesBeforeDrawValues {
             add {
@@ -754,7 +754,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnSeriesAfterDrawValues uses ce. Its add and remove are independent of
+        /// OnSeriesAfterDrawValues uses onSeriesAfterDrawValues. Its add and remove are independent of
         /// OnSeriesBeforeDrawValues.
         /// </summary>
         public event ITChartEvents_OnSeriesAfterDrawValuesEventHandler OnSeriesAfterDrawValues {
@@ -781,7 +781,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// OnMarkTipToolGetText keeps its list in cf, with the same retrying compare-and-swap add
+        /// OnMarkTipToolGetText keeps its list in onMarkTipToolGetText, with the same retrying compare-and-swap add
         /// and remove.
         /// </summary>
         public event ITChartEvents_OnMarkTipToolGetTextEventHandler OnMarkTipToolGetText {

@@ -16,7 +16,7 @@ namespace AxTeeChart
         {
             add
             {
-                // cg is read only once, outside the loop. A retry does not read it again, because
+                // onCursorToolChange is read only once, outside the loop. A retry does not read it again, because
                 // the failed CompareExchange has already returned its current value.
                 ITChartEvents_OnCursorToolChangeEventHandler iTChartEvents_OnCursorToolChangeEventHandler = this.onCursorToolChange;
                 ITChartEvents_OnCursorToolChangeEventHandler iTChartEvents_OnCursorToolChangeEventHandler2;
@@ -38,9 +38,9 @@ namespace AxTeeChart
                     // run in the order they were added. The same handler added twice is listed
                     // twice and runs twice.
                     ITChartEvents_OnCursorToolChangeEventHandler value2 = (ITChartEvents_OnCursorToolChangeEventHandler)Delegate.Combine(iTChartEvents_OnCursorToolChangeEventHandler2, value);
-                    // CompareExchange stores value2 in cg only if cg still refers to the snapshot,
-                    // and in every case it returns what cg held at that moment. If another thread
-                    // changed cg in between, nothing is written and the returned value differs
+                    // CompareExchange stores value2 in onCursorToolChange only if onCursorToolChange still refers to the snapshot,
+                    // and in every case it returns what onCursorToolChange held at that moment. If another thread
+                    // changed onCursorToolChange in between, nothing is written and the returned value differs
                     // from the snapshot. The next pass then rebuilds value2 from that returned
                     // value, so neither thread's change is overwritten.
                     iTChartEvents_OnCursorToolChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCursorToolChangeEventHandler>(ref this.onCursorToolChange, value2, iTChartEvents_OnCursorToolChangeEventHandler2);
@@ -76,7 +76,7 @@ namespace AxTeeChart
         }
         /// <summary>
         /// A plain EventHandler event, so its handlers take a sender and an EventArgs. Only the
-        /// delegate type and the field ch differ from the events above.
+        /// delegate type and the field notifyHandler35 differ from the events above.
         /// </summary>
         public event EventHandler OnDrawLineToolLineDrag
         {
@@ -92,7 +92,7 @@ namespace AxTeeChart
                     // types would throw ArgumentException before any cast.
                     EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
                     // The generic CompareExchange takes a ref to a field of exactly the type
-                    // argument, so the type of ch and the event type must stay the same.
+                    // argument, so the type of notifyHandler35 and the event type must stay the same.
                     eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler35, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
@@ -108,7 +108,7 @@ namespace AxTeeChart
                     // the same method on the same object removes the one added earlier; one over a
                     // different object does not.
                     EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    // Delegates are immutable, so code that read ch before this exchange still
+                    // Delegates are immutable, so code that read notifyHandler35 before this exchange still
                     // holds the old list, including the handler removed here.
                     eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler35, value2, eventHandler2);
                 }
@@ -116,7 +116,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on ci. The add and remove accessors must both name ci; a remove aimed at
+        /// Same pattern on notifyHandler36. The add and remove accessors must both name notifyHandler36; a remove aimed at
         /// another field would search the wrong list and change nothing.
         /// </summary>
         public event EventHandler OnDrawLineToolNewLine
@@ -147,7 +147,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on cj. An add of null leaves cj as it was, because Combine returns the
+        /// Same pattern on notifyHandler37. An add of null leaves notifyHandler37 as it was, because Combine returns the
         /// snapshot.
         /// </summary>
         public event EventHandler OnDrawLineToolDraggedLine
@@ -178,7 +178,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on ck. Under contention one call can go round the loop several times,
+        /// Same pattern on notifyHandler38. Under contention one call can go round the loop several times,
         /// building a new delegate on each pass; only the one from the successful pass is stored.
         /// </summary>
         public event EventHandler OnDrawLineToolSelectLine
@@ -210,7 +210,7 @@ namespace AxTeeChart
         }
         /// <summary>
         /// This event uses a typed TeeChart delegate rather than EventHandler, so its handlers get
-        /// that delegate's own parameters. The loop over cl is otherwise identical.
+        /// that delegate's own parameters. The loop over onCalendarSeriesChange is otherwise identical.
         /// </summary>
         public event ITChartEvents_OnCalendarSeriesChangeEventHandler OnCalendarSeriesChange
         {
@@ -240,7 +240,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same loop on cm with its typed delegate. Handlers added from several threads all end up
+        /// Same loop on onSeriesBeforeAdd with its typed delegate. Handlers added from several threads all end up
         /// in the list, in the order their exchanges succeeded.
         /// </summary>
         public event ITChartEvents_OnSeriesBeforeAddEventHandler OnSeriesBeforeAdd
@@ -271,7 +271,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on cn. Adding is not idempotent: subscribing the same handler again adds
+        /// Same pattern on onMouseEnterSeries. Adding is not idempotent: subscribing the same handler again adds
         /// another copy, and it has to be removed as many times as it was added.
         /// </summary>
         public event ITChartEvents_OnMouseEnterSeriesEventHandler OnMouseEnterSeries
@@ -302,7 +302,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on co. This event keeps its own list, separate from OnMouseEnterSeries, so
+        /// Same pattern on onMouseLeaveSeries. This event keeps its own list, separate from OnMouseEnterSeries, so
         /// removing a handler from one does not touch the other.
         /// </summary>
         public event ITChartEvents_OnMouseLeaveSeriesEventHandler OnMouseLeaveSeries
@@ -333,7 +333,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on cp. A removal while cp is null gets null back from Remove and writes
+        /// Same pattern on onSeriesContourBeforeDrawLevel. A removal while onSeriesContourBeforeDrawLevel is null gets null back from Remove and writes
         /// null again, so unsubscribing before any subscription does nothing and throws nothing.
         /// </summary>
         public event ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler OnSeriesContourBeforeDrawLevel
@@ -364,7 +364,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on cq with its typed delegate. The shared loop does not depend on the
+        /// Same pattern on onSeriesAnimationToolStep with its typed delegate. The shared loop does not depend on the
         /// delegate's parameters; only the three type names change.
         /// </summary>
         public event ITChartEvents_OnSeriesAnimationToolStepEventHandler OnSeriesAnimationToolStep
@@ -395,7 +395,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on cr.
+        /// Same pattern on onGanttToolDragBar.
         /// </summary>
         public event ITChartEvents_OnGanttToolDragBarEventHandler OnGanttToolDragBar
         {
@@ -425,7 +425,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on cs, kept apart from cr so drag and resize handlers form separate lists.
+        /// Same pattern on onGanttToolResizeBar, kept apart from onGanttToolDragBar so drag and resize handlers form separate lists.
         /// </summary>
         public event ITChartEvents_OnGanttToolResizeBarEventHandler OnGanttToolResizeBar
         {
@@ -455,7 +455,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on ct. Handlers are stored in the order their adds succeeded, and Combine
+        /// Same pattern on onFunctionCalculate. Handlers are stored in the order their adds succeeded, and Combine
         /// never reorders existing entries.
         /// </summary>
         public event ITChartEvents_OnFunctionCalculateEventHandler OnFunctionCalculate
@@ -486,7 +486,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on cu with its typed delegate.
+        /// Same pattern on onCompressFunctionGetDate with its typed delegate.
         /// </summary>
         public event ITChartEvents_OnCompressFunctionGetDateEventHandler OnCompressFunctionGetDate
         {
@@ -516,7 +516,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on cv. Concurrent adds from two threads both survive, because whichever
+        /// Same pattern on onGaugeChange. Concurrent adds from two threads both survive, because whichever
         /// exchange fails retries on top of the other's result.
         /// </summary>
         public event ITChartEvents_OnGaugeChangeEventHandler OnGaugeChange
@@ -547,7 +547,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on cw, with EventHandler.
+        /// Same pattern on notifyHandler39, with EventHandler.
         /// </summary>
         public event EventHandler OnNearestToolChange
         {
@@ -577,7 +577,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on cx, with EventHandler. Removing a handler that was never added leaves cx
+        /// Same pattern on notifyHandler40, with EventHandler. Removing a handler that was never added leaves notifyHandler40
         /// unchanged.
         /// </summary>
         public event EventHandler OnBeforePrint
@@ -608,7 +608,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on cy with a typed delegate. The event keeps its own list on cy,
+        /// Same pattern on onKeyDown with a typed delegate. The event keeps its own list on onKeyDown,
         /// independent of anything inherited from AxHost.
         /// </summary>
         public event ITChartEvents_OnKeyDownEventHandler OnKeyDown
@@ -639,7 +639,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on cz, separate from cy, so key-up and key-down handlers are added and
+        /// Same pattern on onKeyUp, separate from onKeyDown, so key-up and key-down handlers are added and
         /// removed independently.
         /// </summary>
         public event ITChartEvents_OnKeyUpEventHandler OnKeyUp
@@ -670,7 +670,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on da, with EventHandler.
+        /// Same pattern on notifyHandler41, with EventHandler.
         /// </summary>
         public event EventHandler OnLegendScrollBarToolScrolled
         {
@@ -700,7 +700,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on db, with EventHandler.
+        /// Same pattern on notifyHandler42, with EventHandler.
         /// </summary>
         public event EventHandler OnSurfaceNearestToolSelectCell
         {
@@ -730,7 +730,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on dc with a typed delegate. Each add or remove allocates one new delegate
+        /// Same pattern on onDrawAxisLabel with a typed delegate. Each add or remove allocates one new delegate
         /// per pass and leaves earlier lists intact.
         /// </summary>
         public event ITChartEvents_OnDrawAxisLabelEventHandler OnDrawAxisLabel
@@ -761,7 +761,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on dd with its typed delegate.
+        /// Same pattern on onLegendDrawSymbol with its typed delegate.
         /// </summary>
         public event ITChartEvents_OnLegendDrawSymbolEventHandler OnLegendDrawSymbol
         {
@@ -791,7 +791,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on de with its typed delegate.
+        /// Same pattern on onColorBandToolClick with its typed delegate.
         /// </summary>
         public event ITChartEvents_OnColorBandToolClickEventHandler OnColorBandToolClick
         {
@@ -821,7 +821,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on df, with EventHandler.
+        /// Same pattern on notifyHandler43, with EventHandler.
         /// </summary>
         public event EventHandler OnRotateToolRotate
         {
@@ -851,7 +851,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// First of three EventHandler events on dg, dh and di. Each has its own field, so a
+        /// First of three EventHandler events on notifyHandler44, notifyHandler45 and notifyHandler46. Each has its own field, so a
         /// handler has to be added to and removed from each event separately.
         /// </summary>
         public event EventHandler OnColorLineToolBeginDragLine
@@ -882,7 +882,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on dh.
+        /// Same pattern on notifyHandler45.
         /// </summary>
         public event EventHandler OnColorLineToolDragLine
         {
@@ -912,7 +912,7 @@ namespace AxTeeChart
             }
         }
         /// <summary>
-        /// Same pattern on di. A remove here only searches di; a handler added to dg or dh stays
+        /// Same pattern on notifyHandler46. A remove here only searches notifyHandler46; a handler added to notifyHandler44 or notifyHandler45 stays
         /// there.
         /// </summary>
         public event EventHandler OnColorLineToolEndDragLine

@@ -9,7 +9,7 @@ namespace AxTeeChart
     public partial class AxTChart : System.Windows.Forms.AxHost
     {
         /// <summary>
-        /// Each event stores its handlers in a two-letter delegate field declared in another part
+        /// Each event stores its handlers in its own delegate field declared in another part
         /// of this partial class, and add and remove only combine or detach delegates on that
         /// field. Raising the event happens where that field is read, so renaming or sharing a
         /// field between two events silently reroutes or merges their subscribers.

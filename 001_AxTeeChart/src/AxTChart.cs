@@ -42,7 +42,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Same retry pattern as above, backed by field u. The comparison in the loop is by
+        /// Same retry pattern as above, backed by field onTagCloudSeriesDrawTag. The comparison in the loop is by
         /// reference, so a delegate that is equal but a different instance still forces a retry.
         /// </summary>
         public event ITChartEvents_OnTagCloudSeriesDrawTagEventHandler OnTagCloudSeriesDrawTag {
@@ -57,7 +57,7 @@ namespace AxTeeChart {
                 }
                 while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnTagCloudSeriesDrawTagEventHandler>(ref onTagCloudSeriesDrawTag,f,e)!=(object)e);
             }
-            // Removal for this event also goes through u, so add and remove must keep naming the
+            // Removal for this event also goes through onTagCloudSeriesDrawTag, so add and remove must keep naming the
             // same field or handlers would be added to one list and removed from another.
             remove {
                 ITChartEvents_OnTagCloudSeriesDrawTagEventHandler e,f;
@@ -70,7 +70,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field v, with the same compare-and-swap accessors as the other events.
+        /// Backed by field onSurfaceSeriesGetYValue, with the same compare-and-swap accessors as the other events.
         /// </summary>
         public event ITChartEvents_OnSurfaceSeriesGetYValueEventHandler OnSurfaceSeriesGetYValue {
             add {
@@ -95,7 +95,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field w. As with every event here, the accessors guard only the subscription
+        /// Backed by field onDataTableToolFilterSeries. As with every event here, the accessors guard only the subscription
         /// list; the code that raises the event and any thread marshalling it needs are not part of
         /// these accessors.
         /// </summary>
@@ -119,7 +119,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Plain EventHandler event backed by field aa; the accessor pattern is identical to the
+        /// Plain EventHandler event backed by field notifyHandler8; the accessor pattern is identical to the
         /// typed events above.
         /// </summary>
         public event System.EventHandler OnSubChartToolDragged {
@@ -144,7 +144,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field ab. The dragging and dragged events use separate fields, so a handler on
+        /// Backed by field notifyHandler9. The dragging and dragged events use separate fields, so a handler on
         /// one never receives the other.
         /// </summary>
         public event System.EventHandler OnSubChartToolDragging {
@@ -167,7 +167,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field ac, paired with the resizing event on ad.
+        /// Backed by field notifyHandler10, paired with the resizing event on notifyHandler11.
         /// </summary>
         public event System.EventHandler OnSubChartToolResized {
             add {
@@ -189,7 +189,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field ad.
+        /// Backed by field notifyHandler11.
         /// </summary>
         public event System.EventHandler OnSubChartToolResizing {
             add {
@@ -211,7 +211,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field ae; the start-drag and end-drag events use distinct fields ae and aq.
+        /// Backed by field onDragPointToolStartDrag; the start-drag and end-drag events use distinct fields onDragPointToolStartDrag and onDragPointToolEndDrag.
         /// </summary>
         public event ITChartEvents_OnDragPointToolStartDragEventHandler OnDragPointToolStartDrag {
             add {
@@ -233,7 +233,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field af; separate from the color band resizing event on ag.
+        /// Backed by field notifyHandler12; separate from the color band resizing event on notifyHandler13.
         /// </summary>
         public event System.EventHandler OnColorBandToolDragging {
             add {
@@ -255,7 +255,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field ag.
+        /// Backed by field notifyHandler13.
         /// </summary>
         public event System.EventHandler OnColorBandToolResizing {
             add {
@@ -277,8 +277,8 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field ah. The begin, end and frame animation events each keep their own list
-        /// in ah, ai and aj.
+        /// Backed by field onAnimationBegin. The begin, end and frame animation events each keep their own list
+        /// in onAnimationBegin, onAnimationEnd and onAnimationFrame.
         /// </summary>
         public event ITChartEvents_OnAnimationBeginEventHandler OnAnimationBegin {
             add {
@@ -300,7 +300,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field ai.
+        /// Backed by field onAnimationEnd.
         /// </summary>
         public event ITChartEvents_OnAnimationEndEventHandler OnAnimationEnd {
             add {
@@ -322,8 +322,8 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field aj. This typed frame event is separate from OnanimateFrame, which uses
-        /// EventHandler and field am; subscribing to one does not subscribe to the other.
+        /// Backed by field onAnimationFrame. This typed frame event is separate from OnanimateFrame, which uses
+        /// EventHandler and field notifyHandler16; subscribing to one does not subscribe to the other.
         /// </summary>
         public event ITChartEvents_OnAnimationFrameEventHandler OnAnimationFrame {
             add {
@@ -345,8 +345,8 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field ak. This is the first of the plain EventHandler animation control events
-        /// clear, continue, frame, pause, play and stop, on fields ak through ap.
+        /// Backed by field notifyHandler14. This is the first of the plain EventHandler animation control events
+        /// clear, continue, frame, pause, play and stop, on fields notifyHandler14 through notifyHandler19.
         /// </summary>
         public event System.EventHandler OnAnimateClear {
             add {
@@ -391,8 +391,8 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field am. The casing matches OnanimateContinue and differs from
-        /// OnAnimationFrame on aj.
+        /// Backed by field notifyHandler16. The casing matches OnanimateContinue and differs from
+        /// OnAnimationFrame on onAnimationFrame.
         /// </summary>
         public event System.EventHandler OnanimateFrame {
             add {
@@ -414,7 +414,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field an.
+        /// Backed by field notifyHandler17.
         /// </summary>
         public event System.EventHandler OnAnimatePause {
             add {
@@ -436,7 +436,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field ao.
+        /// Backed by field notifyHandler18.
         /// </summary>
         public event System.EventHandler OnAnimatePlay {
             add {
@@ -458,7 +458,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field ap.
+        /// Backed by field notifyHandler19.
         /// </summary>
         public event System.EventHandler OnAnimateStop {
             add {
@@ -480,7 +480,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field aq, the partner of the start-drag event on ae.
+        /// Backed by field onDragPointToolEndDrag, the partner of the start-drag event on onDragPointToolStartDrag.
         /// </summary>
         public event ITChartEvents_OnDragPointToolEndDragEventHandler OnDragPointToolEndDrag {
             add {
@@ -502,7 +502,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field ar.
+        /// Backed by field onScrollPagerScroll.
         /// </summary>
         public event ITChartEvents_OnScrollPagerScrollEventHandler OnScrollPagerScroll {
             add {
@@ -524,8 +524,8 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field at. The drawing-stage events after-draw, before-draw-series and
-        /// before-draw-axes each have their own field: at, au and av.
+        /// Backed by field notifyHandler20. The drawing-stage events after-draw, before-draw-series and
+        /// before-draw-axes each have their own field: notifyHandler20, notifyHandler21 and notifyHandler22.
         /// </summary>
         public event System.EventHandler OnAfterDraw {
             add {
@@ -547,7 +547,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field au.
+        /// Backed by field notifyHandler21.
         /// </summary>
         public event System.EventHandler OnBeforeDrawSeries {
             add {
@@ -569,7 +569,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field av.
+        /// Backed by field notifyHandler22.
         /// </summary>
         public event System.EventHandler OnBeforeDrawAxes {
             add {
@@ -591,7 +591,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field aw. This event hides nothing from the base class by name alone; it is an
+        /// Backed by field notifyHandler23. This event hides nothing from the base class by name alone; it is an
         /// additional event whose name starts with On.
         /// </summary>
         public event System.EventHandler OnClick {
@@ -614,8 +614,8 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field ax, one of the click events for axis, background, legend and series on
-        /// ax through ba.
+        /// Backed by field onClickAxis, one of the click events for axis, background, legend and series on
+        /// onClickAxis through onClickSeries.
         /// </summary>
         public event ITChartEvents_OnClickAxisEventHandler OnClickAxis {
             add {
@@ -637,7 +637,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field ay.
+        /// Backed by field onClickBackground.
         /// </summary>
         public event ITChartEvents_OnClickBackgroundEventHandler OnClickBackground {
             add {
@@ -659,7 +659,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field az.
+        /// Backed by field onClickLegend.
         /// </summary>
         public event ITChartEvents_OnClickLegendEventHandler OnClickLegend {
             add {
@@ -681,7 +681,7 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field ba.
+        /// Backed by field onClickSeries.
         /// </summary>
         public event ITChartEvents_OnClickSeriesEventHandler OnClickSeries {
             add {
@@ -703,8 +703,8 @@ namespace AxTeeChart {
         }
         
         /// <summary>
-        /// Backed by field bb. Double clicks get their own list, separate from the single click
-        /// event on aw.
+        /// Backed by field notifyHandler24. Double clicks get their own list, separate from the single click
+        /// event on notifyHandler23.
         /// </summary>
         public event System.EventHandler OnDblClick {
             add {
