@@ -134,7 +134,7 @@ namespace DevExpress.XtraEditors
             foreach (object value in Values() ?? new object[0]) box.Items.Add(value);
             box.SelectedIndexChanged += (s, e) => EditValue = box.SelectedItem;
             box.TextUpdate += (s, e) => EditValue = box.Text;
-            box.DropDown += (s, e) => Item?.RaisePopup(this);
+            box.DropDown += (s, e) => (Item as RepositoryItemPopupBase)?.RaisePopup(this);
         }
 
         protected override void ShowValue()

@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraVerticalGrid;
+using Valralio.Shared;
+using Xunit;
+
+[Collection("WinForms")]
+public class EditItemControlTests
+{
+    public class Part
+    {
+        public string Part_Name { get; set; }
+        public int Max_Value { get; set; }
+        public string Kind { get; set; }
+        public string Action { get; set; }
+        public Image Picture { get; set; }
+    }
+
+    /// <summary>Opens a form editing item beside reference as the project does; setup registers rows before it loads.</summary>
+    static VGridControl Open(Part item, Part reference, Action<EditItemControl> setup, Action<string> callback = null)
+    {
+        var form = new XtraForm();
+        var control = new EditItemControl(new List<object> { item, reference }, form, callback);
+        control.start_with_all_properties_hidden = false;
+        setup(control);
+        form.Controls.Add(control);
+        form.Show();
+        Application.DoEvents();
+        return DialogDriver.Find<VGridControl>(form);
+    }
+
+    static void Close(VGridControl grid) { grid.FindForm().Close(); }
+
+    static void PressKey(Control control, Keys key)
+    {
+        typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(key) });
+    }
+
+    [Fact]
+    public void Edits_the_item_beside_its_reference()
+    {
+        var item = new Part { Part_Name = "a", Max_Value = 1, Kind = "x" };
+        var reference = new Part { Part_Name = "a", Max_Value = 1, Kind = "x" };
+        var calls = new List<string>();
+        var grid = Open(item, reference, c =>
+        {
+            c.Add_Custom_Caption("Kind,Sort");
+            c.Add_ComboBox_Row("Kind", new List<object> { "x", "y" });
+        }, calls.Add);
+        try
+        {
+            Assert.Equal("Max Value", grid.GetRowByFieldName("Max_Value").Properties.Caption);
+            Assert.Equal("Sort", grid.GetRowByFieldName("Kind").Properties.Caption);
+
+            grid.FocusedRow = grid.GetRowByFieldName("Kind");
+            grid.FocusedRecord = 1;
+            Assert.Equal(0, grid.FocusedRecord);
+            grid.ShowEditor();
+            DialogDriver.Find<ComboBox>(grid.ActiveEditor).SelectedItem = "y";
+
+            Assert.Equal("y", item.Kind);
+            Assert.Equal("x", reference.Kind);
+            Assert.Equal(new[] { "refresh" }, calls);
+            Assert.Null(grid.ActiveEditor);
+        }
+        finally { Close(grid); }
+    }
+
+    [Fact]
+    public void Readonly_row_opens_no_editor()
+    {
+        var grid = Open(new Part(), new Part(), c => c.Add_Readonly_Row("Max_Value"));
+        try
+        {
+            grid.FocusedRow = grid.GetRowByFieldName("Max_Value");
+            grid.ShowEditor();
+            Assert.Null(grid.ActiveEditor);
+        }
+        finally { Close(grid); }
+    }
+
+    [Fact]
+    public void Category_row_takes_its_children_from_the_top_level()
+    {
+        var grid = Open(new Part(), new Part(), c => c.Add_Category_Row("Limits", new List<object> { "Max_Value" }));
+        try
+        {
+            var category = grid.Rows[grid.Rows.Count - 1];
+            Assert.Equal("Limits", category.Properties.Caption);
+            Assert.Same(grid.GetRowByFieldName("Max_Value"), category.ChildRows.Single());
+            Assert.DoesNotContain(grid.GetRowByFieldName("Max_Value"), grid.Rows);
+        }
+        finally { Close(grid); }
+    }
+
+    [Fact]
+    public void Enter_on_a_button_or_image_row_runs_its_action()
+    {
+        var calls = new List<string>();
+        var grid = Open(new Part(), new Part(), c =>
+        {
+            c.Add_Button_Row("Action", (name, arg) => calls.Add("button " + name + "," + arg));
+            c.Add_Image_Row("Picture", (name, arg) => calls.Add("image " + name + "," + arg));
+        });
+        try
+        {
+            grid.FocusedRow = grid.GetRowByFieldName("Action");
+            PressKey(grid, Keys.Enter);
+            grid.FocusedRow = grid.GetRowByFieldName("Picture");
+            PressKey(grid, Keys.Enter);
+            Assert.Equal(new[] { "button Action,", "image Picture," }, calls);
+        }
+        finally { Close(grid); }
+    }
+
+    [Fact]
+    public void Differing_value_is_tinted_red_and_the_reference_drawn_in_the_comparison_colour()
+    {
+        var grid = Open(new Part { Part_Name = "a", Max_Value = 2 }, new Part { Part_Name = "a", Max_Value = 1 }, c => { });
+        try
+        {
+            var referenceColours = new List<Color>();
+            grid.CustomDrawRowValueCell += (s, e) => { if (e.RecordIndex == 1) referenceColours.Add(e.Appearance.ForeColor); };
+            var bitmap = new Bitmap(grid.Width, grid.Height);
+            grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, grid.Size));
+            Func<string, Color> item_cell = field =>
+            {
+                var bounds = grid.ViewInfo.GetRowValueInfo(grid.GetRowByFieldName(field), 0, 0).Bounds;
+                return bitmap.GetPixel(bounds.Right - 4, bounds.Bottom - 3);
+            };
+
+            Assert.True(item_cell("Max_Value").R - item_cell("Max_Value").G > 40);
+            Assert.Equal(item_cell("Part_Name").R, item_cell("Part_Name").G);
+            var comparison = DevExpress.Skins.CommonSkins.GetSkin(DevExpress.LookAndFeel.UserLookAndFeel.Default).Colors["DisabledText"];
+            Assert.All(referenceColours, c => Assert.Equal(comparison, c));
+            Assert.NotEmpty(referenceColours);
+        }
+        finally { Close(grid); }
+    }
+}
