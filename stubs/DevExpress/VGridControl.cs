@@ -120,7 +120,7 @@ namespace DevExpress.XtraVerticalGrid
             set { recordWidth = value; Invalidate(); }
         }
 
-        internal int RowHeight { get { return Font.Height + 8; } }
+        internal int RowHeight { get { return Math.Max(Appearance.RecordValue.Font.Height, Appearance.RowHeaderPanel.Font.Height) + 8; } }
 
         public BaseRow GetRowByFieldName(string fieldName) { return Rows.GetRowByFieldName(fieldName); }
 
@@ -162,14 +162,18 @@ namespace DevExpress.XtraVerticalGrid
         {
             PropertyDescriptor p = Property(row, recordIndex);
             if (p == null) return;
-            object converted = value;
-            if (value != null && !p.PropertyType.IsInstanceOfType(value))
-            {
-                converted = value is string ? p.Converter.ConvertFromString((string)value) : Convert.ChangeType(value, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
-            }
+            object converted = Convert(row, recordIndex, value);
             p.SetValue(records[recordIndex], converted);
             Invalidate();
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(row, recordIndex, converted));
+        }
+
+        /// <summary>value as the field's type: text through the type converter, other values changed to it.</summary>
+        object Convert(BaseRow row, int recordIndex, object value)
+        {
+            PropertyDescriptor p = Property(row, recordIndex);
+            if (p == null || value == null || p.PropertyType.IsInstanceOfType(value)) return value;
+            return value is string ? p.Converter.ConvertFromString((string)value) : System.Convert.ChangeType(value, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
         }
 
         /// <summary>The value as text, through the field's type converter; "" for no value.</summary>
@@ -195,7 +199,7 @@ namespace DevExpress.XtraVerticalGrid
             {
                 foreach (BaseRow row in VisibleRows())
                 {
-                    width = Math.Max(width, (int)g.MeasureString(row.Properties.Caption, Font).Width + 10);
+                    width = Math.Max(width, (int)g.MeasureString(row.Properties.Caption, Appearance.RowHeaderPanel.Font).Width + 10);
                 }
             }
             RowHeaderWidth = width;
@@ -246,6 +250,9 @@ namespace DevExpress.XtraVerticalGrid
             if (editor.Modified)
             {
                 editor.Modified = false;
+                // A value the field's type cannot take (text in a number row) is not stored.
+                try { Convert(focusedRow, focusedRecord, editor.EditValue); }
+                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex.InnerException is FormatException) { return false; }
                 SetCellValue(focusedRow, focusedRecord, editor.EditValue);
             }
             return true;
@@ -329,13 +336,13 @@ namespace DevExpress.XtraVerticalGrid
                 if (row is CategoryRow)
                 {
                     g.FillRectangle(SystemBrushes.Control, rect);
-                    DrawText(g, row.Properties.Caption, new Font(Font, FontStyle.Bold), Colour(Appearance.Category.ForeColor, SystemColors.ControlText), rect);
+                    DrawText(g, row.Properties.Caption, Appearance.Category, SystemColors.ControlText, rect);
                     continue;
                 }
                 Rectangle header = new Rectangle(rect.X, rect.Y, rowHeaderWidth, rect.Height);
                 g.FillRectangle(SystemBrushes.Control, header);
                 int indent = row.ParentRow != null ? 10 : 0;
-                DrawText(g, row.Properties.Caption, Font, SystemColors.ControlText, new Rectangle(header.X + indent, header.Y, header.Width - indent, header.Height));
+                DrawText(g, row.Properties.Caption, Appearance.RowHeaderPanel, SystemColors.ControlText, new Rectangle(header.X + indent, header.Y, header.Width - indent, header.Height));
                 for (int i = 0; i < RecordCount; i++)
                 {
                     Rectangle cell = CellBounds(rect, i);
@@ -349,21 +356,22 @@ namespace DevExpress.XtraVerticalGrid
                     {
                         using (Brush brush = new SolidBrush(appearance.BackColor)) g.FillRectangle(brush, cell);
                     }
-                    DrawText(g, args.CellText, Font, Colour(appearance.ForeColor, SystemColors.WindowText), cell);
+                    appearance.Font = Appearance.RecordValue.Font;
+                    DrawText(g, args.CellText, appearance, SystemColors.WindowText, cell);
                     g.DrawRectangle(SystemPens.ControlLight, cell);
                 }
             }
             base.OnPaint(e);
         }
 
-        static Color Colour(Color color, Color fallback) { return color.IsEmpty ? fallback : color; }
-
-        static void DrawText(Graphics g, string text, Font font, Color color, Rectangle rect)
+        /// <summary>Draws text with the appearance's font, fore colour (or fallback) and alignment.</summary>
+        static void DrawText(Graphics g, string text, AppearanceObject appearance, Color fallback, Rectangle rect)
         {
-            using (Brush brush = new SolidBrush(color))
-            using (StringFormat format = new StringFormat { LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter, FormatFlags = StringFormatFlags.NoWrap })
+            using (Brush brush = new SolidBrush(appearance.ForeColor.IsEmpty ? fallback : appearance.ForeColor))
+            using (StringFormat format = appearance.GetStringFormat())
             {
-                g.DrawString(text ?? "", font, brush, new RectangleF(rect.X + 3, rect.Y, rect.Width - 6, rect.Height), format);
+                format.Trimming = StringTrimming.EllipsisCharacter;
+                g.DrawString(text ?? "", appearance.Font, brush, new RectangleF(rect.X + 3, rect.Y, rect.Width - 6, rect.Height), format);
             }
         }
 
