@@ -59,10 +59,4 @@ namespace DevExpress.XtraVerticalGrid.Events
         public AppearanceObject Appearance { get; }
         public bool Handled { get; set; }
     }
-
-    /// <summary>A row header cell about to be painted. EditItemControl only names it (an unsubscribed
-    /// handler); its members come with CellDrawHelper's part of the stand-in.</summary>
-    public partial class CustomDrawRowHeaderCellEventArgs
-    {
-    }
 }
