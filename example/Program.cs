@@ -17,7 +17,10 @@ public class Channel
     {
         var reference = (Channel)MemberwiseClone();
         var form = new XtraForm { Text = "Edit " + Name };
-        form.Controls.Add(new EditItemControl(new List<object> { this, reference }, form));
+        var editor = new EditItemControl(new List<object> { this, reference }, form);
+        foreach (var row in new[] { "Name", "Sample_Rate", "Colour", "Notes" })
+            editor.Add_Property_Row(row);
+        form.Controls.Add(editor);
         form.ShowDialog();
     }
 }
@@ -38,6 +41,7 @@ public static class Program
         var list = new EditListControl(ref records, form);
         list.Add_Colored_Row("Name", "Pressure", Color.LightYellow);
         list.Add_Hidden_Column("Notes");
+        list.edit_on_double_click = true;
         form.Controls.Add(list);
         form.FormClosing += (s, e) => e.Cancel = MBox.Question("Channels", "Close the list?", 1) != DialogResult.Yes;
         Application.Run(form);
