@@ -1,5 +1,5 @@
-// Placeholders: one empty class per namespace the project imports that holds no stand-in type yet,
-// so its `using` lines compile. A placeholder goes once a real type lives in its namespace.
+// Stand-in for the DevExpress WinForms suite: one empty class per namespace the project imports
+// that holds no stand-in type, so its `using` lines compile.
 namespace DevExpress.Utils.Menu { class Placeholder_DevExpress_Utils_Menu {} }
 namespace DevExpress.XtraBars { class Placeholder_DevExpress_XtraBars {} }
 namespace DevExpress.XtraBars.Docking { class Placeholder_DevExpress_XtraBars_Docking {} }

@@ -123,6 +123,7 @@ namespace DevExpress.XtraEditors
 
         public bool IsPopupOpen { get { return box.DroppedDown; } }
         public void ShowPopup() { box.DroppedDown = true; }
+        public void ClosePopup() { box.DroppedDown = false; }
 
         /// <summary>The values offered.</summary>
         protected virtual IEnumerable Values() { return new object[0]; }
