@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 /// <summary>Answers a modal dialog as a user would: a WinForms timer waits for the next form to be
@@ -40,5 +41,12 @@ public static class DialogDriver
             if (inner != null) return inner;
         }
         return null;
+    }
+
+    /// <summary>Hands an input event to a control the way WinForms does, through its On... method.</summary>
+    public static void Raise(Control c, string method, EventArgs e)
+    {
+        typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
+        Application.DoEvents();
     }
 }

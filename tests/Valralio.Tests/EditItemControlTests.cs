@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraVerticalGrid;
@@ -35,11 +34,6 @@ public class EditItemControlTests
     }
 
     static void Close(VGridControl grid) { grid.FindForm().Close(); }
-
-    static void PressKey(Control control, Keys key)
-    {
-        typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(key) });
-    }
 
     [Fact]
     public void Edits_the_item_beside_its_reference()
@@ -110,9 +104,9 @@ public class EditItemControlTests
         try
         {
             grid.FocusedRow = grid.GetRowByFieldName("Action");
-            PressKey(grid, Keys.Enter);
+            DialogDriver.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Enter));
             grid.FocusedRow = grid.GetRowByFieldName("Picture");
-            PressKey(grid, Keys.Enter);
+            DialogDriver.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Enter));
             Assert.Equal(new[] { "button Action,", "image Picture," }, calls);
         }
         finally { Close(grid); }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -45,23 +44,16 @@ public class EditListControlTests
 
         public void Mouse(string on, Point p, MouseButtons button = MouseButtons.Left, int clicks = 1)
         {
-            Raise(Grid, on, new MouseEventArgs(button, clicks, p.X, p.Y, 0));
+            DialogDriver.Raise(Grid, on, new MouseEventArgs(button, clicks, p.X, p.Y, 0));
         }
 
         public void Type(string text)
         {
-            foreach (char c in text) Raise(Grid, "OnKeyPress", new KeyPressEventArgs(c));
+            foreach (char c in text) DialogDriver.Raise(Grid, "OnKeyPress", new KeyPressEventArgs(c));
         }
 
         /// <summary>A key as the form's key preview gets it.</summary>
-        public void Key(Keys key) { Raise(Form, "OnKeyDown", new KeyEventArgs(key)); }
-    }
-
-    /// <summary>Hands an input event to a control the way WinForms does, through its On... method.</summary>
-    static void Raise(Control c, string method, EventArgs e)
-    {
-        typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
-        Application.DoEvents();
+        public void Key(Keys key) { DialogDriver.Raise(Form, "OnKeyDown", new KeyEventArgs(key)); }
     }
 
     static Shown Show(Action<EditListControl> configure)

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
@@ -41,16 +40,10 @@ public class ValralioTreeListTests
         return list;
     }
 
-    static void Call(Control c, string method, object args)
-    {
-        c.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new[] { args });
-        Application.DoEvents();
-    }
-
     static void Type(Control c, string text)
     {
         foreach (char ch in text)
-            Call(c, "OnKeyPress", new KeyPressEventArgs(ch));
+            DialogDriver.Raise(c, "OnKeyPress", new KeyPressEventArgs(ch));
     }
 
     // The mouse is put on the row of the setting, then the tree gets a double-click.
@@ -59,7 +52,7 @@ public class ValralioTreeListTests
         var y = Enumerable.Range(0, tree.Height).First(i => tree.CalcHitInfo(new Point(40, i)).Node?.GetDisplayText(tree.Columns["SETTING"]) == setting);
         Cursor.Position = tree.PointToScreen(new Point(40, y + 2));
         Application.DoEvents();
-        Call(tree, "OnDoubleClick", System.EventArgs.Empty);
+        DialogDriver.Raise(tree, "OnDoubleClick", System.EventArgs.Empty);
     }
 
     [Fact]
@@ -77,7 +70,7 @@ public class ValralioTreeListTests
 
             Type(list.tree, "size fontx");
             Assert.Equal(0, list.tree.VisibleNodesCount);
-            Call(list.tree, "OnKeyDown", new KeyEventArgs(Keys.Back));
+            DialogDriver.Raise(list.tree, "OnKeyDown", new KeyEventArgs(Keys.Back));
             Assert.Equal(2, list.tree.VisibleNodesCount); // Display, Font size
 
             DoubleClick(list.tree, "Font size");
