@@ -881,8 +881,7 @@ namespace Valralio.Shared
         {
             // The action is found by the focused row's field name. Only the first registration for
             // that name runs, and it gets an empty second argument.
-            int ifocused = vg1.FocusedRow.Index;
-            string sfocusedname = vg1.Rows[ifocused].Properties.FieldName;
+            string sfocusedname = vg1.FocusedRow.Properties.FieldName;
             for (int i = 0; i < button_rows.Count; i++)
             {
                 if (button_rows[i] == sfocusedname)
@@ -1010,8 +1009,7 @@ namespace Valralio.Shared
 
         private void Sparkline_Perform_Action()
         {
-            int ifocused = vg1.FocusedRow.Index;
-            string sfocusedname = vg1.Rows[ifocused].Properties.FieldName;
+            string sfocusedname = vg1.FocusedRow.Properties.FieldName;
             for (int i = 0; i < sparklinerows.Count; i++)
             {
                 if(sparklinerows[i] == sfocusedname)
@@ -1029,8 +1027,7 @@ namespace Valralio.Shared
 
         private void Image_Perform_Action()
         {
-            int ifocused = vg1.FocusedRow.Index;
-            string sfocusedname = vg1.Rows[ifocused].Properties.FieldName;
+            string sfocusedname = vg1.FocusedRow.Properties.FieldName;
             for (int i = 0; i < imagerows.Count; i++)
             {
                 if (imagerows[i] == sfocusedname)

@@ -113,6 +113,24 @@ public class EditItemControlTests
     }
 
     [Fact]
+    public void Button_row_inside_a_category_runs_its_own_action()
+    {
+        var calls = new List<string>();
+        var grid = Open(new Part(), new Part(), c =>
+        {
+            c.Add_Category_Row("Commands", new List<object> { "Action" });
+            c.Add_Button_Row("Action", (name, arg) => calls.Add(name + "," + arg));
+        });
+        try
+        {
+            grid.FocusedRow = grid.GetRowByFieldName("Action");
+            DialogDriver.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            Assert.Equal(new[] { "Action," }, calls);
+        }
+        finally { Close(grid); }
+    }
+
+    [Fact]
     public void Differing_value_is_tinted_red_and_the_reference_drawn_in_the_comparison_colour()
     {
         var grid = Open(new Part { Part_Name = "a", Max_Value = 2 }, new Part { Part_Name = "a", Max_Value = 1 }, c => { });
