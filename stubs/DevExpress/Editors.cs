@@ -2,6 +2,7 @@
 // LabelControl, CheckButton, as the plain WinForms Form, Button, Label and CheckBox.
 using System;
 using System.Drawing;
+using System.Drawing.Text;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
@@ -63,7 +64,9 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A Label showing its Appearance: font, colours (used ones only; a translucent back
-    /// colour is blended over the control colour) and text alignment.</summary>
+    /// colour is blended over the control colour) and text alignment. It paints its text itself,
+    /// wrapped at its width and clipped to its bounds: under Mono a Label shorter than one line of
+    /// its font paints no text at all.</summary>
     public partial class LabelControl : Label
     {
         public LabelControl()
@@ -82,6 +85,19 @@ namespace DevExpress.XtraEditors
             ForeColor = Appearance.Options.UseForeColor ? Appearance.ForeColor : Color.Empty;
             BackColor = Appearance.Options.UseBackColor ? Opaque(Appearance.BackColor) : Color.Empty;
             TextAlign = Appearance.GetContentAlignment();
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            // ContentAlignment has one bit per cell of a 3 x 4 grid: row * 4 + column.
+            int cell = 0;
+            while (1 << cell != (int)TextAlign) cell++;
+            using (var brush = new SolidBrush(ForeColor))
+            using (var format = new StringFormat { Alignment = (StringAlignment)(cell % 4), LineAlignment = (StringAlignment)(cell / 4) })
+            {
+                format.HotkeyPrefix = UseMnemonic ? HotkeyPrefix.Show : HotkeyPrefix.None;
+                e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
+            }
         }
 
         static Color Opaque(Color c)

@@ -228,19 +228,19 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Writes the value (converted to the property's type) into the row's item and raises CellValueChanged.</summary>
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
-            int idx = GetDataSourceRowIndex(rowHandle);
-            if (idx < 0 || column == null) return;
-            object item = List[idx];
-            PropertyInfo p = item.GetType().GetProperty(column.FieldName, BindingFlags.Public | BindingFlags.Instance);
-            if (p == null || !p.CanWrite) return;
-            if (value != null && !p.PropertyType.IsInstanceOfType(value))
-            {
-                if (value is string s) value = TypeDescriptor.GetConverter(p.PropertyType).ConvertFromString(s);
-                else value = Convert.ChangeType(value, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
-            }
-            p.SetValue(item, value, null);
+            PropertyDescriptor p = Field(rowHandle, column);
+            if (p == null || p.IsReadOnly) return;
+            value = CellValues.ToFieldType(value, p);
+            p.SetValue(List[GetDataSourceRowIndex(rowHandle)], value);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             Invalidate();
+        }
+
+        /// <summary>The field of the row's item that the column shows; null for none.</summary>
+        private PropertyDescriptor Field(int rowHandle, GridColumn column)
+        {
+            int idx = GetDataSourceRowIndex(rowHandle);
+            return idx < 0 || column == null ? null : TypeDescriptor.GetProperties(List[idx])[column.FieldName];
         }
 
         internal string GetRowCellDisplayText(int rowHandle, GridColumn column)
@@ -368,12 +368,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             editor.Focus();
         }
 
-        /// <summary>Writes the editor's value into the cell when the user changed it.</summary>
+        /// <summary>Writes the editor's value into the cell when the user changed it and the field can take it.</summary>
         public void PostEditor()
         {
             if (activeEditor == null) return;
             if (!activeEditor.Modified) return;
             activeEditor.Modified = false;
+            // A value the field's type cannot take (text in a number column) is not stored.
+            PropertyDescriptor p = Field(editRowHandle, editColumn);
+            if (p != null && !CellValues.Fits(activeEditor.EditValue, p)) return;
             SetRowCellValue(editRowHandle, editColumn, activeEditor.EditValue);
         }
 
@@ -675,24 +678,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.DrawLine(SystemPens.ControlLight, r.Right - 1, r.Top, r.Right - 1, r.Bottom - 1);
             g.DrawLine(SystemPens.ControlLight, r.Left, r.Bottom - 1, r.Right - 1, r.Bottom - 1);
             Rectangle inner = Rectangle.Inflate(r, -2, -2);
-            if (e.CellValue is Image img)
-            {
-                float scale = Math.Min((float)inner.Width / img.Width, (float)inner.Height / img.Height);
-                g.DrawImage(img, inner.X, inner.Y, img.Width * scale, img.Height * scale);
-                return;
-            }
-            if (e.Column.ColumnEdit is RepositoryItemSparklineEdit && e.CellValue is IEnumerable values)
-            {
-                var points = values.Cast<object>().Select(Convert.ToDouble).ToList();
-                if (points.Count > 1)
-                {
-                    double min = points.Min(), span = Math.Max(points.Max() - min, 1e-9);
-                    var pts = points.Select((v, i) => new PointF(inner.X + i * (inner.Width - 1f) / (points.Count - 1),
-                        (float)(inner.Bottom - 1 - (v - min) / span * (inner.Height - 1)))).ToArray();
-                    g.DrawLines(SystemPens.Highlight, pts);
-                }
-                return;
-            }
+            if (ValuePainter.Draw(g, inner, e.CellValue, e.Column.ColumnEdit)) return;
             Color fore = e.Appearance.ForeColor != Color.Empty ? e.Appearance.ForeColor : SystemColors.WindowText;
             if (e.CellValue is Color swatch && !swatch.IsEmpty)
             {

@@ -65,7 +65,7 @@ namespace DevExpress.XtraEditors
             form.StartPosition = Owner == null ? FormStartPosition.CenterScreen : FormStartPosition.CenterParent;
             var picture = Icon == null ? null : new PictureBox { Image = Icon.ToBitmap(), Size = new Size(32, 32), Location = new Point(12, 12) };
             if (picture != null) form.Controls.Add(picture);
-            var label = new LabelControl { Text = Text, AutoSize = true, MaximumSize = new Size(480, 0) };
+            var label = new LabelControl { Text = Text };
             form.Controls.Add(label);
             if (editor != null) form.Controls.Add(editor);
             var collection = new MessageButtonCollection();
@@ -81,6 +81,9 @@ namespace DevExpress.XtraEditors
             Showing?.Invoke(this, new XtraMessageShowingArgs(form, collection));
 
             int x = picture == null ? 12 : 56, y = 12;
+            // The text wraps at 480 pixels; the label is as tall as its wrapped lines.
+            using (Graphics g = label.CreateGraphics())
+                label.Size = Size.Ceiling(g.MeasureString(label.Text, label.Font, 480));
             label.Location = new Point(x, y + 4);
             y = Math.Max(label.Bottom, picture == null ? 0 : picture.Bottom) + 12;
             int width = Math.Max(label.Right, 300);

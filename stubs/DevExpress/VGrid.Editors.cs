@@ -4,9 +4,11 @@
 // raises its repository item's EditValueChanged, Click and KeyDown with itself as sender.
 using System;
 using System.Collections;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraVerticalGrid;
@@ -100,6 +102,26 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Makes the editor's controls once its item is known.</summary>
         protected virtual void Build() { }
+    }
+
+    /// <summary>Values an editor posts into a field of a record, for the grid and the vertical grid.</summary>
+    internal static class CellValues
+    {
+        /// <summary>value as the field's type: text through the field's type converter, other values changed to it.</summary>
+        public static object ToFieldType(object value, PropertyDescriptor field)
+        {
+            Type type = field.PropertyType;
+            if (value == null || type.IsInstanceOfType(value)) return value;
+            return value is string ? field.Converter.ConvertFromString((string)value) : Convert.ChangeType(value, Nullable.GetUnderlyingType(type) ?? type);
+        }
+
+        /// <summary>Whether the field can take value: text in a number field cannot.</summary>
+        public static bool Fits(object value, PropertyDescriptor field)
+        {
+            // A converter that cannot read the value throws.
+            try { ToFieldType(value, field); return true; }
+            catch (Exception) { return false; }
+        }
     }
 
     /// <summary>A text box editing the value as text.</summary>
@@ -224,11 +246,7 @@ namespace DevExpress.XtraEditors
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            double[] values = (EditValue as IEnumerable)?.Cast<object>().Select(Convert.ToDouble).ToArray() ?? new double[0];
-            if (values.Length < 2) return;
-            double min = values.Min(), range = Math.Max(values.Max() - min, 1e-9);
-            PointF[] points = values.Select((v, i) => new PointF(2 + i * (Width - 4f) / (values.Length - 1), Height - 2 - (float)((v - min) / range) * (Height - 4))).ToArray();
-            e.Graphics.DrawLines(Pens.SteelBlue, points);
+            ValuePainter.DrawLine(e.Graphics, Rectangle.Inflate(ClientRectangle, -2, -2), EditValue as IEnumerable);
         }
     }
 }

@@ -2,7 +2,8 @@
 // the calls of Valralio.Shared.EditItemControl: records are the items of the data source list, one
 // row per public property of the items, a value column per record; it edits the focused cell with
 // the row's repository item, raises the events the project handles and paints plainly (header
-// cell, then one value cell per record, row by row), raising CustomDrawRowValueCell per value cell.
+// cell, then one value cell per record, row by row, each as its row's editor shows it), raising
+// CustomDrawRowValueCell per value cell.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,6 +11,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraVerticalGrid.Events;
@@ -162,18 +164,10 @@ namespace DevExpress.XtraVerticalGrid
         {
             PropertyDescriptor p = Property(row, recordIndex);
             if (p == null) return;
-            object converted = Convert(row, recordIndex, value);
+            object converted = CellValues.ToFieldType(value, p);
             p.SetValue(records[recordIndex], converted);
             Invalidate();
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(row, recordIndex, converted));
-        }
-
-        /// <summary>value as the field's type: text through the type converter, other values changed to it.</summary>
-        object Convert(BaseRow row, int recordIndex, object value)
-        {
-            PropertyDescriptor p = Property(row, recordIndex);
-            if (p == null || value == null || p.PropertyType.IsInstanceOfType(value)) return value;
-            return value is string ? p.Converter.ConvertFromString((string)value) : System.Convert.ChangeType(value, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
         }
 
         /// <summary>The value as text, through the field's type converter; "" for no value.</summary>
@@ -251,8 +245,8 @@ namespace DevExpress.XtraVerticalGrid
             {
                 editor.Modified = false;
                 // A value the field's type cannot take (text in a number row) is not stored.
-                try { Convert(focusedRow, focusedRecord, editor.EditValue); }
-                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex.InnerException is FormatException) { return false; }
+                PropertyDescriptor p = Property(focusedRow, focusedRecord);
+                if (p != null && !CellValues.Fits(editor.EditValue, p)) return false;
                 SetCellValue(focusedRow, focusedRecord, editor.EditValue);
             }
             return true;
@@ -357,7 +351,7 @@ namespace DevExpress.XtraVerticalGrid
                         using (Brush brush = new SolidBrush(appearance.BackColor)) g.FillRectangle(brush, cell);
                     }
                     appearance.Font = Appearance.RecordValue.Font;
-                    DrawText(g, args.CellText, appearance, SystemColors.WindowText, cell);
+                    if (!ValuePainter.Draw(g, Rectangle.Inflate(cell, -2, -2), args.CellValue, row.Properties.RowEdit)) DrawText(g, args.CellText, appearance, SystemColors.WindowText, cell);
                     g.DrawRectangle(SystemPens.ControlLight, cell);
                 }
             }
