@@ -1345,8 +1345,9 @@ namespace Valralio.Shared
             }
 
             // The shared dynamic combo's item list is rebuilt only when this event comes for a
-            // different cell from the last one handled. The column is tracked by its visible
-            // index, not by field name.
+            // different cell from the last one handled; for that cell again the combo is handed
+            // out with the list it holds. The column is tracked by its visible index, not by
+            // field name.
             if (!((e.RowHandle == prev_custom_cell_edit_row) && (e.Column.VisibleIndex == prev_custom_cell_edit_col)))
             {
                 if (gv1.FocusedRowHandle == e.RowHandle && gv1.FocusedColumn == e.Column)
@@ -1371,6 +1372,10 @@ namespace Valralio.Shared
                         prev_custom_cell_edit_col = e.Column.VisibleIndex;
                     }
                 }
+            }
+            else if (dynamiccombocolumns.IndexOf(e.Column.FieldName) != -1 && gv1.GetRowCellValue(e.RowHandle, gv1.Columns[e.Column.FieldName + "_items"]) is string)
+            {
+                e.RepositoryItem = this.dynamiccombo;
             }
         }
 
@@ -1543,7 +1548,7 @@ namespace Valralio.Shared
             int nbexpanded = 0;
             for (int i = 0; i < gv1.RowCount; i++)
             {
-                if (gv1.GetRowExpanded(i))
+                if (gv1.GetRowExpanded(gv1.GetVisibleRowHandle(i)))
                 {
                     nbexpanded++;
                 }

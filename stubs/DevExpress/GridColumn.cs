@@ -86,7 +86,7 @@ namespace DevExpress.XtraGrid.Columns
             if (View == null) return Width;
             int w = TextRenderer.MeasureText(Caption ?? "", View.GetHeaderFont()).Width;
             Font font = View.GetRowFont();
-            for (int h = 0; h < View.RowCount; h++)
+            for (int h = 0; h < View.DataRowCount; h++)
             {
                 int swatch = View.GetRowCellValue(h, this) is Color ? View.RowHeight : 0;
                 w = Math.Max(w, TextRenderer.MeasureText(View.GetRowCellDisplayText(h, this), font).Width + swatch);

@@ -113,8 +113,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>The shown columns in their order.</summary>
         public ReadOnlyCollection<GridColumn> VisibleColumns => VisibleOrder.AsReadOnly();
 
+        /// <summary>Number of shown rows: the group rows and the data rows of expanded groups.</summary>
+        public int RowCount => displayRows.Count;
+
         /// <summary>Number of data rows that pass the filter.</summary>
-        public int RowCount => dataRows.Count;
+        internal int DataRowCount => dataRows.Count;
 
         public BaseEdit ActiveEditor => activeEditor;
 
@@ -327,14 +330,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         #region groups
         private bool IsGroupHandle(int rowHandle) => rowHandle < 0 && rowHandle >= -groups.Count;
 
-        private Group GroupOf(int rowHandle)
-        {
-            if (rowHandle < 0) return IsGroupHandle(rowHandle) ? groups[-rowHandle - 1] : null;
-            return groups.FirstOrDefault(g => g.Rows.Contains(rowHandle));
-        }
+        private Group GroupOf(int rowHandle) => IsGroupHandle(rowHandle) ? groups[-rowHandle - 1] : null;
 
-        /// <summary>Whether the group row, or the group holding the data row, is expanded.</summary>
+        /// <summary>Whether the group row is expanded; false for data rows.</summary>
         public bool GetRowExpanded(int rowHandle) => GroupOf(rowHandle)?.Expanded ?? false;
+
+        /// <summary>The handle of the row shown at that index.</summary>
+        public int GetVisibleRowHandle(int rowVisibleIndex)
+        {
+            return rowVisibleIndex >= 0 && rowVisibleIndex < displayRows.Count ? displayRows[rowVisibleIndex] : GridControl.InvalidRowHandle;
+        }
 
         public void CollapseAllGroups() => SetAllExpanded(false);
         public void ExpandAllGroups() => SetAllExpanded(true);

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Valralio.Shared;
 using Xunit;
 
@@ -18,6 +19,7 @@ public class EditListControlTests
         public string LABEL { get; set; }
         public int MAX_V { get; set; }
         public Color COLOR { get; set; }
+        public string LABEL_items { get; set; }
         public int edits;
         public void Edit() { edits++; }
     }
@@ -33,13 +35,23 @@ public class EditListControlTests
         /// <summary>A point inside the row's cell of the field, found as the user sees it.</summary>
         public Point CellPoint(int rowHandle, string field)
         {
+            return PointWhere(hit => hit.InRowCell && hit.RowHandle == rowHandle && hit.Column.FieldName == field);
+        }
+
+        /// <summary>A point inside the column header of the field.</summary>
+        public Point HeaderPoint(string field)
+        {
+            return PointWhere(hit => hit.InColumn && hit.Column.FieldName == field);
+        }
+
+        Point PointWhere(Func<GridHitInfo, bool> match)
+        {
             for (int y = 0; y < Grid.Height; y++)
                 for (int x = 0; x < Grid.Width; x += 4)
                 {
-                    var hit = View.CalcHitInfo(new Point(x, y));
-                    if (hit.InRowCell && hit.RowHandle == rowHandle && hit.Column.FieldName == field) return new Point(x + 4, y + 4);
+                    if (match(View.CalcHitInfo(new Point(x, y)))) return new Point(x + 4, y + 4);
                 }
-            throw new Exception("cell not shown");
+            throw new Exception("not shown");
         }
 
         public void Mouse(string on, Point p, MouseButtons button = MouseButtons.Left, int clicks = 1)
@@ -149,6 +161,55 @@ public class EditListControlTests
 
             Assert.Equal(42, ((Part)s.List[2]).MAX_V);
             Assert.Equal(new[] { 1, 2 }, s.List.Take(2).Cast<Part>().Select(p => p.MAX_V));
+        }
+    }
+
+    [Fact]
+    public void CellMode_DynamicComboOffersTheRowsChoicesEachTimeItsEditorOpens()
+    {
+        using (var s = Show(c =>
+        {
+            c.edit_mode = EditListControl.ITEM_EDIT_MODE.cell;
+            c.Add_Dynamic_ComboBox_Column("LABEL");
+            c.Add_Hidden_Column("LABEL_items");
+        }))
+        {
+            ((Part)s.List[2]).LABEL_items = "gamma one,gamma two";
+            Point cell = s.CellPoint(2, "LABEL");
+            s.Mouse("OnMouseDown", cell);
+            s.Mouse("OnMouseUp", cell);
+
+            for (int open = 0; open < 2; open++)
+            {
+                s.Key(Keys.Enter);
+                var combo = DialogDriver.Find<ComboBox>(s.Grid);
+                Assert.NotNull(combo);
+                Assert.Equal(new[] { "gamma one", "gamma two" }, combo.Items.Cast<string>());
+                s.Key(Keys.Enter);
+            }
+        }
+    }
+
+    [Fact]
+    public void Groups_ToggleButtonCollapsesExpandedGroupsThenExpandsThem()
+    {
+        using (var s = Show(c =>
+        {
+            c.edit_mode = EditListControl.ITEM_EDIT_MODE.cell;
+            c.allow_grouping = true;
+        }))
+        {
+            s.Mouse("OnMouseDown", s.HeaderPoint("MAX_V"));
+            s.Mouse("OnMouseUp", new Point(10, 10));
+            Assert.Equal(6, s.View.RowCount);
+
+            var toggle = DialogDriver.Find<SimpleButton>(s.Form, b => b.Text == "Toggle Groups");
+            toggle.PerformClick();
+            Assert.Equal(3, s.View.RowCount);
+            Assert.False(s.View.GetRowExpanded(s.View.GetVisibleRowHandle(0)));
+
+            toggle.PerformClick();
+            Assert.Equal(6, s.View.RowCount);
         }
     }
 }
