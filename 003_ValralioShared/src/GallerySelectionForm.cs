@@ -86,7 +86,15 @@ namespace Valralio.Shared
             if (browsefile.ShowDialog() == DialogResult.OK)
             {
                 //load image and add to gallery.
-                Image image = Image.FromFile(browsefile.FileName);
+                Image image;
+                try
+                {
+                    image = Image.FromFile(browsefile.FileName);
+                }
+                catch (OutOfMemoryException)
+                {
+                    return;
+                }
                 GalleryItem item = new GalleryItem();
                 // The caption holds only the file name and Value holds the full path. Callers read
                 // the path back from Value.

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -49,5 +50,36 @@ public class GalleryTests
         var left = DialogDriver.Answer(() => GallerySelectionForm.Show_Editable_Gallery("Edit", Pictures, Names, Groups, 32, 32, 2),
             f => { ClickPicture(f, 0, false); Keyboard.Type(f, "\x7f\x1b"); });
         Assert.Equal(new[] { 2, 1 }, left.Select(i => i.ImageIndex));
+    }
+
+    /// <summary>Double-clicks the add item (picture 2) and answers the file dialog with the path.</summary>
+    static void AddFile(Form gallery, string path)
+    {
+        DialogDriver.Answer(() => { ClickPicture(gallery, 1, true); return 0; }, dialog =>
+        {
+            dialog.Controls.OfType<ComboBox>().Single(c => c.TabIndex == 1).Text = path;   // the file name box
+            dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+        });
+    }
+
+    [Fact]
+    public void Editable_gallery_adds_a_picked_picture_and_skips_a_file_that_is_no_picture()
+    {
+        // Two folders, so the file dialog never lists a picture while it is answered.
+        string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        string text = Path.Combine(folder, "text", "notes.txt"), picture = Path.Combine(folder, "picture", "pic.png");
+        Directory.CreateDirectory(Path.GetDirectoryName(text));
+        Directory.CreateDirectory(Path.GetDirectoryName(picture));
+        File.WriteAllText(text, "no picture");
+        new Bitmap(8, 8).Save(picture, System.Drawing.Imaging.ImageFormat.Png);
+        try
+        {
+            var names = new List<string> { "zero", "one", "Add File" };
+            var items = DialogDriver.Answer(() => GallerySelectionForm.Show_Editable_Gallery("Edit", Pictures, names, Groups, 32, 32, 2),
+                f => { AddFile(f, text); AddFile(f, picture); Keyboard.Type(f, "\x1b"); });
+            Assert.Equal(new[] { "zero", "Add File", "pic.png", "one" }, items.Select(i => i.Caption));
+            Assert.Equal(picture, items[2].Value);
+        }
+        finally { Directory.Delete(folder, true); }
     }
 }
