@@ -265,8 +265,8 @@ namespace Valralio.Shared
             }
             //show form and wait
             form.ShowDialog();
-            GalleryItem item_collection = form.galleryControl1.Gallery.GetCheckedItem();
-            if (item_collection != null) return item_collection.ImageIndex;
+            GalleryItem checked_item = form.galleryControl1.Gallery.GetCheckedItem();
+            if (checked_item != null) return checked_item.ImageIndex;
             return -1;
         }
 

@@ -158,8 +158,8 @@ namespace Valralio.Shared
             this.ShowInTaskbar = false;
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-            this.Load += new System.EventHandler(this.Data_Input_Window_dropbox_Load);
-            this.Shown += new System.EventHandler(this.Data_Input_Window_dropbox_Shown);
+            this.Load += new System.EventHandler(this.SelectFromList_Load);
+            this.Shown += new System.EventHandler(this.SelectFromList_Shown);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SelectFromList_KeyDown);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.SlectFromList_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();

@@ -39,7 +39,7 @@ namespace Valralio.Shared
 
         // Do not use MOUSE UP event to close the form, or the last item will not have its chance to click onto the list box before the form closes
 
-        private void Data_Input_Window_dropbox_Load(object sender, EventArgs e)
+        private void SelectFromList_Load(object sender, EventArgs e)
 		{
             // Determine form location
             if (position_center_screen)
@@ -133,7 +133,7 @@ namespace Valralio.Shared
         }
 
 
-        private void Data_Input_Window_dropbox_Shown(object sender, EventArgs e)
+        private void SelectFromList_Shown(object sender, EventArgs e)
         {
 		    // A negative or too-large starting index is not applied. -1 means no selection; an
 		    // index at or beyond the item count is skipped.
@@ -440,17 +440,17 @@ namespace Valralio.Shared
         {
             // The height of the first item row is used for all rows; the list is assumed to have
             // uniform row heights.
-            int final_height_item_area = listBoxControl1.GetItemRectangle(0).Height;
+            int item_height = listBoxControl1.GetItemRectangle(0).Height;
             int myheight = 0;
 
             if (listBoxControl1.Items.Count < max_drop_down_rows)
             {
-                myheight = final_height_item_area * (listBoxControl1.Items.Count);
+                myheight = item_height * (listBoxControl1.Items.Count);
                 vert_scrollbar_visible = false;
             }
             else
             {
-                myheight = final_height_item_area * max_drop_down_rows;
+                myheight = item_height * max_drop_down_rows;
                 vert_scrollbar_visible = true;
             }
 

@@ -36,8 +36,8 @@ namespace Valralio.Shared
             if (File.Exists(filename)) File.Delete(filename);
             using (FileStream fs = File.Create(filename))
             {
-                XmlSerializer bf = new XmlSerializer(typeof(T));
-                bf.Serialize(fs, obj);
+                XmlSerializer xs = new XmlSerializer(typeof(T));
+                xs.Serialize(fs, obj);
                 fs.Close();
             }
         }
@@ -47,8 +47,8 @@ namespace Valralio.Shared
             using (FileStream fs = File.OpenRead(filename))
             {
                 if (fs.Length == 0) return default(T);
-                XmlSerializer bf = new XmlSerializer(typeof(T));
-                object res = bf.Deserialize(fs);
+                XmlSerializer xs = new XmlSerializer(typeof(T));
+                object res = xs.Deserialize(fs);
                 fs.Close();
                 return (T)res;
             }
