@@ -1231,7 +1231,7 @@ namespace Valralio.Shared
             // A form as tall as the screen is cut to half the screen height.
             if (parentform.Height >= myscreen.Bounds.Height)
             {
-                parentform.Height = (int)(myscreen.Bounds.Height / 2);
+                parentform.Height = myscreen.Bounds.Height / 2;
             }
             if (start_at_center_screen)
             {

@@ -238,7 +238,7 @@ namespace Valralio.Shared
             SimpleButton sb;
             // The collection gives null for buttons the box does not have, so each lookup is
             // checked before use.
-            sb = (SimpleButton)mbc[DialogResult.Yes];
+            sb = mbc[DialogResult.Yes];
             if (sb != null)
             {
                 sb.Font = new Font(sb.Font.FontFamily, fontsize);
@@ -246,19 +246,19 @@ namespace Valralio.Shared
                 // clipped. This applies only to Yes and No. OK and Cancel keep their size.
                 if (sb.Text.Length > 5) sb.AutoSize = true;
             }
-            sb = (SimpleButton)mbc[DialogResult.No];
+            sb = mbc[DialogResult.No];
             if (sb != null)
             {
                 sb.Font = new Font(sb.Font.FontFamily, fontsize);
                 if (sb.Text.Length > 5) sb.AutoSize = true;
             }
-            sb = (SimpleButton)mbc[DialogResult.OK];
+            sb = mbc[DialogResult.OK];
             if (sb != null)
             {
                 sb.Font = new Font(sb.Font.FontFamily, fontsize);
                 
             }
-            sb = (SimpleButton)mbc[DialogResult.Cancel];
+            sb = mbc[DialogResult.Cancel];
             if (sb != null)
             {
                 sb.Font = new Font(sb.Font.FontFamily, fontsize);

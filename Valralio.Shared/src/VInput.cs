@@ -23,9 +23,9 @@ namespace Valralio.Shared
 
         static void args_Showing(object sender, XtraMessageShowingArgs e)
         {
-            ((XtraForm)e.Form).Appearance.Font = new Font(
-((XtraForm)e.Form).Appearance.Font.FontFamily, 12f, FontStyle.Regular);
-            ((XtraInputBoxArgs)sender).Editor.Font = ((XtraForm)e.Form).Appearance.Font;
+            e.Form.Appearance.Font = new Font(
+e.Form.Appearance.Font.FontFamily, 12f, FontStyle.Regular);
+            ((XtraInputBoxArgs)sender).Editor.Font = e.Form.Appearance.Font;
             MessageButtonCollection buttons = e.Buttons;
 
             SimpleButton yesbtn = buttons[DialogResult.Yes];
