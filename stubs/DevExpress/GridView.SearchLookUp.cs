@@ -15,10 +15,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public partial class GridView
     {
-        public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
+        public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
     }
 
-    public partial class GridOptionsFind
+    public partial class ColumnViewOptionsFind
     {
         public bool ShowCloseButton { get; set; } = true;
         public bool ShowFindButton { get; set; } = true;

@@ -1,7 +1,8 @@
 // Stand-in for the DevExpress cell editors (DevExpress.XtraEditors: BaseEdit, TextEdit, ComboBoxEdit,
-// SearchLookUpEdit, ColorEdit, CheckEdit, ButtonEdit, PictureEdit, SparklineEdit) as the vertical
-// grid opens them over a cell (VGridControl.ActiveEditor). Each wraps a plain WinForms control and
-// raises its repository item's EditValueChanged, Click and KeyDown with itself as sender.
+// SearchLookUpEdit, ColorEdit, CheckEdit, ButtonEdit, PictureEdit, SparklineEdit) as the grids
+// open them over a cell (GridView.ActiveEditor, VGridControl.ActiveEditor). Each wraps a plain
+// WinForms control and raises its repository item's EditValueChanged, Click and KeyDown with
+// itself as sender.
 using System;
 using System.Collections;
 using System.ComponentModel;
