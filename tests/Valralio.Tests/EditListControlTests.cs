@@ -82,7 +82,7 @@ public class EditListControlTests
     }
 
     [Fact]
-    public void Job_ShowsColumnsAndEditsTheDoubleClickedItem()
+    public void Columns_ShowsColumnsAndEditsTheDoubleClickedItem()
     {
         using (var s = Show(c =>
         {
