@@ -1,730 +1,890 @@
-#pragma warning disable 1591
+namespace AxTeeChart
+{
+    using System;
+    using System.ComponentModel;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Windows.Forms;
+    using System.Windows.Forms.Design;
 
-namespace AxTeeChart {
-    
-    
-    public partial class AxTChart : System.Windows.Forms.AxHost {
+    [DefaultEvent("OnAfterDraw"), DesignTimeVisible(true), AxHost.ClsidAttribute("{cc0427c7-2124-4770-8847-f9ef4c50cdc2}")]
+    public partial class AxTChart : AxHost
+    {
+        /// <summary>
+        /// ocx stays null until the COM object is attached. Every member below tests it first and
+        /// throws AxHost.InvalidActiveXStateException rather than letting a NullReferenceException
+        /// escape. The exception names the wrapper property and says whether a get or a set was
+        /// tried.
+        /// </summary>
+        private TeeChart.ITChart ocx;
+        private AxTChartEventMulticaster eventMulticaster;
+        /// <summary>
+        /// A ConnectionPointCookie stands for one advise connection to the COM control's event
+        /// source. While it is connected, the COM side keeps a reference to the sink.
+        /// </summary>
+        private AxHost.ConnectionPointCookie cookie;
+        /// <summary>
+        /// Each handler field holds the combined delegates for one event; null means no subscriber.
+        /// The numbered EventHandler fields and the ITChartEvents_ delegate fields follow that same
+        /// rule.
+        /// </summary>
+        private EventHandler notifyHandler1;
+        private ITChartEvents_OnCursorToolSnapChangeEventHandler onCursorToolSnapChange;
+        private ITChartEvents_OnDragMarksToolDraggedMarkEventHandler onDragMarksToolDraggedMark;
+        private ITChartEvents_OnDragMarksToolDraggingMarkEventHandler onDragMarksToolDraggingMark;
+        private EventHandler notifyHandler2;
+        private EventHandler notifyHandler3;
+        private EventHandler notifyHandler4;
+        private ITChartEvents_OnSeriesClickPointerEventHandler onSeriesClickPointer;
+        private ITChartEvents_OnSeriesClickPointer3DEventHandler onSeriesClickPointer3D;
+        private EventHandler notifyHandler5;
+        private ITChartEvents_OnAxisArrowToolClickEventHandler onAxisArrowToolClick;
+        private EventHandler notifyHandler6;
+        private ITChartEvents_OnAddSeriesEventHandler onAddSeries;
+        private ITChartEvents_OnRemoveSeriesEventHandler onRemoveSeries;
+        private EventHandler notifyHandler7;
+        private ITChartEvents_OnLegendScrollBarToolSetPositionEventHandler onLegendScrollBarToolSetPosition;
+        private ITChartEvents_OnImageSeriesGetImageEventHandler onImageSeriesGetImage;
+        private ITChartEvents_OnGetSeriesCircleLabelEventHandler onGetSeriesCircleLabel;
+        private ITChartEvents_OnTagCloudSeriesDrawTagEventHandler onTagCloudSeriesDrawTag;
+        private ITChartEvents_OnSurfaceSeriesGetYValueEventHandler onSurfaceSeriesGetYValue;
+        private ITChartEvents_OnDataTableToolFilterSeriesEventHandler onDataTableToolFilterSeries;
+        private EventHandler notifyHandler8;
+        private EventHandler notifyHandler9;
+        private EventHandler notifyHandler10;
+        private EventHandler notifyHandler11;
+        private ITChartEvents_OnDragPointToolStartDragEventHandler onDragPointToolStartDrag;
+        private EventHandler notifyHandler12;
+        private EventHandler notifyHandler13;
+        private ITChartEvents_OnAnimationBeginEventHandler onAnimationBegin;
+        private ITChartEvents_OnAnimationEndEventHandler onAnimationEnd;
+        private ITChartEvents_OnAnimationFrameEventHandler onAnimationFrame;
+        private EventHandler notifyHandler14;
+        private EventHandler notifyHandler15;
+        private EventHandler notifyHandler16;
+        private EventHandler notifyHandler17;
+        private EventHandler notifyHandler18;
+        private EventHandler notifyHandler19;
+        private ITChartEvents_OnDragPointToolEndDragEventHandler onDragPointToolEndDrag;
+        private ITChartEvents_OnScrollPagerScrollEventHandler onScrollPagerScroll;
+        private EventHandler notifyHandler20;
+        private EventHandler notifyHandler21;
+        private EventHandler notifyHandler22;
+        private EventHandler notifyHandler23;
+        private ITChartEvents_OnClickAxisEventHandler onClickAxis;
+        private ITChartEvents_OnClickBackgroundEventHandler onClickBackground;
+        private ITChartEvents_OnClickLegendEventHandler onClickLegend;
+        private ITChartEvents_OnClickSeriesEventHandler onClickSeries;
+        private EventHandler notifyHandler24;
+        private ITChartEvents_OnDragDropEventHandler onDragDrop;
+        private ITChartEvents_OnDragOverEventHandler onDragOver;
+        private ITChartEvents_OnEndDragEventHandler onEndDrag;
+        private EventHandler notifyHandler25;
+        private EventHandler notifyHandler26;
+        private ITChartEvents_OnGetAxisLabelEventHandler onGetAxisLabel;
+        private ITChartEvents_OnGetLegendRectEventHandler onGetLegendRect;
+        private ITChartEvents_OnGetNextAxisLabelEventHandler onGetNextAxisLabel;
+        private ITChartEvents_OnMouseDownEventHandler onMouseDown;
+        private ITChartEvents_OnMouseMoveEventHandler onMouseMove;
+        private ITChartEvents_OnMouseUpEventHandler onMouseUp;
+        private EventHandler notifyHandler27;
+        private EventHandler notifyHandler28;
+        private EventHandler notifyHandler29;
+        private EventHandler notifyHandler30;
+        private EventHandler notifyHandler31;
+        private EventHandler notifyHandler32;
+        private ITChartEvents_OnAllowScrollEventHandler onAllowScroll;
+        private ITChartEvents_OnGetLegendPosEventHandler onGetLegendPos;
+        private ITChartEvents_OnGetLegendTextEventHandler onGetLegendText;
+        private ITChartEvents_OnDatabaseRecordEventHandler onDatabaseRecord;
+        private EventHandler notifyHandler33;
+        private ITChartEvents_OnGetSeriesMarkEventHandler onGetSeriesMark;
+        private ITChartEvents_OnGetSeriesPointerStyleEventHandler onGetSeriesPointerStyle;
+        private ITChartEvents_OnGetSeriesContourLevelEventHandler onGetSeriesContourLevel;
+        private EventHandler notifyHandler34;
+        private ITChartEvents_OnSeriesBeforeDrawValuesEventHandler onSeriesBeforeDrawValues;
+        private ITChartEvents_OnSeriesAfterDrawValuesEventHandler onSeriesAfterDrawValues;
+        private ITChartEvents_OnMarkTipToolGetTextEventHandler onMarkTipToolGetText;
+        private ITChartEvents_OnCursorToolChangeEventHandler onCursorToolChange;
+        private EventHandler notifyHandler35;
+        private EventHandler notifyHandler36;
+        private EventHandler notifyHandler37;
+        private EventHandler notifyHandler38;
+        private ITChartEvents_OnCalendarSeriesChangeEventHandler onCalendarSeriesChange;
+        private ITChartEvents_OnSeriesBeforeAddEventHandler onSeriesBeforeAdd;
+        private ITChartEvents_OnMouseEnterSeriesEventHandler onMouseEnterSeries;
+        private ITChartEvents_OnMouseLeaveSeriesEventHandler onMouseLeaveSeries;
+        private ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler onSeriesContourBeforeDrawLevel;
+        private ITChartEvents_OnSeriesAnimationToolStepEventHandler onSeriesAnimationToolStep;
+        private ITChartEvents_OnGanttToolDragBarEventHandler onGanttToolDragBar;
+        private ITChartEvents_OnGanttToolResizeBarEventHandler onGanttToolResizeBar;
+        private ITChartEvents_OnFunctionCalculateEventHandler onFunctionCalculate;
+        private ITChartEvents_OnCompressFunctionGetDateEventHandler onCompressFunctionGetDate;
+        private ITChartEvents_OnGaugeChangeEventHandler onGaugeChange;
+        private EventHandler notifyHandler39;
+        private EventHandler notifyHandler40;
+        private ITChartEvents_OnKeyDownEventHandler onKeyDown;
+        private ITChartEvents_OnKeyUpEventHandler onKeyUp;
+        private EventHandler notifyHandler41;
+        private EventHandler notifyHandler42;
+        private ITChartEvents_OnDrawAxisLabelEventHandler onDrawAxisLabel;
+        private ITChartEvents_OnLegendDrawSymbolEventHandler onLegendDrawSymbol;
+        private ITChartEvents_OnColorBandToolClickEventHandler onColorBandToolClick;
+        private EventHandler notifyHandler43;
+        private EventHandler notifyHandler44;
+        private EventHandler notifyHandler45;
+        private EventHandler notifyHandler46;
+        private ITChartEvents_OnDragPointToolDragPointEventHandler onDragPointToolDragPoint;
+        private ITChartEvents_OnDrawLineToolSelectingEventHandler onDrawLineToolSelecting;
+        private EventHandler notifyHandler47;
+        private EventHandler notifyHandler48;
+        private EventHandler notifyHandler49;
+        private EventHandler notifyHandler50;
+        private EventHandler notifyHandler51;
+        private ITChartEvents_OnAnnotationToolClickEventHandler onAnnotationToolClick;
+        private EventHandler notifyHandler52;
+        private EventHandler notifyHandler53;
+        private ITChartEvents_OnRectangleToolClickEventHandler onRectangleToolClick;
+        private ITChartEvents_OnSeriesAfterAddEventHandler onSeriesAfterAdd;
+        private ITChartEvents_OnGetSeriesBarStyleEventHandler onGetSeriesBarStyle;
+        private EventHandler notifyHandler54;
+        private EventHandler notifyHandler55;
+        private EventHandler notifyHandler56;
+        private EventHandler notifyHandler57;
+        private EventHandler notifyHandler58;
 
         /// <summary>
-        /// Every event on this class uses the same lock-free accessor pattern: read the current
-        /// delegate, build a new combined delegate, and publish it with CompareExchange only if the
-        /// field still holds the value that was read. If another thread changed the field in
-        /// between, the exchange fails and the loop retries with the fresh value, so no concurrent
-        /// subscription is lost. The backing field for this event is t.
+        /// The class ID string must match the ClsidAttribute on the class, written here without
+        /// braces. AxHost creates the COM object from this ID, so changing one without the other
+        /// points the wrapper at a different control.
         /// </summary>
-        public event ITChartEvents_OnGetSeriesCircleLabelEventHandler OnGetSeriesCircleLabel {
-            add {
-                // e is the snapshot of the field and f is the candidate replacement; delegates are
-                // immutable, so building f never disturbs handlers already being invoked from e.
-                ITChartEvents_OnGetSeriesCircleLabelEventHandler e,f;
-                do {
-                    e=onGetSeriesCircleLabel;
-                    // Combine with a null snapshot returns value itself, so the first subscriber
-                    // needs no special case. Combine with a null value returns e unchanged, and
-                    // the exchange then succeeds without altering anything.
-                    f=((ITChartEvents_OnGetSeriesCircleLabelEventHandler)(System.Delegate.Combine(e,value)));
+        public AxTChart() : base("cc0427c7-2124-4770-8847-f9ef4c50cdc2")
+        {
+            // Lets AxHost's about-box request reach this class's AboutBox method.
+            SetAboutBoxDelegate(new AboutBoxDelegate(this.AboutBox));
+        }
+
+        /// <summary>
+        /// Getters that return COM interfaces are get-only. Browsable(false) keeps them out of the
+        /// property grid, and Hidden stops the designer from writing them into generated code. A
+        /// serialized read would throw while ocx is null.
+        /// </summary>
+        [DispId(1), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
+        public virtual TeeChart.IAspect Aspect
+        {
+            get
+            {
+                // The null test must come before the COM call; reading ocx.Aspect directly would
+                // fail with no property name in the error.
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Aspect", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnGetSeriesCircleLabelEventHandler>(ref onGetSeriesCircleLabel,f,e)!=(object)e);
-            }
-            // Removal mirrors the add loop so a remove racing with an add on another thread cannot
-            // overwrite it.
-            remove {
-                ITChartEvents_OnGetSeriesCircleLabelEventHandler e,f;
-                do {
-                    e=onGetSeriesCircleLabel;
-                    // Remove takes off only the last matching occurrence of value; a handler
-                    // subscribed twice must be removed twice. Removing a handler that was never
-                    // added leaves e unchanged, and removing the only handler yields null.
-                    f=((ITChartEvents_OnGetSeriesCircleLabelEventHandler)(System.Delegate.Remove(e,value)));
-                }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnGetSeriesCircleLabelEventHandler>(ref onGetSeriesCircleLabel,f,e)!=(object)e);
+                return this.ocx.Aspect;
             }
         }
-        
-        /// <summary>
-        /// Same retry pattern as above, backed by field onTagCloudSeriesDrawTag. The comparison in the loop is by
-        /// reference, so a delegate that is equal but a different instance still forces a retry.
-        /// </summary>
-        public event ITChartEvents_OnTagCloudSeriesDrawTagEventHandler OnTagCloudSeriesDrawTag {
-            add {
-                ITChartEvents_OnTagCloudSeriesDrawTagEventHandler e,f;
-                do {
-                    // The snapshot must be taken inside the loop; hoisting it out would make every
-                    // retry compare against a stale value and spin forever once another thread had
-                    // changed u.
-                    e=onTagCloudSeriesDrawTag;
-                    f=((ITChartEvents_OnTagCloudSeriesDrawTagEventHandler)(System.Delegate.Combine(e,value)));
+
+        [Browsable(false), DispId(2), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual TeeChart.IAxes Axis
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Axis", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnTagCloudSeriesDrawTagEventHandler>(ref onTagCloudSeriesDrawTag,f,e)!=(object)e);
-            }
-            // Removal for this event also goes through onTagCloudSeriesDrawTag, so add and remove must keep naming the
-            // same field or handlers would be added to one list and removed from another.
-            remove {
-                ITChartEvents_OnTagCloudSeriesDrawTagEventHandler e,f;
-                do {
-                    e=onTagCloudSeriesDrawTag;
-                    f=((ITChartEvents_OnTagCloudSeriesDrawTagEventHandler)(System.Delegate.Remove(e,value)));
-                }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnTagCloudSeriesDrawTagEventHandler>(ref onTagCloudSeriesDrawTag,f,e)!=(object)e);
+                return this.ocx.Axis;
             }
         }
-        
-        /// <summary>
-        /// Backed by field onSurfaceSeriesGetYValue, with the same compare-and-swap accessors as the other events.
-        /// </summary>
-        public event ITChartEvents_OnSurfaceSeriesGetYValueEventHandler OnSurfaceSeriesGetYValue {
-            add {
-                ITChartEvents_OnSurfaceSeriesGetYValueEventHandler e,f;
-                do {
-                    // Reading v without a lock is acceptable here because a stale read only causes
-                    // one more loop turn; the CompareExchange is what decides whether the update
-                    // lands.
-                    e=onSurfaceSeriesGetYValue;
-                    f=((ITChartEvents_OnSurfaceSeriesGetYValueEventHandler)(System.Delegate.Combine(e,value)));
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false), DispId(3)]
+        public virtual TeeChart.ICanvas Canvas
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Canvas", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnSurfaceSeriesGetYValueEventHandler>(ref onSurfaceSeriesGetYValue,f,e)!=(object)e);
-            }
-            remove {
-                ITChartEvents_OnSurfaceSeriesGetYValueEventHandler e,f;
-                do {
-                    e=onSurfaceSeriesGetYValue;
-                    f=((ITChartEvents_OnSurfaceSeriesGetYValueEventHandler)(System.Delegate.Remove(e,value)));
-                }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnSurfaceSeriesGetYValueEventHandler>(ref onSurfaceSeriesGetYValue,f,e)!=(object)e);
+                return this.ocx.Canvas;
             }
         }
-        
+
         /// <summary>
-        /// Backed by field onDataTableToolFilterSeries. As with every event here, the accessors guard only the subscription
-        /// list; the code that raises the event and any thread marshalling it needs are not part of
-        /// these accessors.
+        /// ClipPoints has no Browsable(false), so it still shows in the property grid. Hidden still
+        /// keeps the designer from emitting a statement for it.
         /// </summary>
-        public event ITChartEvents_OnDataTableToolFilterSeriesEventHandler OnDataTableToolFilterSeries {
-            add {
-                ITChartEvents_OnDataTableToolFilterSeriesEventHandler e,f;
-                do {
-                    e=onDataTableToolFilterSeries;
-                    f=((ITChartEvents_OnDataTableToolFilterSeriesEventHandler)(System.Delegate.Combine(e,value)));
+        [DispId(4), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ClipPoints
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("ClipPoints", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDataTableToolFilterSeriesEventHandler>(ref onDataTableToolFilterSeries,f,e)!=(object)e);
+                return this.ocx.ClipPoints;
             }
-            remove {
-                ITChartEvents_OnDataTableToolFilterSeriesEventHandler e,f;
-                do {
-                    e=onDataTableToolFilterSeries;
-                    f=((ITChartEvents_OnDataTableToolFilterSeriesEventHandler)(System.Delegate.Remove(e,value)));
+            set
+            {
+                // Setters run the same test but report PropertySet, so the exception tells a
+                // failed write from a failed read.
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("ClipPoints", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDataTableToolFilterSeriesEventHandler>(ref onDataTableToolFilterSeries,f,e)!=(object)e);
+                this.ocx.ClipPoints = value;
             }
         }
-        
+
         /// <summary>
-        /// Plain EventHandler event backed by field notifyHandler8; the accessor pattern is identical to the
-        /// typed events above.
+        /// Named CtlCursor but forwarded to ocx.Cursor. AxHost derives from Control, which already
+        /// has Cursor, Enabled, Height, Left, Top, Visible and Width, so the COM members of those
+        /// names take a Ctl prefix. This one is a short, not a System.Windows.Forms.Cursor, and is
+        /// separate from the host's Control.Cursor.
         /// </summary>
-        public event System.EventHandler OnSubChartToolDragged {
-            add {
-                System.EventHandler e,f;
-                do {
-                    // The cast after Combine is needed because Delegate.Combine returns the base
-                    // Delegate type, and CompareExchange<T> requires the exact field type.
-                    e=notifyHandler8;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+        [DispId(5), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual short CtlCursor
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("CtlCursor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler8,f,e)!=(object)e);
+                return this.ocx.Cursor;
             }
-            remove {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler8;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("CtlCursor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler8,f,e)!=(object)e);
+                this.ocx.Cursor = value;
             }
         }
-        
-        /// <summary>
-        /// Backed by field notifyHandler9. The dragging and dragged events use separate fields, so a handler on
-        /// one never receives the other.
-        /// </summary>
-        public event System.EventHandler OnSubChartToolDragging {
-            add {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler9;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(6)]
+        public virtual short DragCursor
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DragCursor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler9,f,e)!=(object)e);
+                return this.ocx.DragCursor;
             }
-            remove {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler9;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DragCursor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler9,f,e)!=(object)e);
+                this.ocx.DragCursor = value;
             }
         }
-        
+
         /// <summary>
-        /// Backed by field notifyHandler10, paired with the resizing event on notifyHandler11.
+        /// DragMode and DragCursor keep their COM names because Control has no members called
+        /// DragMode or DragCursor to clash with.
         /// </summary>
-        public event System.EventHandler OnSubChartToolResized {
-            add {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler10;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(7)]
+        public virtual TeeChart.EDragMode DragMode
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DragMode", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler10,f,e)!=(object)e);
+                return this.ocx.DragMode;
             }
-            remove {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler10;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DragMode", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler10,f,e)!=(object)e);
+                this.ocx.DragMode = value;
             }
         }
-        
+
         /// <summary>
-        /// Backed by field notifyHandler11.
+        /// Forwards to ocx.Enabled. Disabling the host through Control.Enabled does not pass
+        /// through this setter.
         /// </summary>
-        public event System.EventHandler OnSubChartToolResizing {
-            add {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler11;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+        [DispId(8), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool CtlEnabled
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("CtlEnabled", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler11,f,e)!=(object)e);
+                return this.ocx.Enabled;
             }
-            remove {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler11;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("CtlEnabled", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler11,f,e)!=(object)e);
+                this.ocx.Enabled = value;
             }
         }
-        
+
         /// <summary>
-        /// Backed by field onDragPointToolStartDrag; the start-drag and end-drag events use distinct fields onDragPointToolStartDrag and onDragPointToolEndDrag.
+        /// Get-only. Export settings are changed through the returned interface, not by assigning a
+        /// new one.
         /// </summary>
-        public event ITChartEvents_OnDragPointToolStartDragEventHandler OnDragPointToolStartDrag {
-            add {
-                ITChartEvents_OnDragPointToolStartDragEventHandler e,f;
-                do {
-                    e=onDragPointToolStartDrag;
-                    f=((ITChartEvents_OnDragPointToolStartDragEventHandler)(System.Delegate.Combine(e,value)));
+        [DispId(9), Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual TeeChart.IExport Export
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Export", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolStartDragEventHandler>(ref onDragPointToolStartDrag,f,e)!=(object)e);
-            }
-            remove {
-                ITChartEvents_OnDragPointToolStartDragEventHandler e,f;
-                do {
-                    e=onDragPointToolStartDrag;
-                    f=((ITChartEvents_OnDragPointToolStartDragEventHandler)(System.Delegate.Remove(e,value)));
-                }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolStartDragEventHandler>(ref onDragPointToolStartDrag,f,e)!=(object)e);
+                return this.ocx.Export;
             }
         }
-        
-        /// <summary>
-        /// Backed by field notifyHandler12; separate from the color band resizing event on notifyHandler13.
-        /// </summary>
-        public event System.EventHandler OnColorBandToolDragging {
-            add {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler12;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false), DispId(10)]
+        public virtual TeeChart.ITitles Footer
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Footer", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler12,f,e)!=(object)e);
-            }
-            remove {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler12;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
-                }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler12,f,e)!=(object)e);
+                return this.ocx.Footer;
             }
         }
-        
-        /// <summary>
-        /// Backed by field notifyHandler13.
-        /// </summary>
-        public event System.EventHandler OnColorBandToolResizing {
-            add {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler13;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+
+        [DispId(11), Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual TeeChart.IPen Frame
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Frame", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler13,f,e)!=(object)e);
-            }
-            remove {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler13;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
-                }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler13,f,e)!=(object)e);
+                return this.ocx.Frame;
             }
         }
-        
+
         /// <summary>
-        /// Backed by field onAnimationBegin. The begin, end and frame animation events each keep their own list
-        /// in onAnimationBegin, onAnimationEnd and onAnimationFrame.
+        /// DispId(0x16) is 22, so Header is out of numeric order between ids 11 and 12. Each DispId
+        /// must equal the COM dispatch ID of the member it wraps, whatever its position in this
+        /// file.
         /// </summary>
-        public event ITChartEvents_OnAnimationBeginEventHandler OnAnimationBegin {
-            add {
-                ITChartEvents_OnAnimationBeginEventHandler e,f;
-                do {
-                    e=onAnimationBegin;
-                    f=((ITChartEvents_OnAnimationBeginEventHandler)(System.Delegate.Combine(e,value)));
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false), DispId(0x16)]
+        public virtual TeeChart.ITitles Header
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Header", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationBeginEventHandler>(ref onAnimationBegin,f,e)!=(object)e);
-            }
-            remove {
-                ITChartEvents_OnAnimationBeginEventHandler e,f;
-                do {
-                    e=onAnimationBegin;
-                    f=((ITChartEvents_OnAnimationBeginEventHandler)(System.Delegate.Remove(e,value)));
-                }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationBeginEventHandler>(ref onAnimationBegin,f,e)!=(object)e);
+                return this.ocx.Header;
             }
         }
-        
+
         /// <summary>
-        /// Backed by field onAnimationEnd.
+        /// Reads and writes the COM control's own Height through ocx. It is a separate property
+        /// from Control.Height on this host, and the two are not synchronised here.
         /// </summary>
-        public event ITChartEvents_OnAnimationEndEventHandler OnAnimationEnd {
-            add {
-                ITChartEvents_OnAnimationEndEventHandler e,f;
-                do {
-                    e=onAnimationEnd;
-                    f=((ITChartEvents_OnAnimationEndEventHandler)(System.Delegate.Combine(e,value)));
+        [DispId(12), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int CtlHeight
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("CtlHeight", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationEndEventHandler>(ref onAnimationEnd,f,e)!=(object)e);
+                return this.ocx.Height;
             }
-            remove {
-                ITChartEvents_OnAnimationEndEventHandler e,f;
-                do {
-                    e=onAnimationEnd;
-                    f=((ITChartEvents_OnAnimationEndEventHandler)(System.Delegate.Remove(e,value)));
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("CtlHeight", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationEndEventHandler>(ref onAnimationEnd,f,e)!=(object)e);
+                this.ocx.Height = value;
             }
         }
-        
-        /// <summary>
-        /// Backed by field onAnimationFrame. This typed frame event is separate from OnanimateFrame, which uses
-        /// EventHandler and field notifyHandler16; subscribing to one does not subscribe to the other.
-        /// </summary>
-        public event ITChartEvents_OnAnimationFrameEventHandler OnAnimationFrame {
-            add {
-                ITChartEvents_OnAnimationFrameEventHandler e,f;
-                do {
-                    e=onAnimationFrame;
-                    f=((ITChartEvents_OnAnimationFrameEventHandler)(System.Delegate.Combine(e,value)));
+
+        [Browsable(false), DispId(13), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual TeeChart.IImport Import
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Import", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationFrameEventHandler>(ref onAnimationFrame,f,e)!=(object)e);
-            }
-            remove {
-                ITChartEvents_OnAnimationFrameEventHandler e,f;
-                do {
-                    e=onAnimationFrame;
-                    f=((ITChartEvents_OnAnimationFrameEventHandler)(System.Delegate.Remove(e,value)));
-                }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationFrameEventHandler>(ref onAnimationFrame,f,e)!=(object)e);
+                return this.ocx.Import;
             }
         }
-        
+
         /// <summary>
-        /// Backed by field notifyHandler14. This is the first of the plain EventHandler animation control events
-        /// clear, continue, frame, pause, play and stop, on fields notifyHandler14 through notifyHandler19.
+        /// Forwards to ocx.Left. Control.Left on this host is a different property, so a value set
+        /// here is not read back through Left.
         /// </summary>
-        public event System.EventHandler OnAnimateClear {
-            add {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler14;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(14)]
+        public virtual int CtlLeft
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("CtlLeft", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler14,f,e)!=(object)e);
+                return this.ocx.Left;
             }
-            remove {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler14;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("CtlLeft", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler14,f,e)!=(object)e);
+                this.ocx.Left = value;
             }
         }
-        
-        /// <summary>
-        /// The lower-case 'a' in this event name is part of its public name; renaming it breaks
-        /// every subscriber that uses it.
-        /// </summary>
-        public event System.EventHandler OnanimateContinue {
-            add {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler15;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(15)]
+        public virtual TeeChart.ILegend Legend
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Legend", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler15,f,e)!=(object)e);
-            }
-            remove {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler15;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
-                }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler15,f,e)!=(object)e);
+                return this.ocx.Legend;
             }
         }
-        
-        /// <summary>
-        /// Backed by field notifyHandler16. The casing matches OnanimateContinue and differs from
-        /// OnAnimationFrame on onAnimationFrame.
-        /// </summary>
-        public event System.EventHandler OnanimateFrame {
-            add {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler16;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+
+        [Browsable(false), DispId(0x10), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual TeeChart.IPage Page
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Page", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler16,f,e)!=(object)e);
-            }
-            remove {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler16;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
-                }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler16,f,e)!=(object)e);
+                return this.ocx.Page;
             }
         }
-        
-        /// <summary>
-        /// Backed by field notifyHandler17.
-        /// </summary>
-        public event System.EventHandler OnAnimatePause {
-            add {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler17;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x11)]
+        public virtual TeeChart.IPanel Panel
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Panel", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler17,f,e)!=(object)e);
-            }
-            remove {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler17;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
-                }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler17,f,e)!=(object)e);
+                return this.ocx.Panel;
             }
         }
-        
-        /// <summary>
-        /// Backed by field notifyHandler18.
-        /// </summary>
-        public event System.EventHandler OnAnimatePlay {
-            add {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler18;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+
+        [DispId(0x12), Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual TeeChart.IPrinter Printer
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Printer", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler18,f,e)!=(object)e);
-            }
-            remove {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler18;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
-                }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler18,f,e)!=(object)e);
+                return this.ocx.Printer;
             }
         }
-        
-        /// <summary>
-        /// Backed by field notifyHandler19.
-        /// </summary>
-        public event System.EventHandler OnAnimateStop {
-            add {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler19;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x13)]
+        public virtual TeeChart.IScroll Scroll
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Scroll", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler19,f,e)!=(object)e);
-            }
-            remove {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler19;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
-                }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler19,f,e)!=(object)e);
+                return this.ocx.Scroll;
             }
         }
-        
+
         /// <summary>
-        /// Backed by field onDragPointToolEndDrag, the partner of the start-drag event on onDragPointToolStartDrag.
+        /// Read-only. The count comes from the COM control on each read and is not cached here.
         /// </summary>
-        public event ITChartEvents_OnDragPointToolEndDragEventHandler OnDragPointToolEndDrag {
-            add {
-                ITChartEvents_OnDragPointToolEndDragEventHandler e,f;
-                do {
-                    e=onDragPointToolEndDrag;
-                    f=((ITChartEvents_OnDragPointToolEndDragEventHandler)(System.Delegate.Combine(e,value)));
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x15)]
+        public virtual int SeriesCount
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("SeriesCount", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolEndDragEventHandler>(ref onDragPointToolEndDrag,f,e)!=(object)e);
-            }
-            remove {
-                ITChartEvents_OnDragPointToolEndDragEventHandler e,f;
-                do {
-                    e=onDragPointToolEndDrag;
-                    f=((ITChartEvents_OnDragPointToolEndDragEventHandler)(System.Delegate.Remove(e,value)));
-                }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolEndDragEventHandler>(ref onDragPointToolEndDrag,f,e)!=(object)e);
+                return this.ocx.SeriesCount;
             }
         }
-        
+
         /// <summary>
-        /// Backed by field onScrollPagerScroll.
+        /// Forwards to ocx.Top. The Ctl prefix keeps it apart from Control.Top, which positions the
+        /// host window.
         /// </summary>
-        public event ITChartEvents_OnScrollPagerScrollEventHandler OnScrollPagerScroll {
-            add {
-                ITChartEvents_OnScrollPagerScrollEventHandler e,f;
-                do {
-                    e=onScrollPagerScroll;
-                    f=((ITChartEvents_OnScrollPagerScrollEventHandler)(System.Delegate.Combine(e,value)));
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x17)]
+        public virtual int CtlTop
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("CtlTop", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnScrollPagerScrollEventHandler>(ref onScrollPagerScroll,f,e)!=(object)e);
+                return this.ocx.Top;
             }
-            remove {
-                ITChartEvents_OnScrollPagerScrollEventHandler e,f;
-                do {
-                    e=onScrollPagerScroll;
-                    f=((ITChartEvents_OnScrollPagerScrollEventHandler)(System.Delegate.Remove(e,value)));
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("CtlTop", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnScrollPagerScrollEventHandler>(ref onScrollPagerScroll,f,e)!=(object)e);
+                this.ocx.Top = value;
             }
         }
-        
+
         /// <summary>
-        /// Backed by field notifyHandler20. The drawing-stage events after-draw, before-draw-series and
-        /// before-draw-axes each have their own field: notifyHandler20, notifyHandler21 and notifyHandler22.
+        /// Forwards to ocx.Visible. Control.Visible on the host is a different property, so either
+        /// can be false while the other is true.
         /// </summary>
-        public event System.EventHandler OnAfterDraw {
-            add {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler20;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x18)]
+        public virtual bool CtlVisible
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("CtlVisible", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler20,f,e)!=(object)e);
+                return this.ocx.Visible;
             }
-            remove {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler20;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("CtlVisible", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler20,f,e)!=(object)e);
+                this.ocx.Visible = value;
             }
         }
-        
-        /// <summary>
-        /// Backed by field notifyHandler21.
-        /// </summary>
-        public event System.EventHandler OnBeforeDrawSeries {
-            add {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler21;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x19), Browsable(false)]
+        public virtual TeeChart.IWalls Walls
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Walls", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler21,f,e)!=(object)e);
-            }
-            remove {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler21;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
-                }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler21,f,e)!=(object)e);
+                return this.ocx.Walls;
             }
         }
-        
+
         /// <summary>
-        /// Backed by field notifyHandler22.
+        /// Forwards to ocx.Width. It is separate from Control.Width on this host, and nothing here
+        /// keeps the two equal.
         /// </summary>
-        public event System.EventHandler OnBeforeDrawAxes {
-            add {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler22;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+        [DispId(0x1a), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int CtlWidth
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("CtlWidth", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler22,f,e)!=(object)e);
+                return this.ocx.Width;
             }
-            remove {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler22;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("CtlWidth", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler22,f,e)!=(object)e);
+                this.ocx.Width = value;
             }
         }
-        
-        /// <summary>
-        /// Backed by field notifyHandler23. This event hides nothing from the base class by name alone; it is an
-        /// additional event whose name starts with On.
-        /// </summary>
-        public event System.EventHandler OnClick {
-            add {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler23;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x1b)]
+        public virtual TeeChart.IZoom Zoom
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Zoom", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler23,f,e)!=(object)e);
-            }
-            remove {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler23;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
-                }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler23,f,e)!=(object)e);
+                return this.ocx.Zoom;
             }
         }
-        
+
         /// <summary>
-        /// Backed by field onClickAxis, one of the click events for axis, background, legend and series on
-        /// onClickAxis through onClickSeries.
+        /// Enabling the timer only forwards the flag; any timer events arrive from the COM control.
         /// </summary>
-        public event ITChartEvents_OnClickAxisEventHandler OnClickAxis {
-            add {
-                ITChartEvents_OnClickAxisEventHandler e,f;
-                do {
-                    e=onClickAxis;
-                    f=((ITChartEvents_OnClickAxisEventHandler)(System.Delegate.Combine(e,value)));
+        [DispId(0x2b), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool TimerEnabled
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("TimerEnabled", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickAxisEventHandler>(ref onClickAxis,f,e)!=(object)e);
+                return this.ocx.TimerEnabled;
             }
-            remove {
-                ITChartEvents_OnClickAxisEventHandler e,f;
-                do {
-                    e=onClickAxis;
-                    f=((ITChartEvents_OnClickAxisEventHandler)(System.Delegate.Remove(e,value)));
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("TimerEnabled", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickAxisEventHandler>(ref onClickAxis,f,e)!=(object)e);
+                this.ocx.TimerEnabled = value;
             }
         }
-        
+
         /// <summary>
-        /// Backed by field onClickBackground.
+        /// Passed to the COM control unchanged. This wrapper checks no range, so zero or negative
+        /// values reach the control as given.
         /// </summary>
-        public event ITChartEvents_OnClickBackgroundEventHandler OnClickBackground {
-            add {
-                ITChartEvents_OnClickBackgroundEventHandler e,f;
-                do {
-                    e=onClickBackground;
-                    f=((ITChartEvents_OnClickBackgroundEventHandler)(System.Delegate.Combine(e,value)));
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x2c)]
+        public virtual int TimerInterval
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("TimerInterval", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickBackgroundEventHandler>(ref onClickBackground,f,e)!=(object)e);
+                return this.ocx.TimerInterval;
             }
-            remove {
-                ITChartEvents_OnClickBackgroundEventHandler e,f;
-                do {
-                    e=onClickBackground;
-                    f=((ITChartEvents_OnClickBackgroundEventHandler)(System.Delegate.Remove(e,value)));
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("TimerInterval", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickBackgroundEventHandler>(ref onClickBackground,f,e)!=(object)e);
+                this.ocx.TimerInterval = value;
             }
         }
-        
+
         /// <summary>
-        /// Backed by field onClickLegend.
+        /// AutoRepaint is a plain bool yet also has Browsable(false), so unlike ClipPoints it is
+        /// left out of the property grid.
         /// </summary>
-        public event ITChartEvents_OnClickLegendEventHandler OnClickLegend {
-            add {
-                ITChartEvents_OnClickLegendEventHandler e,f;
-                do {
-                    e=onClickLegend;
-                    f=((ITChartEvents_OnClickLegendEventHandler)(System.Delegate.Combine(e,value)));
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false), DispId(0x2d)]
+        public virtual bool AutoRepaint
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AutoRepaint", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickLegendEventHandler>(ref onClickLegend,f,e)!=(object)e);
+                return this.ocx.AutoRepaint;
             }
-            remove {
-                ITChartEvents_OnClickLegendEventHandler e,f;
-                do {
-                    e=onClickLegend;
-                    f=((ITChartEvents_OnClickLegendEventHandler)(System.Delegate.Remove(e,value)));
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AutoRepaint", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickLegendEventHandler>(ref onClickLegend,f,e)!=(object)e);
+                this.ocx.AutoRepaint = value;
             }
         }
-        
-        /// <summary>
-        /// Backed by field onClickSeries.
-        /// </summary>
-        public event ITChartEvents_OnClickSeriesEventHandler OnClickSeries {
-            add {
-                ITChartEvents_OnClickSeriesEventHandler e,f;
-                do {
-                    e=onClickSeries;
-                    f=((ITChartEvents_OnClickSeriesEventHandler)(System.Delegate.Combine(e,value)));
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x2f)]
+        public virtual TeeChart.IEnvironment Environment
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Environment", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickSeriesEventHandler>(ref onClickSeries,f,e)!=(object)e);
-            }
-            remove {
-                ITChartEvents_OnClickSeriesEventHandler e,f;
-                do {
-                    e=onClickSeries;
-                    f=((ITChartEvents_OnClickSeriesEventHandler)(System.Delegate.Remove(e,value)));
-                }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickSeriesEventHandler>(ref onClickSeries,f,e)!=(object)e);
+                return this.ocx.Environment;
             }
         }
-        
+
         /// <summary>
-        /// Backed by field notifyHandler24. Double clicks get their own list, separate from the single click
-        /// event on notifyHandler23.
+        /// Read-only int taken from the COM control on each access.
         /// </summary>
-        public event System.EventHandler OnDblClick {
-            add {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler24;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+        [DispId(0x30), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int ChartLink
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("ChartLink", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler24,f,e)!=(object)e);
+                return this.ocx.ChartLink;
             }
-            remove {
-                System.EventHandler e,f;
-                do {
-                    e=notifyHandler24;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+        }
+
+        /// <summary>
+        /// Returns the COM point object for the mouse position. Reading it again makes a fresh call
+        /// to the control.
+        /// </summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x31)]
+        public virtual TeeChart.ITeePoint2D MousePosition
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("MousePosition", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler24,f,e)!=(object)e);
+                return this.ocx.MousePosition;
+            }
+        }
+
+        /// <summary>
+        /// Tools and SeriesList return collections owned by the COM control. Callers add or remove
+        /// entries through them, not through this wrapper.
+        /// </summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x33)]
+        public virtual TeeChart.IToolList Tools
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Tools", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Tools;
+            }
+        }
+
+        [Browsable(false), DispId(0x34), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual TeeChart.ITitles SubHeader
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("SubHeader", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.SubHeader;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false), DispId(0x35)]
+        public virtual TeeChart.ITitles SubFooter
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("SubFooter", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.SubFooter;
+            }
+        }
+
+        /// <summary>
+        /// 0xcd is 205, a jump from 0x35 (53) on SubFooter. SeriesList, Hint, ShowHint and Version
+        /// use 205 to 208.
+        /// </summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0xcd)]
+        public virtual TeeChart.ISeriesList SeriesList
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("SeriesList", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.SeriesList;
+            }
+        }
+
+        /// <summary>
+        /// The string goes to the COM control unchanged. Null and empty are not special-cased here.
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0xce)]
+        public virtual string Hint
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Hint", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Hint;
+            }
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Hint", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.Hint = value;
+            }
+        }
+
+        /// <summary>
+        /// Whether the hint text is shown is decided by the COM control. This setter only forwards
+        /// the flag.
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0xcf)]
+        public virtual bool ShowHint
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("ShowHint", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ShowHint;
+            }
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("ShowHint", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ShowHint = value;
+            }
+        }
+
+        /// <summary>
+        /// Reports the hosted COM control's version string, not this wrapper's. It throws like the
+        /// other members while ocx is null.
+        /// </summary>
+        [DispId(0xd0), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string Version
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Version", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Version;
             }
         }
     }
 }
-
-#pragma warning restore 1591
