@@ -6,38 +6,39 @@ namespace AxTeeChart {
     public partial class AxTChart : System.Windows.Forms.AxHost {
 
         /// <summary>
-        /// Every event on this class uses the same lock-free accessor pattern: read the current
+        /// Every event in this part uses the same lock-free accessor pattern: read the current
         /// delegate, build a new combined delegate, and publish it with CompareExchange only if the
         /// field still holds the value that was read. If another thread changed the field in
         /// between, the exchange fails and the loop retries with the fresh value, so no concurrent
-        /// subscription is lost. The backing field for this event is t.
+        /// subscription is lost. The backing field for this event is onGetSeriesCircleLabel.
         /// </summary>
         public event ITChartEvents_OnGetSeriesCircleLabelEventHandler OnGetSeriesCircleLabel {
             add {
-                // e is the snapshot of the field and f is the candidate replacement; delegates are
-                // immutable, so building f never disturbs handlers already being invoked from e.
-                ITChartEvents_OnGetSeriesCircleLabelEventHandler e,f;
+                // comparand is the snapshot of the field and updated is the candidate replacement;
+                // delegates are immutable, so building updated never disturbs handlers already being
+                // invoked from comparand.
+                ITChartEvents_OnGetSeriesCircleLabelEventHandler comparand,updated;
                 do {
-                    e=onGetSeriesCircleLabel;
+                    comparand=onGetSeriesCircleLabel;
                     // Combine with a null snapshot returns value itself, so the first subscriber
-                    // needs no special case. Combine with a null value returns e unchanged, and
+                    // needs no special case. Combine with a null value returns comparand unchanged, and
                     // the exchange then succeeds without altering anything.
-                    f=((ITChartEvents_OnGetSeriesCircleLabelEventHandler)(System.Delegate.Combine(e,value)));
+                    updated=((ITChartEvents_OnGetSeriesCircleLabelEventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnGetSeriesCircleLabelEventHandler>(ref onGetSeriesCircleLabel,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnGetSeriesCircleLabelEventHandler>(ref onGetSeriesCircleLabel,updated,comparand)!=(object)comparand);
             }
             // Removal mirrors the add loop so a remove racing with an add on another thread cannot
             // overwrite it.
             remove {
-                ITChartEvents_OnGetSeriesCircleLabelEventHandler e,f;
+                ITChartEvents_OnGetSeriesCircleLabelEventHandler comparand,updated;
                 do {
-                    e=onGetSeriesCircleLabel;
+                    comparand=onGetSeriesCircleLabel;
                     // Remove takes off only the last matching occurrence of value; a handler
                     // subscribed twice must be removed twice. Removing a handler that was never
-                    // added leaves e unchanged, and removing the only handler yields null.
-                    f=((ITChartEvents_OnGetSeriesCircleLabelEventHandler)(System.Delegate.Remove(e,value)));
+                    // added leaves comparand unchanged, and removing the only handler yields null.
+                    updated=((ITChartEvents_OnGetSeriesCircleLabelEventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnGetSeriesCircleLabelEventHandler>(ref onGetSeriesCircleLabel,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnGetSeriesCircleLabelEventHandler>(ref onGetSeriesCircleLabel,updated,comparand)!=(object)comparand);
             }
         }
         
@@ -47,25 +48,25 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnTagCloudSeriesDrawTagEventHandler OnTagCloudSeriesDrawTag {
             add {
-                ITChartEvents_OnTagCloudSeriesDrawTagEventHandler e,f;
+                ITChartEvents_OnTagCloudSeriesDrawTagEventHandler comparand,updated;
                 do {
                     // The snapshot must be taken inside the loop; hoisting it out would make every
                     // retry compare against a stale value and spin forever once another thread had
-                    // changed u.
-                    e=onTagCloudSeriesDrawTag;
-                    f=((ITChartEvents_OnTagCloudSeriesDrawTagEventHandler)(System.Delegate.Combine(e,value)));
+                    // changed onTagCloudSeriesDrawTag.
+                    comparand=onTagCloudSeriesDrawTag;
+                    updated=((ITChartEvents_OnTagCloudSeriesDrawTagEventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnTagCloudSeriesDrawTagEventHandler>(ref onTagCloudSeriesDrawTag,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnTagCloudSeriesDrawTagEventHandler>(ref onTagCloudSeriesDrawTag,updated,comparand)!=(object)comparand);
             }
             // Removal for this event also goes through onTagCloudSeriesDrawTag, so add and remove must keep naming the
             // same field or handlers would be added to one list and removed from another.
             remove {
-                ITChartEvents_OnTagCloudSeriesDrawTagEventHandler e,f;
+                ITChartEvents_OnTagCloudSeriesDrawTagEventHandler comparand,updated;
                 do {
-                    e=onTagCloudSeriesDrawTag;
-                    f=((ITChartEvents_OnTagCloudSeriesDrawTagEventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onTagCloudSeriesDrawTag;
+                    updated=((ITChartEvents_OnTagCloudSeriesDrawTagEventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnTagCloudSeriesDrawTagEventHandler>(ref onTagCloudSeriesDrawTag,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnTagCloudSeriesDrawTagEventHandler>(ref onTagCloudSeriesDrawTag,updated,comparand)!=(object)comparand);
             }
         }
         
@@ -74,23 +75,23 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnSurfaceSeriesGetYValueEventHandler OnSurfaceSeriesGetYValue {
             add {
-                ITChartEvents_OnSurfaceSeriesGetYValueEventHandler e,f;
+                ITChartEvents_OnSurfaceSeriesGetYValueEventHandler comparand,updated;
                 do {
-                    // Reading v without a lock is acceptable here because a stale read only causes
+                    // Reading onSurfaceSeriesGetYValue without a lock is acceptable here because a stale read only causes
                     // one more loop turn; the CompareExchange is what decides whether the update
                     // lands.
-                    e=onSurfaceSeriesGetYValue;
-                    f=((ITChartEvents_OnSurfaceSeriesGetYValueEventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onSurfaceSeriesGetYValue;
+                    updated=((ITChartEvents_OnSurfaceSeriesGetYValueEventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnSurfaceSeriesGetYValueEventHandler>(ref onSurfaceSeriesGetYValue,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnSurfaceSeriesGetYValueEventHandler>(ref onSurfaceSeriesGetYValue,updated,comparand)!=(object)comparand);
             }
             remove {
-                ITChartEvents_OnSurfaceSeriesGetYValueEventHandler e,f;
+                ITChartEvents_OnSurfaceSeriesGetYValueEventHandler comparand,updated;
                 do {
-                    e=onSurfaceSeriesGetYValue;
-                    f=((ITChartEvents_OnSurfaceSeriesGetYValueEventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onSurfaceSeriesGetYValue;
+                    updated=((ITChartEvents_OnSurfaceSeriesGetYValueEventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnSurfaceSeriesGetYValueEventHandler>(ref onSurfaceSeriesGetYValue,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnSurfaceSeriesGetYValueEventHandler>(ref onSurfaceSeriesGetYValue,updated,comparand)!=(object)comparand);
             }
         }
         
@@ -101,112 +102,112 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnDataTableToolFilterSeriesEventHandler OnDataTableToolFilterSeries {
             add {
-                ITChartEvents_OnDataTableToolFilterSeriesEventHandler e,f;
+                ITChartEvents_OnDataTableToolFilterSeriesEventHandler comparand,updated;
                 do {
-                    e=onDataTableToolFilterSeries;
-                    f=((ITChartEvents_OnDataTableToolFilterSeriesEventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onDataTableToolFilterSeries;
+                    updated=((ITChartEvents_OnDataTableToolFilterSeriesEventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDataTableToolFilterSeriesEventHandler>(ref onDataTableToolFilterSeries,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDataTableToolFilterSeriesEventHandler>(ref onDataTableToolFilterSeries,updated,comparand)!=(object)comparand);
             }
             remove {
-                ITChartEvents_OnDataTableToolFilterSeriesEventHandler e,f;
+                ITChartEvents_OnDataTableToolFilterSeriesEventHandler comparand,updated;
                 do {
-                    e=onDataTableToolFilterSeries;
-                    f=((ITChartEvents_OnDataTableToolFilterSeriesEventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onDataTableToolFilterSeries;
+                    updated=((ITChartEvents_OnDataTableToolFilterSeriesEventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDataTableToolFilterSeriesEventHandler>(ref onDataTableToolFilterSeries,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDataTableToolFilterSeriesEventHandler>(ref onDataTableToolFilterSeries,updated,comparand)!=(object)comparand);
             }
         }
         
         /// <summary>
-        /// Plain EventHandler event backed by field notifyHandler8; the accessor pattern is identical to the
+        /// Plain EventHandler event backed by field onSubChartToolDragged; the accessor pattern is identical to the
         /// typed events above.
         /// </summary>
         public event System.EventHandler OnSubChartToolDragged {
             add {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
                     // The cast after Combine is needed because Delegate.Combine returns the base
                     // Delegate type, and CompareExchange<T> requires the exact field type.
-                    e=notifyHandler8;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onSubChartToolDragged;
+                    updated=((System.EventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler8,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onSubChartToolDragged,updated,comparand)!=(object)comparand);
             }
             remove {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler8;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onSubChartToolDragged;
+                    updated=((System.EventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler8,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onSubChartToolDragged,updated,comparand)!=(object)comparand);
             }
         }
         
         /// <summary>
-        /// Backed by field notifyHandler9. The dragging and dragged events use separate fields, so a handler on
+        /// Backed by field onSubChartToolDragging. The dragging and dragged events use separate fields, so a handler on
         /// one never receives the other.
         /// </summary>
         public event System.EventHandler OnSubChartToolDragging {
             add {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler9;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onSubChartToolDragging;
+                    updated=((System.EventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler9,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onSubChartToolDragging,updated,comparand)!=(object)comparand);
             }
             remove {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler9;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onSubChartToolDragging;
+                    updated=((System.EventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler9,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onSubChartToolDragging,updated,comparand)!=(object)comparand);
             }
         }
         
         /// <summary>
-        /// Backed by field notifyHandler10, paired with the resizing event on notifyHandler11.
+        /// Backed by field onSubChartToolResized, paired with the resizing event on onSubChartToolResizing.
         /// </summary>
         public event System.EventHandler OnSubChartToolResized {
             add {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler10;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onSubChartToolResized;
+                    updated=((System.EventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler10,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onSubChartToolResized,updated,comparand)!=(object)comparand);
             }
             remove {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler10;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onSubChartToolResized;
+                    updated=((System.EventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler10,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onSubChartToolResized,updated,comparand)!=(object)comparand);
             }
         }
         
         /// <summary>
-        /// Backed by field notifyHandler11.
+        /// Backed by field onSubChartToolResizing.
         /// </summary>
         public event System.EventHandler OnSubChartToolResizing {
             add {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler11;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onSubChartToolResizing;
+                    updated=((System.EventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler11,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onSubChartToolResizing,updated,comparand)!=(object)comparand);
             }
             remove {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler11;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onSubChartToolResizing;
+                    updated=((System.EventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler11,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onSubChartToolResizing,updated,comparand)!=(object)comparand);
             }
         }
         
@@ -215,64 +216,64 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnDragPointToolStartDragEventHandler OnDragPointToolStartDrag {
             add {
-                ITChartEvents_OnDragPointToolStartDragEventHandler e,f;
+                ITChartEvents_OnDragPointToolStartDragEventHandler comparand,updated;
                 do {
-                    e=onDragPointToolStartDrag;
-                    f=((ITChartEvents_OnDragPointToolStartDragEventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onDragPointToolStartDrag;
+                    updated=((ITChartEvents_OnDragPointToolStartDragEventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolStartDragEventHandler>(ref onDragPointToolStartDrag,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolStartDragEventHandler>(ref onDragPointToolStartDrag,updated,comparand)!=(object)comparand);
             }
             remove {
-                ITChartEvents_OnDragPointToolStartDragEventHandler e,f;
+                ITChartEvents_OnDragPointToolStartDragEventHandler comparand,updated;
                 do {
-                    e=onDragPointToolStartDrag;
-                    f=((ITChartEvents_OnDragPointToolStartDragEventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onDragPointToolStartDrag;
+                    updated=((ITChartEvents_OnDragPointToolStartDragEventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolStartDragEventHandler>(ref onDragPointToolStartDrag,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolStartDragEventHandler>(ref onDragPointToolStartDrag,updated,comparand)!=(object)comparand);
             }
         }
         
         /// <summary>
-        /// Backed by field notifyHandler12; separate from the color band resizing event on notifyHandler13.
+        /// Backed by field onColorBandToolDragging; separate from the color band resizing event on onColorBandToolResizing.
         /// </summary>
         public event System.EventHandler OnColorBandToolDragging {
             add {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler12;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onColorBandToolDragging;
+                    updated=((System.EventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler12,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onColorBandToolDragging,updated,comparand)!=(object)comparand);
             }
             remove {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler12;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onColorBandToolDragging;
+                    updated=((System.EventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler12,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onColorBandToolDragging,updated,comparand)!=(object)comparand);
             }
         }
         
         /// <summary>
-        /// Backed by field notifyHandler13.
+        /// Backed by field onColorBandToolResizing.
         /// </summary>
         public event System.EventHandler OnColorBandToolResizing {
             add {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler13;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onColorBandToolResizing;
+                    updated=((System.EventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler13,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onColorBandToolResizing,updated,comparand)!=(object)comparand);
             }
             remove {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler13;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onColorBandToolResizing;
+                    updated=((System.EventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler13,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onColorBandToolResizing,updated,comparand)!=(object)comparand);
             }
         }
         
@@ -282,20 +283,20 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnAnimationBeginEventHandler OnAnimationBegin {
             add {
-                ITChartEvents_OnAnimationBeginEventHandler e,f;
+                ITChartEvents_OnAnimationBeginEventHandler comparand,updated;
                 do {
-                    e=onAnimationBegin;
-                    f=((ITChartEvents_OnAnimationBeginEventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onAnimationBegin;
+                    updated=((ITChartEvents_OnAnimationBeginEventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationBeginEventHandler>(ref onAnimationBegin,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationBeginEventHandler>(ref onAnimationBegin,updated,comparand)!=(object)comparand);
             }
             remove {
-                ITChartEvents_OnAnimationBeginEventHandler e,f;
+                ITChartEvents_OnAnimationBeginEventHandler comparand,updated;
                 do {
-                    e=onAnimationBegin;
-                    f=((ITChartEvents_OnAnimationBeginEventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onAnimationBegin;
+                    updated=((ITChartEvents_OnAnimationBeginEventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationBeginEventHandler>(ref onAnimationBegin,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationBeginEventHandler>(ref onAnimationBegin,updated,comparand)!=(object)comparand);
             }
         }
         
@@ -304,66 +305,66 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnAnimationEndEventHandler OnAnimationEnd {
             add {
-                ITChartEvents_OnAnimationEndEventHandler e,f;
+                ITChartEvents_OnAnimationEndEventHandler comparand,updated;
                 do {
-                    e=onAnimationEnd;
-                    f=((ITChartEvents_OnAnimationEndEventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onAnimationEnd;
+                    updated=((ITChartEvents_OnAnimationEndEventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationEndEventHandler>(ref onAnimationEnd,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationEndEventHandler>(ref onAnimationEnd,updated,comparand)!=(object)comparand);
             }
             remove {
-                ITChartEvents_OnAnimationEndEventHandler e,f;
+                ITChartEvents_OnAnimationEndEventHandler comparand,updated;
                 do {
-                    e=onAnimationEnd;
-                    f=((ITChartEvents_OnAnimationEndEventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onAnimationEnd;
+                    updated=((ITChartEvents_OnAnimationEndEventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationEndEventHandler>(ref onAnimationEnd,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationEndEventHandler>(ref onAnimationEnd,updated,comparand)!=(object)comparand);
             }
         }
         
         /// <summary>
         /// Backed by field onAnimationFrame. This typed frame event is separate from OnanimateFrame, which uses
-        /// EventHandler and field notifyHandler16; subscribing to one does not subscribe to the other.
+        /// EventHandler and field onanimateFrame; subscribing to one does not subscribe to the other.
         /// </summary>
         public event ITChartEvents_OnAnimationFrameEventHandler OnAnimationFrame {
             add {
-                ITChartEvents_OnAnimationFrameEventHandler e,f;
+                ITChartEvents_OnAnimationFrameEventHandler comparand,updated;
                 do {
-                    e=onAnimationFrame;
-                    f=((ITChartEvents_OnAnimationFrameEventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onAnimationFrame;
+                    updated=((ITChartEvents_OnAnimationFrameEventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationFrameEventHandler>(ref onAnimationFrame,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationFrameEventHandler>(ref onAnimationFrame,updated,comparand)!=(object)comparand);
             }
             remove {
-                ITChartEvents_OnAnimationFrameEventHandler e,f;
+                ITChartEvents_OnAnimationFrameEventHandler comparand,updated;
                 do {
-                    e=onAnimationFrame;
-                    f=((ITChartEvents_OnAnimationFrameEventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onAnimationFrame;
+                    updated=((ITChartEvents_OnAnimationFrameEventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationFrameEventHandler>(ref onAnimationFrame,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnAnimationFrameEventHandler>(ref onAnimationFrame,updated,comparand)!=(object)comparand);
             }
         }
         
         /// <summary>
-        /// Backed by field notifyHandler14. This is the first of the plain EventHandler animation control events
-        /// clear, continue, frame, pause, play and stop, on fields notifyHandler14 through notifyHandler19.
+        /// Backed by field onAnimateClear. This is the first of the plain EventHandler animation control events
+        /// clear, continue, frame, pause, play and stop, on fields onAnimateClear through onAnimateStop.
         /// </summary>
         public event System.EventHandler OnAnimateClear {
             add {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler14;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onAnimateClear;
+                    updated=((System.EventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler14,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onAnimateClear,updated,comparand)!=(object)comparand);
             }
             remove {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler14;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onAnimateClear;
+                    updated=((System.EventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler14,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onAnimateClear,updated,comparand)!=(object)comparand);
             }
         }
         
@@ -373,109 +374,109 @@ namespace AxTeeChart {
         /// </summary>
         public event System.EventHandler OnanimateContinue {
             add {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler15;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onanimateContinue;
+                    updated=((System.EventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler15,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onanimateContinue,updated,comparand)!=(object)comparand);
             }
             remove {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler15;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onanimateContinue;
+                    updated=((System.EventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler15,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onanimateContinue,updated,comparand)!=(object)comparand);
             }
         }
         
         /// <summary>
-        /// Backed by field notifyHandler16. The casing matches OnanimateContinue and differs from
+        /// Backed by field onanimateFrame. The casing matches OnanimateContinue and differs from
         /// OnAnimationFrame on onAnimationFrame.
         /// </summary>
         public event System.EventHandler OnanimateFrame {
             add {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler16;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onanimateFrame;
+                    updated=((System.EventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler16,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onanimateFrame,updated,comparand)!=(object)comparand);
             }
             remove {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler16;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onanimateFrame;
+                    updated=((System.EventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler16,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onanimateFrame,updated,comparand)!=(object)comparand);
             }
         }
         
         /// <summary>
-        /// Backed by field notifyHandler17.
+        /// Backed by field onAnimatePause.
         /// </summary>
         public event System.EventHandler OnAnimatePause {
             add {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler17;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onAnimatePause;
+                    updated=((System.EventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler17,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onAnimatePause,updated,comparand)!=(object)comparand);
             }
             remove {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler17;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onAnimatePause;
+                    updated=((System.EventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler17,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onAnimatePause,updated,comparand)!=(object)comparand);
             }
         }
         
         /// <summary>
-        /// Backed by field notifyHandler18.
+        /// Backed by field onAnimatePlay.
         /// </summary>
         public event System.EventHandler OnAnimatePlay {
             add {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler18;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onAnimatePlay;
+                    updated=((System.EventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler18,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onAnimatePlay,updated,comparand)!=(object)comparand);
             }
             remove {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler18;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onAnimatePlay;
+                    updated=((System.EventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler18,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onAnimatePlay,updated,comparand)!=(object)comparand);
             }
         }
         
         /// <summary>
-        /// Backed by field notifyHandler19.
+        /// Backed by field onAnimateStop.
         /// </summary>
         public event System.EventHandler OnAnimateStop {
             add {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler19;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onAnimateStop;
+                    updated=((System.EventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler19,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onAnimateStop,updated,comparand)!=(object)comparand);
             }
             remove {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler19;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onAnimateStop;
+                    updated=((System.EventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler19,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onAnimateStop,updated,comparand)!=(object)comparand);
             }
         }
         
@@ -484,20 +485,20 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnDragPointToolEndDragEventHandler OnDragPointToolEndDrag {
             add {
-                ITChartEvents_OnDragPointToolEndDragEventHandler e,f;
+                ITChartEvents_OnDragPointToolEndDragEventHandler comparand,updated;
                 do {
-                    e=onDragPointToolEndDrag;
-                    f=((ITChartEvents_OnDragPointToolEndDragEventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onDragPointToolEndDrag;
+                    updated=((ITChartEvents_OnDragPointToolEndDragEventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolEndDragEventHandler>(ref onDragPointToolEndDrag,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolEndDragEventHandler>(ref onDragPointToolEndDrag,updated,comparand)!=(object)comparand);
             }
             remove {
-                ITChartEvents_OnDragPointToolEndDragEventHandler e,f;
+                ITChartEvents_OnDragPointToolEndDragEventHandler comparand,updated;
                 do {
-                    e=onDragPointToolEndDrag;
-                    f=((ITChartEvents_OnDragPointToolEndDragEventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onDragPointToolEndDrag;
+                    updated=((ITChartEvents_OnDragPointToolEndDragEventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolEndDragEventHandler>(ref onDragPointToolEndDrag,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnDragPointToolEndDragEventHandler>(ref onDragPointToolEndDrag,updated,comparand)!=(object)comparand);
             }
         }
         
@@ -506,110 +507,110 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnScrollPagerScrollEventHandler OnScrollPagerScroll {
             add {
-                ITChartEvents_OnScrollPagerScrollEventHandler e,f;
+                ITChartEvents_OnScrollPagerScrollEventHandler comparand,updated;
                 do {
-                    e=onScrollPagerScroll;
-                    f=((ITChartEvents_OnScrollPagerScrollEventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onScrollPagerScroll;
+                    updated=((ITChartEvents_OnScrollPagerScrollEventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnScrollPagerScrollEventHandler>(ref onScrollPagerScroll,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnScrollPagerScrollEventHandler>(ref onScrollPagerScroll,updated,comparand)!=(object)comparand);
             }
             remove {
-                ITChartEvents_OnScrollPagerScrollEventHandler e,f;
+                ITChartEvents_OnScrollPagerScrollEventHandler comparand,updated;
                 do {
-                    e=onScrollPagerScroll;
-                    f=((ITChartEvents_OnScrollPagerScrollEventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onScrollPagerScroll;
+                    updated=((ITChartEvents_OnScrollPagerScrollEventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnScrollPagerScrollEventHandler>(ref onScrollPagerScroll,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnScrollPagerScrollEventHandler>(ref onScrollPagerScroll,updated,comparand)!=(object)comparand);
             }
         }
         
         /// <summary>
-        /// Backed by field notifyHandler20. The drawing-stage events after-draw, before-draw-series and
-        /// before-draw-axes each have their own field: notifyHandler20, notifyHandler21 and notifyHandler22.
+        /// Backed by field onAfterDraw. The drawing-stage events after-draw, before-draw-series and
+        /// before-draw-axes each have their own field: onAfterDraw, onBeforeDrawSeries and onBeforeDrawAxes.
         /// </summary>
         public event System.EventHandler OnAfterDraw {
             add {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler20;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onAfterDraw;
+                    updated=((System.EventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler20,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onAfterDraw,updated,comparand)!=(object)comparand);
             }
             remove {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler20;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onAfterDraw;
+                    updated=((System.EventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler20,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onAfterDraw,updated,comparand)!=(object)comparand);
             }
         }
         
         /// <summary>
-        /// Backed by field notifyHandler21.
+        /// Backed by field onBeforeDrawSeries.
         /// </summary>
         public event System.EventHandler OnBeforeDrawSeries {
             add {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler21;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onBeforeDrawSeries;
+                    updated=((System.EventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler21,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onBeforeDrawSeries,updated,comparand)!=(object)comparand);
             }
             remove {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler21;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onBeforeDrawSeries;
+                    updated=((System.EventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler21,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onBeforeDrawSeries,updated,comparand)!=(object)comparand);
             }
         }
         
         /// <summary>
-        /// Backed by field notifyHandler22.
+        /// Backed by field onBeforeDrawAxes.
         /// </summary>
         public event System.EventHandler OnBeforeDrawAxes {
             add {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler22;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onBeforeDrawAxes;
+                    updated=((System.EventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler22,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onBeforeDrawAxes,updated,comparand)!=(object)comparand);
             }
             remove {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler22;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onBeforeDrawAxes;
+                    updated=((System.EventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler22,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onBeforeDrawAxes,updated,comparand)!=(object)comparand);
             }
         }
         
         /// <summary>
-        /// Backed by field notifyHandler23. This event hides nothing from the base class by name alone; it is an
+        /// Backed by field onClick. Its name hides the base class's OnClick method; it is an
         /// additional event whose name starts with On.
         /// </summary>
         public event System.EventHandler OnClick {
             add {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler23;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onClick;
+                    updated=((System.EventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler23,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onClick,updated,comparand)!=(object)comparand);
             }
             remove {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler23;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onClick;
+                    updated=((System.EventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler23,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onClick,updated,comparand)!=(object)comparand);
             }
         }
         
@@ -619,20 +620,20 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnClickAxisEventHandler OnClickAxis {
             add {
-                ITChartEvents_OnClickAxisEventHandler e,f;
+                ITChartEvents_OnClickAxisEventHandler comparand,updated;
                 do {
-                    e=onClickAxis;
-                    f=((ITChartEvents_OnClickAxisEventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onClickAxis;
+                    updated=((ITChartEvents_OnClickAxisEventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickAxisEventHandler>(ref onClickAxis,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickAxisEventHandler>(ref onClickAxis,updated,comparand)!=(object)comparand);
             }
             remove {
-                ITChartEvents_OnClickAxisEventHandler e,f;
+                ITChartEvents_OnClickAxisEventHandler comparand,updated;
                 do {
-                    e=onClickAxis;
-                    f=((ITChartEvents_OnClickAxisEventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onClickAxis;
+                    updated=((ITChartEvents_OnClickAxisEventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickAxisEventHandler>(ref onClickAxis,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickAxisEventHandler>(ref onClickAxis,updated,comparand)!=(object)comparand);
             }
         }
         
@@ -641,20 +642,20 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnClickBackgroundEventHandler OnClickBackground {
             add {
-                ITChartEvents_OnClickBackgroundEventHandler e,f;
+                ITChartEvents_OnClickBackgroundEventHandler comparand,updated;
                 do {
-                    e=onClickBackground;
-                    f=((ITChartEvents_OnClickBackgroundEventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onClickBackground;
+                    updated=((ITChartEvents_OnClickBackgroundEventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickBackgroundEventHandler>(ref onClickBackground,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickBackgroundEventHandler>(ref onClickBackground,updated,comparand)!=(object)comparand);
             }
             remove {
-                ITChartEvents_OnClickBackgroundEventHandler e,f;
+                ITChartEvents_OnClickBackgroundEventHandler comparand,updated;
                 do {
-                    e=onClickBackground;
-                    f=((ITChartEvents_OnClickBackgroundEventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onClickBackground;
+                    updated=((ITChartEvents_OnClickBackgroundEventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickBackgroundEventHandler>(ref onClickBackground,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickBackgroundEventHandler>(ref onClickBackground,updated,comparand)!=(object)comparand);
             }
         }
         
@@ -663,20 +664,20 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnClickLegendEventHandler OnClickLegend {
             add {
-                ITChartEvents_OnClickLegendEventHandler e,f;
+                ITChartEvents_OnClickLegendEventHandler comparand,updated;
                 do {
-                    e=onClickLegend;
-                    f=((ITChartEvents_OnClickLegendEventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onClickLegend;
+                    updated=((ITChartEvents_OnClickLegendEventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickLegendEventHandler>(ref onClickLegend,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickLegendEventHandler>(ref onClickLegend,updated,comparand)!=(object)comparand);
             }
             remove {
-                ITChartEvents_OnClickLegendEventHandler e,f;
+                ITChartEvents_OnClickLegendEventHandler comparand,updated;
                 do {
-                    e=onClickLegend;
-                    f=((ITChartEvents_OnClickLegendEventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onClickLegend;
+                    updated=((ITChartEvents_OnClickLegendEventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickLegendEventHandler>(ref onClickLegend,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickLegendEventHandler>(ref onClickLegend,updated,comparand)!=(object)comparand);
             }
         }
         
@@ -685,43 +686,43 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnClickSeriesEventHandler OnClickSeries {
             add {
-                ITChartEvents_OnClickSeriesEventHandler e,f;
+                ITChartEvents_OnClickSeriesEventHandler comparand,updated;
                 do {
-                    e=onClickSeries;
-                    f=((ITChartEvents_OnClickSeriesEventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onClickSeries;
+                    updated=((ITChartEvents_OnClickSeriesEventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickSeriesEventHandler>(ref onClickSeries,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickSeriesEventHandler>(ref onClickSeries,updated,comparand)!=(object)comparand);
             }
             remove {
-                ITChartEvents_OnClickSeriesEventHandler e,f;
+                ITChartEvents_OnClickSeriesEventHandler comparand,updated;
                 do {
-                    e=onClickSeries;
-                    f=((ITChartEvents_OnClickSeriesEventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onClickSeries;
+                    updated=((ITChartEvents_OnClickSeriesEventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickSeriesEventHandler>(ref onClickSeries,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<ITChartEvents_OnClickSeriesEventHandler>(ref onClickSeries,updated,comparand)!=(object)comparand);
             }
         }
         
         /// <summary>
-        /// Backed by field notifyHandler24. Double clicks get their own list, separate from the single click
-        /// event on notifyHandler23.
+        /// Backed by field onDblClick. Double clicks get their own list, separate from the single click
+        /// event on onClick.
         /// </summary>
         public event System.EventHandler OnDblClick {
             add {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler24;
-                    f=((System.EventHandler)(System.Delegate.Combine(e,value)));
+                    comparand=onDblClick;
+                    updated=((System.EventHandler)(System.Delegate.Combine(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler24,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onDblClick,updated,comparand)!=(object)comparand);
             }
             remove {
-                System.EventHandler e,f;
+                System.EventHandler comparand,updated;
                 do {
-                    e=notifyHandler24;
-                    f=((System.EventHandler)(System.Delegate.Remove(e,value)));
+                    comparand=onDblClick;
+                    updated=((System.EventHandler)(System.Delegate.Remove(comparand,value)));
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref notifyHandler24,f,e)!=(object)e);
+                while ((object)System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref onDblClick,updated,comparand)!=(object)comparand);
             }
         }
     }

@@ -54,9 +54,9 @@ namespace AxTeeChart
 
         internal void RaiseOnOnOpenGLRepaint(object sender, EventArgs e)
         {
-            if ((this.notifyHandler1 != null))
+            if ((this.onOpenGLRepaint != null))
             {
-                this.notifyHandler1(sender, e);
+                this.onOpenGLRepaint(sender, e);
             }
         }
 
@@ -86,25 +86,25 @@ namespace AxTeeChart
 
         internal void RaiseOnOnRectangleToolDragged(object sender, EventArgs e)
         {
-            if ((this.notifyHandler2 != null))
+            if ((this.onRectangleToolDragged != null))
             {
-                this.notifyHandler2(sender, e);
+                this.onRectangleToolDragged(sender, e);
             }
         }
 
         internal void RaiseOnOnRectangleToolResized(object sender, EventArgs e)
         {
-            if ((this.notifyHandler3 != null))
+            if ((this.onRectangleToolResized != null))
             {
-                this.notifyHandler3(sender, e);
+                this.onRectangleToolResized(sender, e);
             }
         }
 
         internal void RaiseOnOnMarkTipToolCancelHint(object sender, EventArgs e)
         {
-            if ((this.notifyHandler4 != null))
+            if ((this.onMarkTipToolCancelHint != null))
             {
-                this.notifyHandler4(sender, e);
+                this.onMarkTipToolCancelHint(sender, e);
             }
         }
 
@@ -126,9 +126,9 @@ namespace AxTeeChart
 
         internal void RaiseOnOnFaderToolStop(object sender, EventArgs e)
         {
-            if ((this.notifyHandler5 != null))
+            if ((this.onFaderToolStop != null))
             {
-                this.notifyHandler5(sender, e);
+                this.onFaderToolStop(sender, e);
             }
         }
 
@@ -142,9 +142,9 @@ namespace AxTeeChart
 
         internal void RaiseOnOnColorBandToolResized(object sender, EventArgs e)
         {
-            if ((this.notifyHandler6 != null))
+            if ((this.onColorBandToolResized != null))
             {
-                this.notifyHandler6(sender, e);
+                this.onColorBandToolResized(sender, e);
             }
         }
 
@@ -166,9 +166,9 @@ namespace AxTeeChart
 
         internal void RaiseOnOnLegendScrollBarToolChangeSize(object sender, EventArgs e)
         {
-            if ((this.notifyHandler7 != null))
+            if ((this.onLegendScrollBarToolChangeSize != null))
             {
-                this.notifyHandler7(sender, e);
+                this.onLegendScrollBarToolChangeSize(sender, e);
             }
         }
 
@@ -222,33 +222,33 @@ namespace AxTeeChart
 
         internal void RaiseOnOnSubChartToolDragged(object sender, EventArgs e)
         {
-            if ((this.notifyHandler8 != null))
+            if ((this.onSubChartToolDragged != null))
             {
-                this.notifyHandler8(sender, e);
+                this.onSubChartToolDragged(sender, e);
             }
         }
 
         internal void RaiseOnOnSubChartToolDragging(object sender, EventArgs e)
         {
-            if ((this.notifyHandler9 != null))
+            if ((this.onSubChartToolDragging != null))
             {
-                this.notifyHandler9(sender, e);
+                this.onSubChartToolDragging(sender, e);
             }
         }
 
         internal void RaiseOnOnSubChartToolResized(object sender, EventArgs e)
         {
-            if ((this.notifyHandler10 != null))
+            if ((this.onSubChartToolResized != null))
             {
-                this.notifyHandler10(sender, e);
+                this.onSubChartToolResized(sender, e);
             }
         }
 
         internal void RaiseOnOnSubChartToolResizing(object sender, EventArgs e)
         {
-            if ((this.notifyHandler11 != null))
+            if ((this.onSubChartToolResizing != null))
             {
-                this.notifyHandler11(sender, e);
+                this.onSubChartToolResizing(sender, e);
             }
         }
 
@@ -262,17 +262,17 @@ namespace AxTeeChart
 
         internal void RaiseOnOnColorBandToolDragging(object sender, EventArgs e)
         {
-            if ((this.notifyHandler12 != null))
+            if ((this.onColorBandToolDragging != null))
             {
-                this.notifyHandler12(sender, e);
+                this.onColorBandToolDragging(sender, e);
             }
         }
 
         internal void RaiseOnOnColorBandToolResizing(object sender, EventArgs e)
         {
-            if ((this.notifyHandler13 != null))
+            if ((this.onColorBandToolResizing != null))
             {
-                this.notifyHandler13(sender, e);
+                this.onColorBandToolResizing(sender, e);
             }
         }
 
@@ -302,49 +302,49 @@ namespace AxTeeChart
 
         internal void RaiseOnOnAnimateClear(object sender, EventArgs e)
         {
-            if ((this.notifyHandler14 != null))
+            if ((this.onAnimateClear != null))
             {
-                this.notifyHandler14(sender, e);
+                this.onAnimateClear(sender, e);
             }
         }
 
         internal void RaiseOnOnanimateContinue(object sender, EventArgs e)
         {
-            if ((this.notifyHandler15 != null))
+            if ((this.onanimateContinue != null))
             {
-                this.notifyHandler15(sender, e);
+                this.onanimateContinue(sender, e);
             }
         }
 
         internal void RaiseOnOnanimateFrame(object sender, EventArgs e)
         {
-            if ((this.notifyHandler16 != null))
+            if ((this.onanimateFrame != null))
             {
-                this.notifyHandler16(sender, e);
+                this.onanimateFrame(sender, e);
             }
         }
 
         internal void RaiseOnOnAnimatePause(object sender, EventArgs e)
         {
-            if ((this.notifyHandler17 != null))
+            if ((this.onAnimatePause != null))
             {
-                this.notifyHandler17(sender, e);
+                this.onAnimatePause(sender, e);
             }
         }
 
         internal void RaiseOnOnAnimatePlay(object sender, EventArgs e)
         {
-            if ((this.notifyHandler18 != null))
+            if ((this.onAnimatePlay != null))
             {
-                this.notifyHandler18(sender, e);
+                this.onAnimatePlay(sender, e);
             }
         }
 
         internal void RaiseOnOnAnimateStop(object sender, EventArgs e)
         {
-            if ((this.notifyHandler19 != null))
+            if ((this.onAnimateStop != null))
             {
-                this.notifyHandler19(sender, e);
+                this.onAnimateStop(sender, e);
             }
         }
 
@@ -366,33 +366,33 @@ namespace AxTeeChart
 
         internal void RaiseOnOnAfterDraw(object sender, EventArgs e)
         {
-            if ((this.notifyHandler20 != null))
+            if ((this.onAfterDraw != null))
             {
-                this.notifyHandler20(sender, e);
+                this.onAfterDraw(sender, e);
             }
         }
 
         internal void RaiseOnOnBeforeDrawSeries(object sender, EventArgs e)
         {
-            if ((this.notifyHandler21 != null))
+            if ((this.onBeforeDrawSeries != null))
             {
-                this.notifyHandler21(sender, e);
+                this.onBeforeDrawSeries(sender, e);
             }
         }
 
         internal void RaiseOnOnBeforeDrawAxes(object sender, EventArgs e)
         {
-            if ((this.notifyHandler22 != null))
+            if ((this.onBeforeDrawAxes != null))
             {
-                this.notifyHandler22(sender, e);
+                this.onBeforeDrawAxes(sender, e);
             }
         }
 
         internal void RaiseOnOnClick(object sender, EventArgs e)
         {
-            if ((this.notifyHandler23 != null))
+            if ((this.onClick != null))
             {
-                this.notifyHandler23(sender, e);
+                this.onClick(sender, e);
             }
         }
 
@@ -430,9 +430,9 @@ namespace AxTeeChart
 
         internal void RaiseOnOnDblClick(object sender, EventArgs e)
         {
-            if ((this.notifyHandler24 != null))
+            if ((this.onDblClick != null))
             {
-                this.notifyHandler24(sender, e);
+                this.onDblClick(sender, e);
             }
         }
 
@@ -462,17 +462,17 @@ namespace AxTeeChart
 
         internal void RaiseOnOnEnter(object sender, EventArgs e)
         {
-            if ((this.notifyHandler25 != null))
+            if ((this.onEnter != null))
             {
-                this.notifyHandler25(sender, e);
+                this.onEnter(sender, e);
             }
         }
 
         internal void RaiseOnOnExit(object sender, EventArgs e)
         {
-            if ((this.notifyHandler26 != null))
+            if ((this.onExit != null))
             {
-                this.notifyHandler26(sender, e);
+                this.onExit(sender, e);
             }
         }
 
@@ -526,49 +526,49 @@ namespace AxTeeChart
 
         internal void RaiseOnOnPageChange(object sender, EventArgs e)
         {
-            if ((this.notifyHandler27 != null))
+            if ((this.onPageChange != null))
             {
-                this.notifyHandler27(sender, e);
+                this.onPageChange(sender, e);
             }
         }
 
         internal void RaiseOnOnResize(object sender, EventArgs e)
         {
-            if ((this.notifyHandler28 != null))
+            if ((this.onResize != null))
             {
-                this.notifyHandler28(sender, e);
+                this.onResize(sender, e);
             }
         }
 
         internal void RaiseOnOnScroll(object sender, EventArgs e)
         {
-            if ((this.notifyHandler29 != null))
+            if ((this.onScroll != null))
             {
-                this.notifyHandler29(sender, e);
+                this.onScroll(sender, e);
             }
         }
 
         internal void RaiseOnOnStartDrag(object sender, EventArgs e)
         {
-            if ((this.notifyHandler30 != null))
+            if ((this.onStartDrag != null))
             {
-                this.notifyHandler30(sender, e);
+                this.onStartDrag(sender, e);
             }
         }
 
         internal void RaiseOnOnUndoZoom(object sender, EventArgs e)
         {
-            if ((this.notifyHandler31 != null))
+            if ((this.onUndoZoom != null))
             {
-                this.notifyHandler31(sender, e);
+                this.onUndoZoom(sender, e);
             }
         }
 
         internal void RaiseOnOnZoom(object sender, EventArgs e)
         {
-            if ((this.notifyHandler32 != null))
+            if ((this.onZoom != null))
             {
-                this.notifyHandler32(sender, e);
+                this.onZoom(sender, e);
             }
         }
 
@@ -606,9 +606,9 @@ namespace AxTeeChart
 
         internal void RaiseOnOnTimer(object sender, EventArgs e)
         {
-            if ((this.notifyHandler33 != null))
+            if ((this.onTimer != null))
             {
-                this.notifyHandler33(sender, e);
+                this.onTimer(sender, e);
             }
         }
 
@@ -638,9 +638,9 @@ namespace AxTeeChart
 
         internal void RaiseOnOnBeforeDrawChart(object sender, EventArgs e)
         {
-            if ((this.notifyHandler34 != null))
+            if ((this.onBeforeDrawChart != null))
             {
-                this.notifyHandler34(sender, e);
+                this.onBeforeDrawChart(sender, e);
             }
         }
 
@@ -678,33 +678,33 @@ namespace AxTeeChart
 
         internal void RaiseOnOnDrawLineToolLineDrag(object sender, EventArgs e)
         {
-            if ((this.notifyHandler35 != null))
+            if ((this.onDrawLineToolLineDrag != null))
             {
-                this.notifyHandler35(sender, e);
+                this.onDrawLineToolLineDrag(sender, e);
             }
         }
 
         internal void RaiseOnOnDrawLineToolNewLine(object sender, EventArgs e)
         {
-            if ((this.notifyHandler36 != null))
+            if ((this.onDrawLineToolNewLine != null))
             {
-                this.notifyHandler36(sender, e);
+                this.onDrawLineToolNewLine(sender, e);
             }
         }
 
         internal void RaiseOnOnDrawLineToolDraggedLine(object sender, EventArgs e)
         {
-            if ((this.notifyHandler37 != null))
+            if ((this.onDrawLineToolDraggedLine != null))
             {
-                this.notifyHandler37(sender, e);
+                this.onDrawLineToolDraggedLine(sender, e);
             }
         }
 
         internal void RaiseOnOnDrawLineToolSelectLine(object sender, EventArgs e)
         {
-            if ((this.notifyHandler38 != null))
+            if ((this.onDrawLineToolSelectLine != null))
             {
-                this.notifyHandler38(sender, e);
+                this.onDrawLineToolSelectLine(sender, e);
             }
         }
 
@@ -798,17 +798,17 @@ namespace AxTeeChart
 
         internal void RaiseOnOnNearestToolChange(object sender, EventArgs e)
         {
-            if ((this.notifyHandler39 != null))
+            if ((this.onNearestToolChange != null))
             {
-                this.notifyHandler39(sender, e);
+                this.onNearestToolChange(sender, e);
             }
         }
 
         internal void RaiseOnOnBeforePrint(object sender, EventArgs e)
         {
-            if ((this.notifyHandler40 != null))
+            if ((this.onBeforePrint != null))
             {
-                this.notifyHandler40(sender, e);
+                this.onBeforePrint(sender, e);
             }
         }
 
@@ -830,17 +830,17 @@ namespace AxTeeChart
 
         internal void RaiseOnOnLegendScrollBarToolScrolled(object sender, EventArgs e)
         {
-            if ((this.notifyHandler41 != null))
+            if ((this.onLegendScrollBarToolScrolled != null))
             {
-                this.notifyHandler41(sender, e);
+                this.onLegendScrollBarToolScrolled(sender, e);
             }
         }
 
         internal void RaiseOnOnSurfaceNearestToolSelectCell(object sender, EventArgs e)
         {
-            if ((this.notifyHandler42 != null))
+            if ((this.onSurfaceNearestToolSelectCell != null))
             {
-                this.notifyHandler42(sender, e);
+                this.onSurfaceNearestToolSelectCell(sender, e);
             }
         }
 
@@ -870,33 +870,33 @@ namespace AxTeeChart
 
         internal void RaiseOnOnRotateToolRotate(object sender, EventArgs e)
         {
-            if ((this.notifyHandler43 != null))
+            if ((this.onRotateToolRotate != null))
             {
-                this.notifyHandler43(sender, e);
+                this.onRotateToolRotate(sender, e);
             }
         }
 
         internal void RaiseOnOnColorLineToolBeginDragLine(object sender, EventArgs e)
         {
-            if ((this.notifyHandler44 != null))
+            if ((this.onColorLineToolBeginDragLine != null))
             {
-                this.notifyHandler44(sender, e);
+                this.onColorLineToolBeginDragLine(sender, e);
             }
         }
 
         internal void RaiseOnOnColorLineToolDragLine(object sender, EventArgs e)
         {
-            if ((this.notifyHandler45 != null))
+            if ((this.onColorLineToolDragLine != null))
             {
-                this.notifyHandler45(sender, e);
+                this.onColorLineToolDragLine(sender, e);
             }
         }
 
         internal void RaiseOnOnColorLineToolEndDragLine(object sender, EventArgs e)
         {
-            if ((this.notifyHandler46 != null))
+            if ((this.onColorLineToolEndDragLine != null))
             {
-                this.notifyHandler46(sender, e);
+                this.onColorLineToolEndDragLine(sender, e);
             }
         }
 
@@ -918,41 +918,41 @@ namespace AxTeeChart
 
         internal void RaiseOnOnSelectorToolDragged(object sender, EventArgs e)
         {
-            if ((this.notifyHandler47 != null))
+            if ((this.onSelectorToolDragged != null))
             {
-                this.notifyHandler47(sender, e);
+                this.onSelectorToolDragged(sender, e);
             }
         }
 
         internal void RaiseOnOnSelectorToolDragging(object sender, EventArgs e)
         {
-            if ((this.notifyHandler48 != null))
+            if ((this.onSelectorToolDragging != null))
             {
-                this.notifyHandler48(sender, e);
+                this.onSelectorToolDragging(sender, e);
             }
         }
 
         internal void RaiseOnOnSelectorToolResized(object sender, EventArgs e)
         {
-            if ((this.notifyHandler49 != null))
+            if ((this.onSelectorToolResized != null))
             {
-                this.notifyHandler49(sender, e);
+                this.onSelectorToolResized(sender, e);
             }
         }
 
         internal void RaiseOnOnSelectorToolResizing(object sender, EventArgs e)
         {
-            if ((this.notifyHandler50 != null))
+            if ((this.onSelectorToolResizing != null))
             {
-                this.notifyHandler50(sender, e);
+                this.onSelectorToolResizing(sender, e);
             }
         }
 
         internal void RaiseOnOnSelectorToolSelected(object sender, EventArgs e)
         {
-            if ((this.notifyHandler51 != null))
+            if ((this.onSelectorToolSelected != null))
             {
-                this.notifyHandler51(sender, e);
+                this.onSelectorToolSelected(sender, e);
             }
         }
 
@@ -966,17 +966,17 @@ namespace AxTeeChart
 
         internal void RaiseOnOnRectangleToolDragging(object sender, EventArgs e)
         {
-            if ((this.notifyHandler52 != null))
+            if ((this.onRectangleToolDragging != null))
             {
-                this.notifyHandler52(sender, e);
+                this.onRectangleToolDragging(sender, e);
             }
         }
 
         internal void RaiseOnOnRectangleToolResizing(object sender, EventArgs e)
         {
-            if ((this.notifyHandler53 != null))
+            if ((this.onRectangleToolResizing != null))
             {
-                this.notifyHandler53(sender, e);
+                this.onRectangleToolResizing(sender, e);
             }
         }
 
@@ -1006,41 +1006,41 @@ namespace AxTeeChart
 
         internal void RaiseOnOnVideoToolNewFrame(object sender, EventArgs e)
         {
-            if ((this.notifyHandler54 != null))
+            if ((this.onVideoToolNewFrame != null))
             {
-                this.notifyHandler54(sender, e);
+                this.onVideoToolNewFrame(sender, e);
             }
         }
 
         internal void RaiseOnOnVideoToolStart(object sender, EventArgs e)
         {
-            if ((this.notifyHandler55 != null))
+            if ((this.onVideoToolStart != null))
             {
-                this.notifyHandler55(sender, e);
+                this.onVideoToolStart(sender, e);
             }
         }
 
         internal void RaiseOnOnVideoToolStop(object sender, EventArgs e)
         {
-            if ((this.notifyHandler56 != null))
+            if ((this.onVideoToolStop != null))
             {
-                this.notifyHandler56(sender, e);
+                this.onVideoToolStop(sender, e);
             }
         }
 
         internal void RaiseOnOnVideoPlayerToolFrame(object sender, EventArgs e)
         {
-            if ((this.notifyHandler57 != null))
+            if ((this.onVideoPlayerToolFrame != null))
             {
-                this.notifyHandler57(sender, e);
+                this.onVideoPlayerToolFrame(sender, e);
             }
         }
 
         internal void RaiseOnOnOpenGLInit(object sender, EventArgs e)
         {
-            if ((this.notifyHandler58 != null))
+            if ((this.onOpenGLInit != null))
             {
-                this.notifyHandler58(sender, e);
+                this.onOpenGLInit(sender, e);
             }
         }
     }

@@ -311,10 +311,10 @@ namespace AxTeeChart
         public event System.EventHandler OnOpenGLRepaint {
             // The += and -= on the delegate field are not synchronized. Subscribe from the UI
             // thread that owns the control.
-            add { this.notifyHandler1 += value; }
+            add { this.onOpenGLRepaint += value; }
             // Removing a handler that was never added leaves the field unchanged and does not
             // throw.
-            remove { this.notifyHandler1 -= value; }
+            remove { this.onOpenGLRepaint -= value; }
         }
 
         /// <summary>
@@ -345,18 +345,18 @@ namespace AxTeeChart
         /// data.
         /// </summary>
         public event System.EventHandler OnRectangleToolDragged {
-            add { this.notifyHandler2 += value; }
-            remove { this.notifyHandler2 -= value; }
+            add { this.onRectangleToolDragged += value; }
+            remove { this.onRectangleToolDragged -= value; }
         }
 
         public event System.EventHandler OnRectangleToolResized {
-            add { this.notifyHandler3 += value; }
-            remove { this.notifyHandler3 -= value; }
+            add { this.onRectangleToolResized += value; }
+            remove { this.onRectangleToolResized -= value; }
         }
 
         public event System.EventHandler OnMarkTipToolCancelHint {
-            add { this.notifyHandler4 += value; }
-            remove { this.notifyHandler4 -= value; }
+            add { this.onMarkTipToolCancelHint += value; }
+            remove { this.onMarkTipToolCancelHint -= value; }
         }
 
         /// <summary>
@@ -374,8 +374,8 @@ namespace AxTeeChart
         }
 
         public event System.EventHandler OnFaderToolStop {
-            add { this.notifyHandler5 += value; }
-            remove { this.notifyHandler5 -= value; }
+            add { this.onFaderToolStop += value; }
+            remove { this.onFaderToolStop -= value; }
         }
 
         public event ITChartEvents_OnAxisArrowToolClickEventHandler OnAxisArrowToolClick {
@@ -384,8 +384,8 @@ namespace AxTeeChart
         }
 
         public event System.EventHandler OnColorBandToolResized {
-            add { this.notifyHandler6 += value; }
-            remove { this.notifyHandler6 -= value; }
+            add { this.onColorBandToolResized += value; }
+            remove { this.onColorBandToolResized -= value; }
         }
 
         /// <summary>
@@ -403,8 +403,8 @@ namespace AxTeeChart
         }
 
         public event System.EventHandler OnLegendScrollBarToolChangeSize {
-            add { this.notifyHandler7 += value; }
-            remove { this.notifyHandler7 -= value; }
+            add { this.onLegendScrollBarToolChangeSize += value; }
+            remove { this.onLegendScrollBarToolChangeSize -= value; }
         }
 
         public event ITChartEvents_OnLegendScrollBarToolSetPositionEventHandler OnLegendScrollBarToolSetPosition {

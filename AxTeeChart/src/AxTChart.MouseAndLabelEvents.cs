@@ -13,19 +13,19 @@ namespace AxTeeChart {
             add {
                 // Snapshot of the current handler list. It is null while nothing is subscribed,
                 // and Delegate.Combine treats null as an empty list.
-                ITChartEvents_OnDragDropEventHandler delegate2 = this.onDragDrop;
+                ITChartEvents_OnDragDropEventHandler observed = this.onDragDrop;
                 ITChartEvents_OnDragDropEventHandler comparand;
                 do { 
                     // This attempt builds its new list from comparand alone. If the field no
                     // longer holds comparand when the swap runs, the attempt is thrown away.
-                    comparand = delegate2;
+                    comparand = observed;
                     // Combine returns a new delegate and leaves comparand untouched, because
                     // delegates are immutable. Any copy of the old list that another thread is
                     // invoking stays the same. Both operands have the same delegate type, so the
                     // cast back cannot fail. Adding a handler twice keeps both copies, and it then
                     // runs twice: with [A] subscribed, adding A gives [A, A]. Adding null leaves
                     // the list as it was.
-                    ITChartEvents_OnDragDropEventHandler handler3 = (ITChartEvents_OnDragDropEventHandler) Delegate.Combine(comparand, value);
+                    ITChartEvents_OnDragDropEventHandler updated = (ITChartEvents_OnDragDropEventHandler) Delegate.Combine(comparand, value);
                     // The field is replaced only if it still holds comparand, and the call returns
                     // whatever the field held. If another thread changed it in the meantime, the
                     // returned value differs, and the loop retries with that newer list. The loop
@@ -33,28 +33,28 @@ namespace AxTeeChart {
                     // itself. With delegate value equality, a list that another thread rebuilt to
                     // the same contents would look unchanged, the loop would exit, and this
                     // handler would be silently dropped.
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDragDropEventHandler>(ref this.onDragDrop, handler3, comparand);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnDragDropEventHandler>(ref this.onDragDrop, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             // Removal mirrors add and uses the same retry loop.
             remove {
                 // Removing from a null list yields null, so unsubscribing when nothing is
                 // subscribed changes nothing.
-                ITChartEvents_OnDragDropEventHandler delegate2 = this.onDragDrop;
+                ITChartEvents_OnDragDropEventHandler observed = this.onDragDrop;
                 ITChartEvents_OnDragDropEventHandler comparand;
                 do { 
-                    comparand = delegate2;
+                    comparand = observed;
                     // Remove drops only the last occurrence of value. It returns comparand
                     // unchanged when value is absent or null, and returns null when the last
                     // handler goes. With [A, B, A], removing A leaves [A, B]. Unsubscribing a
                     // handler that was added twice therefore takes two removes.
-                    ITChartEvents_OnDragDropEventHandler handler3 = (ITChartEvents_OnDragDropEventHandler) Delegate.Remove(comparand, value);
+                    ITChartEvents_OnDragDropEventHandler updated = (ITChartEvents_OnDragDropEventHandler) Delegate.Remove(comparand, value);
                     // The loop ends only once this thread's own swap has landed. A concurrent add
                     // is never undone by this remove.
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDragDropEventHandler>(ref this.onDragDrop, handler3, comparand);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnDragDropEventHandler>(ref this.onDragDrop, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
@@ -64,24 +64,24 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnDragOverEventHandler OnDragOver {
             add {
-                ITChartEvents_OnDragOverEventHandler delegate2 = this.onDragOver;
+                ITChartEvents_OnDragOverEventHandler observed = this.onDragOver;
                 ITChartEvents_OnDragOverEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnDragOverEventHandler handler3 = (ITChartEvents_OnDragOverEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDragOverEventHandler>(ref this.onDragOver, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnDragOverEventHandler updated = (ITChartEvents_OnDragOverEventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnDragOverEventHandler>(ref this.onDragOver, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                ITChartEvents_OnDragOverEventHandler delegate2 = this.onDragOver;
+                ITChartEvents_OnDragOverEventHandler observed = this.onDragOver;
                 ITChartEvents_OnDragOverEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnDragOverEventHandler handler3 = (ITChartEvents_OnDragOverEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDragOverEventHandler>(ref this.onDragOver, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnDragOverEventHandler updated = (ITChartEvents_OnDragOverEventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnDragOverEventHandler>(ref this.onDragOver, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
@@ -91,78 +91,78 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnEndDragEventHandler OnEndDrag {
             add {
-                ITChartEvents_OnEndDragEventHandler delegate2 = this.onEndDrag;
+                ITChartEvents_OnEndDragEventHandler observed = this.onEndDrag;
                 ITChartEvents_OnEndDragEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnEndDragEventHandler handler3 = (ITChartEvents_OnEndDragEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnEndDragEventHandler>(ref this.onEndDrag, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnEndDragEventHandler updated = (ITChartEvents_OnEndDragEventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnEndDragEventHandler>(ref this.onEndDrag, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                ITChartEvents_OnEndDragEventHandler delegate2 = this.onEndDrag;
+                ITChartEvents_OnEndDragEventHandler observed = this.onEndDrag;
                 ITChartEvents_OnEndDragEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnEndDragEventHandler handler3 = (ITChartEvents_OnEndDragEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnEndDragEventHandler>(ref this.onEndDrag, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnEndDragEventHandler updated = (ITChartEvents_OnEndDragEventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnEndDragEventHandler>(ref this.onEndDrag, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
         /// <summary>
-        /// OnEnter uses the plain EventHandler signature. Its list in notifyHandler25 is swapped with the same
+        /// OnEnter uses the plain EventHandler signature. Its list in onEnter is swapped with the same
         /// compare-and-swap loop.
         /// </summary>
         public event EventHandler OnEnter {
             add {
-                EventHandler delegate2 = this.notifyHandler25;
+                EventHandler observed = this.onEnter;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler25, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onEnter, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.notifyHandler25;
+                EventHandler observed = this.onEnter;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler25, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onEnter, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
         /// <summary>
-        /// OnExit keeps its own list in notifyHandler26. Removing a handler that was never added leaves the list
+        /// OnExit keeps its own list in onExit. Removing a handler that was never added leaves the list
         /// unchanged.
         /// </summary>
         public event EventHandler OnExit {
             add {
-                EventHandler delegate2 = this.notifyHandler26;
+                EventHandler observed = this.onExit;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler26, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onExit, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.notifyHandler26;
+                EventHandler observed = this.onExit;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler26, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onExit, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
@@ -172,24 +172,24 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnGetAxisLabelEventHandler OnGetAxisLabel {
             add {
-                ITChartEvents_OnGetAxisLabelEventHandler delegate2 = this.onGetAxisLabel;
+                ITChartEvents_OnGetAxisLabelEventHandler observed = this.onGetAxisLabel;
                 ITChartEvents_OnGetAxisLabelEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnGetAxisLabelEventHandler handler3 = (ITChartEvents_OnGetAxisLabelEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetAxisLabelEventHandler>(ref this.onGetAxisLabel, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnGetAxisLabelEventHandler updated = (ITChartEvents_OnGetAxisLabelEventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGetAxisLabelEventHandler>(ref this.onGetAxisLabel, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                ITChartEvents_OnGetAxisLabelEventHandler delegate2 = this.onGetAxisLabel;
+                ITChartEvents_OnGetAxisLabelEventHandler observed = this.onGetAxisLabel;
                 ITChartEvents_OnGetAxisLabelEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnGetAxisLabelEventHandler handler3 = (ITChartEvents_OnGetAxisLabelEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetAxisLabelEventHandler>(ref this.onGetAxisLabel, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnGetAxisLabelEventHandler updated = (ITChartEvents_OnGetAxisLabelEventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGetAxisLabelEventHandler>(ref this.onGetAxisLabel, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
@@ -199,24 +199,24 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnGetLegendRectEventHandler OnGetLegendRect {
             add {
-                ITChartEvents_OnGetLegendRectEventHandler delegate2 = this.onGetLegendRect;
+                ITChartEvents_OnGetLegendRectEventHandler observed = this.onGetLegendRect;
                 ITChartEvents_OnGetLegendRectEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnGetLegendRectEventHandler handler3 = (ITChartEvents_OnGetLegendRectEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendRectEventHandler>(ref this.onGetLegendRect, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnGetLegendRectEventHandler updated = (ITChartEvents_OnGetLegendRectEventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGetLegendRectEventHandler>(ref this.onGetLegendRect, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                ITChartEvents_OnGetLegendRectEventHandler delegate2 = this.onGetLegendRect;
+                ITChartEvents_OnGetLegendRectEventHandler observed = this.onGetLegendRect;
                 ITChartEvents_OnGetLegendRectEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnGetLegendRectEventHandler handler3 = (ITChartEvents_OnGetLegendRectEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendRectEventHandler>(ref this.onGetLegendRect, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnGetLegendRectEventHandler updated = (ITChartEvents_OnGetLegendRectEventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGetLegendRectEventHandler>(ref this.onGetLegendRect, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
@@ -226,24 +226,24 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnGetNextAxisLabelEventHandler OnGetNextAxisLabel {
             add {
-                ITChartEvents_OnGetNextAxisLabelEventHandler delegate2 = this.onGetNextAxisLabel;
+                ITChartEvents_OnGetNextAxisLabelEventHandler observed = this.onGetNextAxisLabel;
                 ITChartEvents_OnGetNextAxisLabelEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnGetNextAxisLabelEventHandler handler3 = (ITChartEvents_OnGetNextAxisLabelEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetNextAxisLabelEventHandler>(ref this.onGetNextAxisLabel, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnGetNextAxisLabelEventHandler updated = (ITChartEvents_OnGetNextAxisLabelEventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGetNextAxisLabelEventHandler>(ref this.onGetNextAxisLabel, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                ITChartEvents_OnGetNextAxisLabelEventHandler delegate2 = this.onGetNextAxisLabel;
+                ITChartEvents_OnGetNextAxisLabelEventHandler observed = this.onGetNextAxisLabel;
                 ITChartEvents_OnGetNextAxisLabelEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnGetNextAxisLabelEventHandler handler3 = (ITChartEvents_OnGetNextAxisLabelEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetNextAxisLabelEventHandler>(ref this.onGetNextAxisLabel, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnGetNextAxisLabelEventHandler updated = (ITChartEvents_OnGetNextAxisLabelEventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGetNextAxisLabelEventHandler>(ref this.onGetNextAxisLabel, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
@@ -253,24 +253,24 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnMouseDownEventHandler OnMouseDown {
             add {
-                ITChartEvents_OnMouseDownEventHandler delegate2 = this.onMouseDown;
+                ITChartEvents_OnMouseDownEventHandler observed = this.onMouseDown;
                 ITChartEvents_OnMouseDownEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnMouseDownEventHandler handler3 = (ITChartEvents_OnMouseDownEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseDownEventHandler>(ref this.onMouseDown, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnMouseDownEventHandler updated = (ITChartEvents_OnMouseDownEventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnMouseDownEventHandler>(ref this.onMouseDown, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                ITChartEvents_OnMouseDownEventHandler delegate2 = this.onMouseDown;
+                ITChartEvents_OnMouseDownEventHandler observed = this.onMouseDown;
                 ITChartEvents_OnMouseDownEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnMouseDownEventHandler handler3 = (ITChartEvents_OnMouseDownEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseDownEventHandler>(ref this.onMouseDown, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnMouseDownEventHandler updated = (ITChartEvents_OnMouseDownEventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnMouseDownEventHandler>(ref this.onMouseDown, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
@@ -279,24 +279,24 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnMouseMoveEventHandler OnMouseMove {
             add {
-                ITChartEvents_OnMouseMoveEventHandler delegate2 = this.onMouseMove;
+                ITChartEvents_OnMouseMoveEventHandler observed = this.onMouseMove;
                 ITChartEvents_OnMouseMoveEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnMouseMoveEventHandler handler3 = (ITChartEvents_OnMouseMoveEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseMoveEventHandler>(ref this.onMouseMove, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnMouseMoveEventHandler updated = (ITChartEvents_OnMouseMoveEventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnMouseMoveEventHandler>(ref this.onMouseMove, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                ITChartEvents_OnMouseMoveEventHandler delegate2 = this.onMouseMove;
+                ITChartEvents_OnMouseMoveEventHandler observed = this.onMouseMove;
                 ITChartEvents_OnMouseMoveEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnMouseMoveEventHandler handler3 = (ITChartEvents_OnMouseMoveEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseMoveEventHandler>(ref this.onMouseMove, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnMouseMoveEventHandler updated = (ITChartEvents_OnMouseMoveEventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnMouseMoveEventHandler>(ref this.onMouseMove, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
@@ -306,184 +306,184 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnMouseUpEventHandler OnMouseUp {
             add {
-                ITChartEvents_OnMouseUpEventHandler delegate2 = this.onMouseUp;
+                ITChartEvents_OnMouseUpEventHandler observed = this.onMouseUp;
                 ITChartEvents_OnMouseUpEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnMouseUpEventHandler handler3 = (ITChartEvents_OnMouseUpEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseUpEventHandler>(ref this.onMouseUp, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnMouseUpEventHandler updated = (ITChartEvents_OnMouseUpEventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnMouseUpEventHandler>(ref this.onMouseUp, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                ITChartEvents_OnMouseUpEventHandler delegate2 = this.onMouseUp;
+                ITChartEvents_OnMouseUpEventHandler observed = this.onMouseUp;
                 ITChartEvents_OnMouseUpEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnMouseUpEventHandler handler3 = (ITChartEvents_OnMouseUpEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMouseUpEventHandler>(ref this.onMouseUp, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnMouseUpEventHandler updated = (ITChartEvents_OnMouseUpEventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnMouseUpEventHandler>(ref this.onMouseUp, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
         /// <summary>
-        /// OnPageChange is an EventHandler event stored in notifyHandler27. Removing null or an absent handler
+        /// OnPageChange is an EventHandler event stored in onPageChange. Removing null or an absent handler
         /// is a no-op.
         /// </summary>
         public event EventHandler OnPageChange {
             add {
-                EventHandler delegate2 = this.notifyHandler27;
+                EventHandler observed = this.onPageChange;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler27, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onPageChange, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.notifyHandler27;
+                EventHandler observed = this.onPageChange;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler27, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onPageChange, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
         /// <summary>
-        /// OnResize is declared on this class with its own list in notifyHandler28. Subscribing here does not
+        /// OnResize is declared on this class with its own list in onResize. Subscribing here does not
         /// touch any other handler list.
         /// </summary>
         public event EventHandler OnResize {
             add {
-                EventHandler delegate2 = this.notifyHandler28;
+                EventHandler observed = this.onResize;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler28, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onResize, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.notifyHandler28;
+                EventHandler observed = this.onResize;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler28, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onResize, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
         /// <summary>
-        /// OnScroll stores its EventHandler list in notifyHandler29, updated only through the compare-and-swap
+        /// OnScroll stores its EventHandler list in onScroll, updated only through the compare-and-swap
         /// loop.
         /// </summary>
         public event EventHandler OnScroll {
             add {
-                EventHandler delegate2 = this.notifyHandler29;
+                EventHandler observed = this.onScroll;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler29, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onScroll, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.notifyHandler29;
+                EventHandler observed = this.onScroll;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler29, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onScroll, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
         /// <summary>
-        /// OnStartDrag keeps its list in notifyHandler30. Each remove drops the most recently added matching
+        /// OnStartDrag keeps its list in onStartDrag. Each remove drops the most recently added matching
         /// copy.
         /// </summary>
         public event EventHandler OnStartDrag {
             add {
-                EventHandler delegate2 = this.notifyHandler30;
+                EventHandler observed = this.onStartDrag;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler30, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onStartDrag, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.notifyHandler30;
+                EventHandler observed = this.onStartDrag;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler30, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onStartDrag, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
         /// <summary>
-        /// OnUndoZoom uses notifyHandler31, with the same lock-free add and remove as the other events.
+        /// OnUndoZoom uses onUndoZoom, with the same lock-free add and remove as the other events.
         /// </summary>
         public event EventHandler OnUndoZoom {
             add {
-                EventHandler delegate2 = this.notifyHandler31;
+                EventHandler observed = this.onUndoZoom;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler31, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onUndoZoom, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.notifyHandler31;
+                EventHandler observed = this.onUndoZoom;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler31, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onUndoZoom, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
         /// <summary>
-        /// OnZoom keeps its list in notifyHandler32. The field holds null whenever no handler is attached.
+        /// OnZoom keeps its list in onZoom. The field holds null whenever no handler is attached.
         /// </summary>
         public event EventHandler OnZoom {
             add {
-                EventHandler delegate2 = this.notifyHandler32;
+                EventHandler observed = this.onZoom;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler32, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onZoom, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.notifyHandler32;
+                EventHandler observed = this.onZoom;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler32, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onZoom, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
@@ -493,24 +493,24 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnAllowScrollEventHandler OnAllowScroll {
             add {
-                ITChartEvents_OnAllowScrollEventHandler delegate2 = this.onAllowScroll;
+                ITChartEvents_OnAllowScrollEventHandler observed = this.onAllowScroll;
                 ITChartEvents_OnAllowScrollEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnAllowScrollEventHandler handler3 = (ITChartEvents_OnAllowScrollEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnAllowScrollEventHandler>(ref this.onAllowScroll, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnAllowScrollEventHandler updated = (ITChartEvents_OnAllowScrollEventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnAllowScrollEventHandler>(ref this.onAllowScroll, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                ITChartEvents_OnAllowScrollEventHandler delegate2 = this.onAllowScroll;
+                ITChartEvents_OnAllowScrollEventHandler observed = this.onAllowScroll;
                 ITChartEvents_OnAllowScrollEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnAllowScrollEventHandler handler3 = (ITChartEvents_OnAllowScrollEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnAllowScrollEventHandler>(ref this.onAllowScroll, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnAllowScrollEventHandler updated = (ITChartEvents_OnAllowScrollEventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnAllowScrollEventHandler>(ref this.onAllowScroll, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
@@ -520,24 +520,24 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnGetLegendPosEventHandler OnGetLegendPos {
             add {
-                ITChartEvents_OnGetLegendPosEventHandler delegate2 = this.onGetLegendPos;
+                ITChartEvents_OnGetLegendPosEventHandler observed = this.onGetLegendPos;
                 ITChartEvents_OnGetLegendPosEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnGetLegendPosEventHandler handler3 = (ITChartEvents_OnGetLegendPosEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendPosEventHandler>(ref this.onGetLegendPos, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnGetLegendPosEventHandler updated = (ITChartEvents_OnGetLegendPosEventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGetLegendPosEventHandler>(ref this.onGetLegendPos, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                ITChartEvents_OnGetLegendPosEventHandler delegate2 = this.onGetLegendPos;
+                ITChartEvents_OnGetLegendPosEventHandler observed = this.onGetLegendPos;
                 ITChartEvents_OnGetLegendPosEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnGetLegendPosEventHandler handler3 = (ITChartEvents_OnGetLegendPosEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendPosEventHandler>(ref this.onGetLegendPos, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnGetLegendPosEventHandler updated = (ITChartEvents_OnGetLegendPosEventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGetLegendPosEventHandler>(ref this.onGetLegendPos, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
@@ -547,24 +547,24 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnGetLegendTextEventHandler OnGetLegendText {
             add {
-                ITChartEvents_OnGetLegendTextEventHandler delegate2 = this.onGetLegendText;
+                ITChartEvents_OnGetLegendTextEventHandler observed = this.onGetLegendText;
                 ITChartEvents_OnGetLegendTextEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnGetLegendTextEventHandler handler3 = (ITChartEvents_OnGetLegendTextEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendTextEventHandler>(ref this.onGetLegendText, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnGetLegendTextEventHandler updated = (ITChartEvents_OnGetLegendTextEventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGetLegendTextEventHandler>(ref this.onGetLegendText, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                ITChartEvents_OnGetLegendTextEventHandler delegate2 = this.onGetLegendText;
+                ITChartEvents_OnGetLegendTextEventHandler observed = this.onGetLegendText;
                 ITChartEvents_OnGetLegendTextEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnGetLegendTextEventHandler handler3 = (ITChartEvents_OnGetLegendTextEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetLegendTextEventHandler>(ref this.onGetLegendText, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnGetLegendTextEventHandler updated = (ITChartEvents_OnGetLegendTextEventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGetLegendTextEventHandler>(ref this.onGetLegendText, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
@@ -574,51 +574,51 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnDatabaseRecordEventHandler OnDatabaseRecord {
             add {
-                ITChartEvents_OnDatabaseRecordEventHandler delegate2 = this.onDatabaseRecord;
+                ITChartEvents_OnDatabaseRecordEventHandler observed = this.onDatabaseRecord;
                 ITChartEvents_OnDatabaseRecordEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnDatabaseRecordEventHandler handler3 = (ITChartEvents_OnDatabaseRecordEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDatabaseRecordEventHandler>(ref this.onDatabaseRecord, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnDatabaseRecordEventHandler updated = (ITChartEvents_OnDatabaseRecordEventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnDatabaseRecordEventHandler>(ref this.onDatabaseRecord, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                ITChartEvents_OnDatabaseRecordEventHandler delegate2 = this.onDatabaseRecord;
+                ITChartEvents_OnDatabaseRecordEventHandler observed = this.onDatabaseRecord;
                 ITChartEvents_OnDatabaseRecordEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnDatabaseRecordEventHandler handler3 = (ITChartEvents_OnDatabaseRecordEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnDatabaseRecordEventHandler>(ref this.onDatabaseRecord, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnDatabaseRecordEventHandler updated = (ITChartEvents_OnDatabaseRecordEventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnDatabaseRecordEventHandler>(ref this.onDatabaseRecord, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
         /// <summary>
-        /// OnTimer is an EventHandler event whose list lives in notifyHandler33. It may be subscribed from any
+        /// OnTimer is an EventHandler event whose list lives in onTimer. It may be subscribed from any
         /// thread.
         /// </summary>
         public event EventHandler OnTimer {
             add {
-                EventHandler delegate2 = this.notifyHandler33;
+                EventHandler observed = this.onTimer;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler33, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onTimer, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.notifyHandler33;
+                EventHandler observed = this.onTimer;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler33, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onTimer, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
@@ -627,24 +627,24 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnGetSeriesMarkEventHandler OnGetSeriesMark {
             add {
-                ITChartEvents_OnGetSeriesMarkEventHandler delegate2 = this.onGetSeriesMark;
+                ITChartEvents_OnGetSeriesMarkEventHandler observed = this.onGetSeriesMark;
                 ITChartEvents_OnGetSeriesMarkEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnGetSeriesMarkEventHandler handler3 = (ITChartEvents_OnGetSeriesMarkEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesMarkEventHandler>(ref this.onGetSeriesMark, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnGetSeriesMarkEventHandler updated = (ITChartEvents_OnGetSeriesMarkEventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesMarkEventHandler>(ref this.onGetSeriesMark, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                ITChartEvents_OnGetSeriesMarkEventHandler delegate2 = this.onGetSeriesMark;
+                ITChartEvents_OnGetSeriesMarkEventHandler observed = this.onGetSeriesMark;
                 ITChartEvents_OnGetSeriesMarkEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnGetSeriesMarkEventHandler handler3 = (ITChartEvents_OnGetSeriesMarkEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesMarkEventHandler>(ref this.onGetSeriesMark, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnGetSeriesMarkEventHandler updated = (ITChartEvents_OnGetSeriesMarkEventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesMarkEventHandler>(ref this.onGetSeriesMark, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
@@ -653,24 +653,24 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnGetSeriesPointerStyleEventHandler OnGetSeriesPointerStyle {
             add {
-                ITChartEvents_OnGetSeriesPointerStyleEventHandler delegate2 = this.onGetSeriesPointerStyle;
+                ITChartEvents_OnGetSeriesPointerStyleEventHandler observed = this.onGetSeriesPointerStyle;
                 ITChartEvents_OnGetSeriesPointerStyleEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnGetSeriesPointerStyleEventHandler handler3 = (ITChartEvents_OnGetSeriesPointerStyleEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesPointerStyleEventHandler>(ref this.onGetSeriesPointerStyle, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnGetSeriesPointerStyleEventHandler updated = (ITChartEvents_OnGetSeriesPointerStyleEventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesPointerStyleEventHandler>(ref this.onGetSeriesPointerStyle, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                ITChartEvents_OnGetSeriesPointerStyleEventHandler delegate2 = this.onGetSeriesPointerStyle;
+                ITChartEvents_OnGetSeriesPointerStyleEventHandler observed = this.onGetSeriesPointerStyle;
                 ITChartEvents_OnGetSeriesPointerStyleEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnGetSeriesPointerStyleEventHandler handler3 = (ITChartEvents_OnGetSeriesPointerStyleEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesPointerStyleEventHandler>(ref this.onGetSeriesPointerStyle, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnGetSeriesPointerStyleEventHandler updated = (ITChartEvents_OnGetSeriesPointerStyleEventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesPointerStyleEventHandler>(ref this.onGetSeriesPointerStyle, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
@@ -679,51 +679,51 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnGetSeriesContourLevelEventHandler OnGetSeriesContourLevel {
             add {
-                ITChartEvents_OnGetSeriesContourLevelEventHandler delegate2 = this.onGetSeriesContourLevel;
+                ITChartEvents_OnGetSeriesContourLevelEventHandler observed = this.onGetSeriesContourLevel;
                 ITChartEvents_OnGetSeriesContourLevelEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnGetSeriesContourLevelEventHandler handler3 = (ITChartEvents_OnGetSeriesContourLevelEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesContourLevelEventHandler>(ref this.onGetSeriesContourLevel, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnGetSeriesContourLevelEventHandler updated = (ITChartEvents_OnGetSeriesContourLevelEventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesContourLevelEventHandler>(ref this.onGetSeriesContourLevel, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                ITChartEvents_OnGetSeriesContourLevelEventHandler delegate2 = this.onGetSeriesContourLevel;
+                ITChartEvents_OnGetSeriesContourLevelEventHandler observed = this.onGetSeriesContourLevel;
                 ITChartEvents_OnGetSeriesContourLevelEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnGetSeriesContourLevelEventHandler handler3 = (ITChartEvents_OnGetSeriesContourLevelEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesContourLevelEventHandler>(ref this.onGetSeriesContourLevel, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnGetSeriesContourLevelEventHandler updated = (ITChartEvents_OnGetSeriesContourLevelEventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGetSeriesContourLevelEventHandler>(ref this.onGetSeriesContourLevel, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
         /// <summary>
-        /// OnBeforeDrawChart is an EventHandler event stored in notifyHandler34. Duplicate subscriptions fire
+        /// OnBeforeDrawChart is an EventHandler event stored in onBeforeDrawChart. Duplicate subscriptions fire
         /// once for each copy.
         /// </summary>
         public event EventHandler OnBeforeDrawChart {
             add {
-                EventHandler delegate2 = this.notifyHandler34;
+                EventHandler observed = this.onBeforeDrawChart;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler34, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onBeforeDrawChart, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                EventHandler delegate2 = this.notifyHandler34;
+                EventHandler observed = this.onBeforeDrawChart;
                 EventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler34, handler3, comparand);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onBeforeDrawChart, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
@@ -732,24 +732,24 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnSeriesBeforeDrawValuesEventHandler OnSeriesBeforeDrawValues {
             add {
-                ITChartEvents_OnSeriesBeforeDrawValuesEventHandler delegate2 = this.onSeriesBeforeDrawValues;
+                ITChartEvents_OnSeriesBeforeDrawValuesEventHandler observed = this.onSeriesBeforeDrawValues;
                 ITChartEvents_OnSeriesBeforeDrawValuesEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnSeriesBeforeDrawValuesEventHandler handler3 = (ITChartEvents_OnSeriesBeforeDrawValuesEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnSeriesBeforeDrawValuesEventHandler>(ref this.onSeriesBeforeDrawValues, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnSeriesBeforeDrawValuesEventHandler updated = (ITChartEvents_OnSeriesBeforeDrawValuesEventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnSeriesBeforeDrawValuesEventHandler>(ref this.onSeriesBeforeDrawValues, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                ITChartEvents_OnSeriesBeforeDrawValuesEventHandler delegate2 = this.onSeriesBeforeDrawValues;
+                ITChartEvents_OnSeriesBeforeDrawValuesEventHandler observed = this.onSeriesBeforeDrawValues;
                 ITChartEvents_OnSeriesBeforeDrawValuesEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnSeriesBeforeDrawValuesEventHandler handler3 = (ITChartEvents_OnSeriesBeforeDrawValuesEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnSeriesBeforeDrawValuesEventHandler>(ref this.onSeriesBeforeDrawValues, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnSeriesBeforeDrawValuesEventHandler updated = (ITChartEvents_OnSeriesBeforeDrawValuesEventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnSeriesBeforeDrawValuesEventHandler>(ref this.onSeriesBeforeDrawValues, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
@@ -759,24 +759,24 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnSeriesAfterDrawValuesEventHandler OnSeriesAfterDrawValues {
             add {
-                ITChartEvents_OnSeriesAfterDrawValuesEventHandler delegate2 = this.onSeriesAfterDrawValues;
+                ITChartEvents_OnSeriesAfterDrawValuesEventHandler observed = this.onSeriesAfterDrawValues;
                 ITChartEvents_OnSeriesAfterDrawValuesEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnSeriesAfterDrawValuesEventHandler handler3 = (ITChartEvents_OnSeriesAfterDrawValuesEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnSeriesAfterDrawValuesEventHandler>(ref this.onSeriesAfterDrawValues, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnSeriesAfterDrawValuesEventHandler updated = (ITChartEvents_OnSeriesAfterDrawValuesEventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnSeriesAfterDrawValuesEventHandler>(ref this.onSeriesAfterDrawValues, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                ITChartEvents_OnSeriesAfterDrawValuesEventHandler delegate2 = this.onSeriesAfterDrawValues;
+                ITChartEvents_OnSeriesAfterDrawValuesEventHandler observed = this.onSeriesAfterDrawValues;
                 ITChartEvents_OnSeriesAfterDrawValuesEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnSeriesAfterDrawValuesEventHandler handler3 = (ITChartEvents_OnSeriesAfterDrawValuesEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnSeriesAfterDrawValuesEventHandler>(ref this.onSeriesAfterDrawValues, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnSeriesAfterDrawValuesEventHandler updated = (ITChartEvents_OnSeriesAfterDrawValuesEventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnSeriesAfterDrawValuesEventHandler>(ref this.onSeriesAfterDrawValues, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
         
@@ -786,24 +786,24 @@ namespace AxTeeChart {
         /// </summary>
         public event ITChartEvents_OnMarkTipToolGetTextEventHandler OnMarkTipToolGetText {
             add {
-                ITChartEvents_OnMarkTipToolGetTextEventHandler delegate2 = this.onMarkTipToolGetText;
+                ITChartEvents_OnMarkTipToolGetTextEventHandler observed = this.onMarkTipToolGetText;
                 ITChartEvents_OnMarkTipToolGetTextEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnMarkTipToolGetTextEventHandler handler3 = (ITChartEvents_OnMarkTipToolGetTextEventHandler) Delegate.Combine(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMarkTipToolGetTextEventHandler>(ref this.onMarkTipToolGetText, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnMarkTipToolGetTextEventHandler updated = (ITChartEvents_OnMarkTipToolGetTextEventHandler) Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnMarkTipToolGetTextEventHandler>(ref this.onMarkTipToolGetText, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
             remove {
-                ITChartEvents_OnMarkTipToolGetTextEventHandler delegate2 = this.onMarkTipToolGetText;
+                ITChartEvents_OnMarkTipToolGetTextEventHandler observed = this.onMarkTipToolGetText;
                 ITChartEvents_OnMarkTipToolGetTextEventHandler comparand;
                 do { 
-                    comparand = delegate2;
-                    ITChartEvents_OnMarkTipToolGetTextEventHandler handler3 = (ITChartEvents_OnMarkTipToolGetTextEventHandler) Delegate.Remove(comparand, value);
-                    delegate2 = Interlocked.CompareExchange<ITChartEvents_OnMarkTipToolGetTextEventHandler>(ref this.onMarkTipToolGetText, handler3, comparand);
+                    comparand = observed;
+                    ITChartEvents_OnMarkTipToolGetTextEventHandler updated = (ITChartEvents_OnMarkTipToolGetTextEventHandler) Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnMarkTipToolGetTextEventHandler>(ref this.onMarkTipToolGetText, updated, comparand);
                  }
-                while ((object) delegate2 != (object) comparand);
+                while ((object) observed != (object) comparand);
             }
         }
     }

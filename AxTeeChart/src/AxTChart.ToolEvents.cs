@@ -18,8 +18,8 @@ namespace AxTeeChart
             {
                 // onCursorToolChange is read only once, outside the loop. A retry does not read it again, because
                 // the failed CompareExchange has already returned its current value.
-                ITChartEvents_OnCursorToolChangeEventHandler iTChartEvents_OnCursorToolChangeEventHandler = this.onCursorToolChange;
-                ITChartEvents_OnCursorToolChangeEventHandler iTChartEvents_OnCursorToolChangeEventHandler2;
+                ITChartEvents_OnCursorToolChangeEventHandler observed = this.onCursorToolChange;
+                ITChartEvents_OnCursorToolChangeEventHandler comparand;
                 // The loop ends on reference identity: both sides are cast to object, so the test
                 // asks whether CompareExchange found the exact snapshot object. Delegate == would
                 // compare invocation lists instead. Another thread could remove and re-add a
@@ -30,182 +30,182 @@ namespace AxTeeChart
                     // The snapshot is refreshed on every pass from the value CompareExchange last
                     // returned. If a retry combined against the first read instead, it would write
                     // back a list without the handler the other thread just added.
-                    iTChartEvents_OnCursorToolChangeEventHandler2 = iTChartEvents_OnCursorToolChangeEventHandler;
+                    comparand = observed;
                     // Combine builds a new delegate and leaves the snapshot untouched, so other
                     // threads can keep using the old list while this one is published. A null
                     // snapshot (no handlers yet) gives value itself. A null value gives the
                     // snapshot back, so the write changes nothing. Combine appends, so handlers
                     // run in the order they were added. The same handler added twice is listed
                     // twice and runs twice.
-                    ITChartEvents_OnCursorToolChangeEventHandler value2 = (ITChartEvents_OnCursorToolChangeEventHandler)Delegate.Combine(iTChartEvents_OnCursorToolChangeEventHandler2, value);
-                    // CompareExchange stores value2 in onCursorToolChange only if onCursorToolChange still refers to the snapshot,
+                    ITChartEvents_OnCursorToolChangeEventHandler updated = (ITChartEvents_OnCursorToolChangeEventHandler)Delegate.Combine(comparand, value);
+                    // CompareExchange stores updated in onCursorToolChange only if onCursorToolChange still refers to the snapshot,
                     // and in every case it returns what onCursorToolChange held at that moment. If another thread
                     // changed onCursorToolChange in between, nothing is written and the returned value differs
-                    // from the snapshot. The next pass then rebuilds value2 from that returned
+                    // from the snapshot. The next pass then rebuilds updated from that returned
                     // value, so neither thread's change is overwritten.
-                    iTChartEvents_OnCursorToolChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCursorToolChangeEventHandler>(ref this.onCursorToolChange, value2, iTChartEvents_OnCursorToolChangeEventHandler2);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnCursorToolChangeEventHandler>(ref this.onCursorToolChange, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnCursorToolChangeEventHandler != (object)iTChartEvents_OnCursorToolChangeEventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
                 // As in add, there is a single read before the loop, and retries use the value
                 // returned by CompareExchange.
-                ITChartEvents_OnCursorToolChangeEventHandler iTChartEvents_OnCursorToolChangeEventHandler = this.onCursorToolChange;
-                ITChartEvents_OnCursorToolChangeEventHandler iTChartEvents_OnCursorToolChangeEventHandler2;
+                ITChartEvents_OnCursorToolChangeEventHandler observed = this.onCursorToolChange;
+                ITChartEvents_OnCursorToolChangeEventHandler comparand;
                 // Same exit test as in add: reference identity through the object casts, not
                 // delegate equality.
                 do
                 {
                     // The snapshot is taken on each pass, so a retried removal works on the list
                     // another thread has just published.
-                    iTChartEvents_OnCursorToolChangeEventHandler2 = iTChartEvents_OnCursorToolChangeEventHandler;
+                    comparand = observed;
                     // Remove drops the last occurrence of value's invocation list from the
                     // snapshot, so after a handler is added twice, one removal leaves one copy. If
                     // value is null or not in the list, the snapshot comes back unchanged and the
                     // exchange writes the same reference. That throws nothing and, without
                     // contention, ends after one pass. Removing the only handler yields null, the
                     // same state as before any add.
-                    ITChartEvents_OnCursorToolChangeEventHandler value2 = (ITChartEvents_OnCursorToolChangeEventHandler)Delegate.Remove(iTChartEvents_OnCursorToolChangeEventHandler2, value);
+                    ITChartEvents_OnCursorToolChangeEventHandler updated = (ITChartEvents_OnCursorToolChangeEventHandler)Delegate.Remove(comparand, value);
                     // Removal uses the same compare-and-retry as add, so a remove racing with an
                     // add on another thread keeps both results.
-                    iTChartEvents_OnCursorToolChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCursorToolChangeEventHandler>(ref this.onCursorToolChange, value2, iTChartEvents_OnCursorToolChangeEventHandler2);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnCursorToolChangeEventHandler>(ref this.onCursorToolChange, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnCursorToolChangeEventHandler != (object)iTChartEvents_OnCursorToolChangeEventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
         /// A plain EventHandler event, so its handlers take a sender and an EventArgs. Only the
-        /// delegate type and the field notifyHandler35 differ from the events above.
+        /// delegate type and the field onDrawLineToolLineDrag differ from the events above.
         /// </summary>
         public event EventHandler OnDrawLineToolLineDrag
         {
             add
             {
-                EventHandler eventHandler = this.notifyHandler35;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onDrawLineToolLineDrag;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
+                    comparand = observed;
                     // Combine returns Delegate, hence the cast. The cast cannot fail here because
                     // both operands are EventHandler or null. Combining two different delegate
                     // types would throw ArgumentException before any cast.
-                    EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
+                    EventHandler updated = (EventHandler)Delegate.Combine(comparand, value);
                     // The generic CompareExchange takes a ref to a field of exactly the type
-                    // argument, so the type of notifyHandler35 and the event type must stay the same.
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler35, value2, eventHandler2);
+                    // argument, so the type of onDrawLineToolLineDrag and the event type must stay the same.
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onDrawLineToolLineDrag, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                EventHandler eventHandler = this.notifyHandler35;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onDrawLineToolLineDrag;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
+                    comparand = observed;
                     // Remove matches entries by target object and method. A new delegate made from
                     // the same method on the same object removes the one added earlier; one over a
                     // different object does not.
-                    EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    // Delegates are immutable, so code that read notifyHandler35 before this exchange still
+                    EventHandler updated = (EventHandler)Delegate.Remove(comparand, value);
+                    // Delegates are immutable, so code that read onDrawLineToolLineDrag before this exchange still
                     // holds the old list, including the handler removed here.
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler35, value2, eventHandler2);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onDrawLineToolLineDrag, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
-        /// Same pattern on notifyHandler36. The add and remove accessors must both name notifyHandler36; a remove aimed at
+        /// Same pattern on onDrawLineToolNewLine. The add and remove accessors must both name onDrawLineToolNewLine; a remove aimed at
         /// another field would search the wrong list and change nothing.
         /// </summary>
         public event EventHandler OnDrawLineToolNewLine
         {
             add
             {
-                EventHandler eventHandler = this.notifyHandler36;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onDrawLineToolNewLine;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler36, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onDrawLineToolNewLine, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                EventHandler eventHandler = this.notifyHandler36;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onDrawLineToolNewLine;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler36, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onDrawLineToolNewLine, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
-        /// Same pattern on notifyHandler37. An add of null leaves notifyHandler37 as it was, because Combine returns the
+        /// Same pattern on onDrawLineToolDraggedLine. An add of null leaves onDrawLineToolDraggedLine as it was, because Combine returns the
         /// snapshot.
         /// </summary>
         public event EventHandler OnDrawLineToolDraggedLine
         {
             add
             {
-                EventHandler eventHandler = this.notifyHandler37;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onDrawLineToolDraggedLine;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler37, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onDrawLineToolDraggedLine, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                EventHandler eventHandler = this.notifyHandler37;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onDrawLineToolDraggedLine;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler37, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onDrawLineToolDraggedLine, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
-        /// Same pattern on notifyHandler38. Under contention one call can go round the loop several times,
+        /// Same pattern on onDrawLineToolSelectLine. Under contention one call can go round the loop several times,
         /// building a new delegate on each pass; only the one from the successful pass is stored.
         /// </summary>
         public event EventHandler OnDrawLineToolSelectLine
         {
             add
             {
-                EventHandler eventHandler = this.notifyHandler38;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onDrawLineToolSelectLine;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler38, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onDrawLineToolSelectLine, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                EventHandler eventHandler = this.notifyHandler38;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onDrawLineToolSelectLine;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler38, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onDrawLineToolSelectLine, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
@@ -216,27 +216,27 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnCalendarSeriesChangeEventHandler iTChartEvents_OnCalendarSeriesChangeEventHandler = this.onCalendarSeriesChange;
-                ITChartEvents_OnCalendarSeriesChangeEventHandler iTChartEvents_OnCalendarSeriesChangeEventHandler2;
+                ITChartEvents_OnCalendarSeriesChangeEventHandler observed = this.onCalendarSeriesChange;
+                ITChartEvents_OnCalendarSeriesChangeEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnCalendarSeriesChangeEventHandler2 = iTChartEvents_OnCalendarSeriesChangeEventHandler;
-                    ITChartEvents_OnCalendarSeriesChangeEventHandler value2 = (ITChartEvents_OnCalendarSeriesChangeEventHandler)Delegate.Combine(iTChartEvents_OnCalendarSeriesChangeEventHandler2, value);
-                    iTChartEvents_OnCalendarSeriesChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCalendarSeriesChangeEventHandler>(ref this.onCalendarSeriesChange, value2, iTChartEvents_OnCalendarSeriesChangeEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnCalendarSeriesChangeEventHandler updated = (ITChartEvents_OnCalendarSeriesChangeEventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnCalendarSeriesChangeEventHandler>(ref this.onCalendarSeriesChange, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnCalendarSeriesChangeEventHandler != (object)iTChartEvents_OnCalendarSeriesChangeEventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                ITChartEvents_OnCalendarSeriesChangeEventHandler iTChartEvents_OnCalendarSeriesChangeEventHandler = this.onCalendarSeriesChange;
-                ITChartEvents_OnCalendarSeriesChangeEventHandler iTChartEvents_OnCalendarSeriesChangeEventHandler2;
+                ITChartEvents_OnCalendarSeriesChangeEventHandler observed = this.onCalendarSeriesChange;
+                ITChartEvents_OnCalendarSeriesChangeEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnCalendarSeriesChangeEventHandler2 = iTChartEvents_OnCalendarSeriesChangeEventHandler;
-                    ITChartEvents_OnCalendarSeriesChangeEventHandler value2 = (ITChartEvents_OnCalendarSeriesChangeEventHandler)Delegate.Remove(iTChartEvents_OnCalendarSeriesChangeEventHandler2, value);
-                    iTChartEvents_OnCalendarSeriesChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCalendarSeriesChangeEventHandler>(ref this.onCalendarSeriesChange, value2, iTChartEvents_OnCalendarSeriesChangeEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnCalendarSeriesChangeEventHandler updated = (ITChartEvents_OnCalendarSeriesChangeEventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnCalendarSeriesChangeEventHandler>(ref this.onCalendarSeriesChange, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnCalendarSeriesChangeEventHandler != (object)iTChartEvents_OnCalendarSeriesChangeEventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
@@ -247,27 +247,27 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnSeriesBeforeAddEventHandler iTChartEvents_OnSeriesBeforeAddEventHandler = this.onSeriesBeforeAdd;
-                ITChartEvents_OnSeriesBeforeAddEventHandler iTChartEvents_OnSeriesBeforeAddEventHandler2;
+                ITChartEvents_OnSeriesBeforeAddEventHandler observed = this.onSeriesBeforeAdd;
+                ITChartEvents_OnSeriesBeforeAddEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnSeriesBeforeAddEventHandler2 = iTChartEvents_OnSeriesBeforeAddEventHandler;
-                    ITChartEvents_OnSeriesBeforeAddEventHandler value2 = (ITChartEvents_OnSeriesBeforeAddEventHandler)Delegate.Combine(iTChartEvents_OnSeriesBeforeAddEventHandler2, value);
-                    iTChartEvents_OnSeriesBeforeAddEventHandler = Interlocked.CompareExchange<ITChartEvents_OnSeriesBeforeAddEventHandler>(ref this.onSeriesBeforeAdd, value2, iTChartEvents_OnSeriesBeforeAddEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnSeriesBeforeAddEventHandler updated = (ITChartEvents_OnSeriesBeforeAddEventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnSeriesBeforeAddEventHandler>(ref this.onSeriesBeforeAdd, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnSeriesBeforeAddEventHandler != (object)iTChartEvents_OnSeriesBeforeAddEventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                ITChartEvents_OnSeriesBeforeAddEventHandler iTChartEvents_OnSeriesBeforeAddEventHandler = this.onSeriesBeforeAdd;
-                ITChartEvents_OnSeriesBeforeAddEventHandler iTChartEvents_OnSeriesBeforeAddEventHandler2;
+                ITChartEvents_OnSeriesBeforeAddEventHandler observed = this.onSeriesBeforeAdd;
+                ITChartEvents_OnSeriesBeforeAddEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnSeriesBeforeAddEventHandler2 = iTChartEvents_OnSeriesBeforeAddEventHandler;
-                    ITChartEvents_OnSeriesBeforeAddEventHandler value2 = (ITChartEvents_OnSeriesBeforeAddEventHandler)Delegate.Remove(iTChartEvents_OnSeriesBeforeAddEventHandler2, value);
-                    iTChartEvents_OnSeriesBeforeAddEventHandler = Interlocked.CompareExchange<ITChartEvents_OnSeriesBeforeAddEventHandler>(ref this.onSeriesBeforeAdd, value2, iTChartEvents_OnSeriesBeforeAddEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnSeriesBeforeAddEventHandler updated = (ITChartEvents_OnSeriesBeforeAddEventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnSeriesBeforeAddEventHandler>(ref this.onSeriesBeforeAdd, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnSeriesBeforeAddEventHandler != (object)iTChartEvents_OnSeriesBeforeAddEventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
@@ -278,27 +278,27 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnMouseEnterSeriesEventHandler iTChartEvents_OnMouseEnterSeriesEventHandler = this.onMouseEnterSeries;
-                ITChartEvents_OnMouseEnterSeriesEventHandler iTChartEvents_OnMouseEnterSeriesEventHandler2;
+                ITChartEvents_OnMouseEnterSeriesEventHandler observed = this.onMouseEnterSeries;
+                ITChartEvents_OnMouseEnterSeriesEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnMouseEnterSeriesEventHandler2 = iTChartEvents_OnMouseEnterSeriesEventHandler;
-                    ITChartEvents_OnMouseEnterSeriesEventHandler value2 = (ITChartEvents_OnMouseEnterSeriesEventHandler)Delegate.Combine(iTChartEvents_OnMouseEnterSeriesEventHandler2, value);
-                    iTChartEvents_OnMouseEnterSeriesEventHandler = Interlocked.CompareExchange<ITChartEvents_OnMouseEnterSeriesEventHandler>(ref this.onMouseEnterSeries, value2, iTChartEvents_OnMouseEnterSeriesEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnMouseEnterSeriesEventHandler updated = (ITChartEvents_OnMouseEnterSeriesEventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnMouseEnterSeriesEventHandler>(ref this.onMouseEnterSeries, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnMouseEnterSeriesEventHandler != (object)iTChartEvents_OnMouseEnterSeriesEventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                ITChartEvents_OnMouseEnterSeriesEventHandler iTChartEvents_OnMouseEnterSeriesEventHandler = this.onMouseEnterSeries;
-                ITChartEvents_OnMouseEnterSeriesEventHandler iTChartEvents_OnMouseEnterSeriesEventHandler2;
+                ITChartEvents_OnMouseEnterSeriesEventHandler observed = this.onMouseEnterSeries;
+                ITChartEvents_OnMouseEnterSeriesEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnMouseEnterSeriesEventHandler2 = iTChartEvents_OnMouseEnterSeriesEventHandler;
-                    ITChartEvents_OnMouseEnterSeriesEventHandler value2 = (ITChartEvents_OnMouseEnterSeriesEventHandler)Delegate.Remove(iTChartEvents_OnMouseEnterSeriesEventHandler2, value);
-                    iTChartEvents_OnMouseEnterSeriesEventHandler = Interlocked.CompareExchange<ITChartEvents_OnMouseEnterSeriesEventHandler>(ref this.onMouseEnterSeries, value2, iTChartEvents_OnMouseEnterSeriesEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnMouseEnterSeriesEventHandler updated = (ITChartEvents_OnMouseEnterSeriesEventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnMouseEnterSeriesEventHandler>(ref this.onMouseEnterSeries, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnMouseEnterSeriesEventHandler != (object)iTChartEvents_OnMouseEnterSeriesEventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
@@ -309,27 +309,27 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnMouseLeaveSeriesEventHandler iTChartEvents_OnMouseLeaveSeriesEventHandler = this.onMouseLeaveSeries;
-                ITChartEvents_OnMouseLeaveSeriesEventHandler iTChartEvents_OnMouseLeaveSeriesEventHandler2;
+                ITChartEvents_OnMouseLeaveSeriesEventHandler observed = this.onMouseLeaveSeries;
+                ITChartEvents_OnMouseLeaveSeriesEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnMouseLeaveSeriesEventHandler2 = iTChartEvents_OnMouseLeaveSeriesEventHandler;
-                    ITChartEvents_OnMouseLeaveSeriesEventHandler value2 = (ITChartEvents_OnMouseLeaveSeriesEventHandler)Delegate.Combine(iTChartEvents_OnMouseLeaveSeriesEventHandler2, value);
-                    iTChartEvents_OnMouseLeaveSeriesEventHandler = Interlocked.CompareExchange<ITChartEvents_OnMouseLeaveSeriesEventHandler>(ref this.onMouseLeaveSeries, value2, iTChartEvents_OnMouseLeaveSeriesEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnMouseLeaveSeriesEventHandler updated = (ITChartEvents_OnMouseLeaveSeriesEventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnMouseLeaveSeriesEventHandler>(ref this.onMouseLeaveSeries, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnMouseLeaveSeriesEventHandler != (object)iTChartEvents_OnMouseLeaveSeriesEventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                ITChartEvents_OnMouseLeaveSeriesEventHandler iTChartEvents_OnMouseLeaveSeriesEventHandler = this.onMouseLeaveSeries;
-                ITChartEvents_OnMouseLeaveSeriesEventHandler iTChartEvents_OnMouseLeaveSeriesEventHandler2;
+                ITChartEvents_OnMouseLeaveSeriesEventHandler observed = this.onMouseLeaveSeries;
+                ITChartEvents_OnMouseLeaveSeriesEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnMouseLeaveSeriesEventHandler2 = iTChartEvents_OnMouseLeaveSeriesEventHandler;
-                    ITChartEvents_OnMouseLeaveSeriesEventHandler value2 = (ITChartEvents_OnMouseLeaveSeriesEventHandler)Delegate.Remove(iTChartEvents_OnMouseLeaveSeriesEventHandler2, value);
-                    iTChartEvents_OnMouseLeaveSeriesEventHandler = Interlocked.CompareExchange<ITChartEvents_OnMouseLeaveSeriesEventHandler>(ref this.onMouseLeaveSeries, value2, iTChartEvents_OnMouseLeaveSeriesEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnMouseLeaveSeriesEventHandler updated = (ITChartEvents_OnMouseLeaveSeriesEventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnMouseLeaveSeriesEventHandler>(ref this.onMouseLeaveSeries, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnMouseLeaveSeriesEventHandler != (object)iTChartEvents_OnMouseLeaveSeriesEventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
@@ -340,27 +340,27 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler = this.onSeriesContourBeforeDrawLevel;
-                ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2;
+                ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler observed = this.onSeriesContourBeforeDrawLevel;
+                ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2 = iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler;
-                    ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler value2 = (ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler)Delegate.Combine(iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2, value);
-                    iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler = Interlocked.CompareExchange<ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler>(ref this.onSeriesContourBeforeDrawLevel, value2, iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler updated = (ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler>(ref this.onSeriesContourBeforeDrawLevel, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler != (object)iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler = this.onSeriesContourBeforeDrawLevel;
-                ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2;
+                ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler observed = this.onSeriesContourBeforeDrawLevel;
+                ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2 = iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler;
-                    ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler value2 = (ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler)Delegate.Remove(iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2, value);
-                    iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler = Interlocked.CompareExchange<ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler>(ref this.onSeriesContourBeforeDrawLevel, value2, iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler updated = (ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler>(ref this.onSeriesContourBeforeDrawLevel, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler != (object)iTChartEvents_OnSeriesContourBeforeDrawLevelEventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
@@ -371,27 +371,27 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnSeriesAnimationToolStepEventHandler iTChartEvents_OnSeriesAnimationToolStepEventHandler = this.onSeriesAnimationToolStep;
-                ITChartEvents_OnSeriesAnimationToolStepEventHandler iTChartEvents_OnSeriesAnimationToolStepEventHandler2;
+                ITChartEvents_OnSeriesAnimationToolStepEventHandler observed = this.onSeriesAnimationToolStep;
+                ITChartEvents_OnSeriesAnimationToolStepEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnSeriesAnimationToolStepEventHandler2 = iTChartEvents_OnSeriesAnimationToolStepEventHandler;
-                    ITChartEvents_OnSeriesAnimationToolStepEventHandler value2 = (ITChartEvents_OnSeriesAnimationToolStepEventHandler)Delegate.Combine(iTChartEvents_OnSeriesAnimationToolStepEventHandler2, value);
-                    iTChartEvents_OnSeriesAnimationToolStepEventHandler = Interlocked.CompareExchange<ITChartEvents_OnSeriesAnimationToolStepEventHandler>(ref this.onSeriesAnimationToolStep, value2, iTChartEvents_OnSeriesAnimationToolStepEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnSeriesAnimationToolStepEventHandler updated = (ITChartEvents_OnSeriesAnimationToolStepEventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnSeriesAnimationToolStepEventHandler>(ref this.onSeriesAnimationToolStep, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnSeriesAnimationToolStepEventHandler != (object)iTChartEvents_OnSeriesAnimationToolStepEventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                ITChartEvents_OnSeriesAnimationToolStepEventHandler iTChartEvents_OnSeriesAnimationToolStepEventHandler = this.onSeriesAnimationToolStep;
-                ITChartEvents_OnSeriesAnimationToolStepEventHandler iTChartEvents_OnSeriesAnimationToolStepEventHandler2;
+                ITChartEvents_OnSeriesAnimationToolStepEventHandler observed = this.onSeriesAnimationToolStep;
+                ITChartEvents_OnSeriesAnimationToolStepEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnSeriesAnimationToolStepEventHandler2 = iTChartEvents_OnSeriesAnimationToolStepEventHandler;
-                    ITChartEvents_OnSeriesAnimationToolStepEventHandler value2 = (ITChartEvents_OnSeriesAnimationToolStepEventHandler)Delegate.Remove(iTChartEvents_OnSeriesAnimationToolStepEventHandler2, value);
-                    iTChartEvents_OnSeriesAnimationToolStepEventHandler = Interlocked.CompareExchange<ITChartEvents_OnSeriesAnimationToolStepEventHandler>(ref this.onSeriesAnimationToolStep, value2, iTChartEvents_OnSeriesAnimationToolStepEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnSeriesAnimationToolStepEventHandler updated = (ITChartEvents_OnSeriesAnimationToolStepEventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnSeriesAnimationToolStepEventHandler>(ref this.onSeriesAnimationToolStep, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnSeriesAnimationToolStepEventHandler != (object)iTChartEvents_OnSeriesAnimationToolStepEventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
@@ -401,27 +401,27 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnGanttToolDragBarEventHandler iTChartEvents_OnGanttToolDragBarEventHandler = this.onGanttToolDragBar;
-                ITChartEvents_OnGanttToolDragBarEventHandler iTChartEvents_OnGanttToolDragBarEventHandler2;
+                ITChartEvents_OnGanttToolDragBarEventHandler observed = this.onGanttToolDragBar;
+                ITChartEvents_OnGanttToolDragBarEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnGanttToolDragBarEventHandler2 = iTChartEvents_OnGanttToolDragBarEventHandler;
-                    ITChartEvents_OnGanttToolDragBarEventHandler value2 = (ITChartEvents_OnGanttToolDragBarEventHandler)Delegate.Combine(iTChartEvents_OnGanttToolDragBarEventHandler2, value);
-                    iTChartEvents_OnGanttToolDragBarEventHandler = Interlocked.CompareExchange<ITChartEvents_OnGanttToolDragBarEventHandler>(ref this.onGanttToolDragBar, value2, iTChartEvents_OnGanttToolDragBarEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnGanttToolDragBarEventHandler updated = (ITChartEvents_OnGanttToolDragBarEventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGanttToolDragBarEventHandler>(ref this.onGanttToolDragBar, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnGanttToolDragBarEventHandler != (object)iTChartEvents_OnGanttToolDragBarEventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                ITChartEvents_OnGanttToolDragBarEventHandler iTChartEvents_OnGanttToolDragBarEventHandler = this.onGanttToolDragBar;
-                ITChartEvents_OnGanttToolDragBarEventHandler iTChartEvents_OnGanttToolDragBarEventHandler2;
+                ITChartEvents_OnGanttToolDragBarEventHandler observed = this.onGanttToolDragBar;
+                ITChartEvents_OnGanttToolDragBarEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnGanttToolDragBarEventHandler2 = iTChartEvents_OnGanttToolDragBarEventHandler;
-                    ITChartEvents_OnGanttToolDragBarEventHandler value2 = (ITChartEvents_OnGanttToolDragBarEventHandler)Delegate.Remove(iTChartEvents_OnGanttToolDragBarEventHandler2, value);
-                    iTChartEvents_OnGanttToolDragBarEventHandler = Interlocked.CompareExchange<ITChartEvents_OnGanttToolDragBarEventHandler>(ref this.onGanttToolDragBar, value2, iTChartEvents_OnGanttToolDragBarEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnGanttToolDragBarEventHandler updated = (ITChartEvents_OnGanttToolDragBarEventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGanttToolDragBarEventHandler>(ref this.onGanttToolDragBar, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnGanttToolDragBarEventHandler != (object)iTChartEvents_OnGanttToolDragBarEventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
@@ -431,27 +431,27 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnGanttToolResizeBarEventHandler iTChartEvents_OnGanttToolResizeBarEventHandler = this.onGanttToolResizeBar;
-                ITChartEvents_OnGanttToolResizeBarEventHandler iTChartEvents_OnGanttToolResizeBarEventHandler2;
+                ITChartEvents_OnGanttToolResizeBarEventHandler observed = this.onGanttToolResizeBar;
+                ITChartEvents_OnGanttToolResizeBarEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnGanttToolResizeBarEventHandler2 = iTChartEvents_OnGanttToolResizeBarEventHandler;
-                    ITChartEvents_OnGanttToolResizeBarEventHandler value2 = (ITChartEvents_OnGanttToolResizeBarEventHandler)Delegate.Combine(iTChartEvents_OnGanttToolResizeBarEventHandler2, value);
-                    iTChartEvents_OnGanttToolResizeBarEventHandler = Interlocked.CompareExchange<ITChartEvents_OnGanttToolResizeBarEventHandler>(ref this.onGanttToolResizeBar, value2, iTChartEvents_OnGanttToolResizeBarEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnGanttToolResizeBarEventHandler updated = (ITChartEvents_OnGanttToolResizeBarEventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGanttToolResizeBarEventHandler>(ref this.onGanttToolResizeBar, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnGanttToolResizeBarEventHandler != (object)iTChartEvents_OnGanttToolResizeBarEventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                ITChartEvents_OnGanttToolResizeBarEventHandler iTChartEvents_OnGanttToolResizeBarEventHandler = this.onGanttToolResizeBar;
-                ITChartEvents_OnGanttToolResizeBarEventHandler iTChartEvents_OnGanttToolResizeBarEventHandler2;
+                ITChartEvents_OnGanttToolResizeBarEventHandler observed = this.onGanttToolResizeBar;
+                ITChartEvents_OnGanttToolResizeBarEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnGanttToolResizeBarEventHandler2 = iTChartEvents_OnGanttToolResizeBarEventHandler;
-                    ITChartEvents_OnGanttToolResizeBarEventHandler value2 = (ITChartEvents_OnGanttToolResizeBarEventHandler)Delegate.Remove(iTChartEvents_OnGanttToolResizeBarEventHandler2, value);
-                    iTChartEvents_OnGanttToolResizeBarEventHandler = Interlocked.CompareExchange<ITChartEvents_OnGanttToolResizeBarEventHandler>(ref this.onGanttToolResizeBar, value2, iTChartEvents_OnGanttToolResizeBarEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnGanttToolResizeBarEventHandler updated = (ITChartEvents_OnGanttToolResizeBarEventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGanttToolResizeBarEventHandler>(ref this.onGanttToolResizeBar, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnGanttToolResizeBarEventHandler != (object)iTChartEvents_OnGanttToolResizeBarEventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
@@ -462,27 +462,27 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnFunctionCalculateEventHandler iTChartEvents_OnFunctionCalculateEventHandler = this.onFunctionCalculate;
-                ITChartEvents_OnFunctionCalculateEventHandler iTChartEvents_OnFunctionCalculateEventHandler2;
+                ITChartEvents_OnFunctionCalculateEventHandler observed = this.onFunctionCalculate;
+                ITChartEvents_OnFunctionCalculateEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnFunctionCalculateEventHandler2 = iTChartEvents_OnFunctionCalculateEventHandler;
-                    ITChartEvents_OnFunctionCalculateEventHandler value2 = (ITChartEvents_OnFunctionCalculateEventHandler)Delegate.Combine(iTChartEvents_OnFunctionCalculateEventHandler2, value);
-                    iTChartEvents_OnFunctionCalculateEventHandler = Interlocked.CompareExchange<ITChartEvents_OnFunctionCalculateEventHandler>(ref this.onFunctionCalculate, value2, iTChartEvents_OnFunctionCalculateEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnFunctionCalculateEventHandler updated = (ITChartEvents_OnFunctionCalculateEventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnFunctionCalculateEventHandler>(ref this.onFunctionCalculate, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnFunctionCalculateEventHandler != (object)iTChartEvents_OnFunctionCalculateEventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                ITChartEvents_OnFunctionCalculateEventHandler iTChartEvents_OnFunctionCalculateEventHandler = this.onFunctionCalculate;
-                ITChartEvents_OnFunctionCalculateEventHandler iTChartEvents_OnFunctionCalculateEventHandler2;
+                ITChartEvents_OnFunctionCalculateEventHandler observed = this.onFunctionCalculate;
+                ITChartEvents_OnFunctionCalculateEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnFunctionCalculateEventHandler2 = iTChartEvents_OnFunctionCalculateEventHandler;
-                    ITChartEvents_OnFunctionCalculateEventHandler value2 = (ITChartEvents_OnFunctionCalculateEventHandler)Delegate.Remove(iTChartEvents_OnFunctionCalculateEventHandler2, value);
-                    iTChartEvents_OnFunctionCalculateEventHandler = Interlocked.CompareExchange<ITChartEvents_OnFunctionCalculateEventHandler>(ref this.onFunctionCalculate, value2, iTChartEvents_OnFunctionCalculateEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnFunctionCalculateEventHandler updated = (ITChartEvents_OnFunctionCalculateEventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnFunctionCalculateEventHandler>(ref this.onFunctionCalculate, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnFunctionCalculateEventHandler != (object)iTChartEvents_OnFunctionCalculateEventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
@@ -492,27 +492,27 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnCompressFunctionGetDateEventHandler iTChartEvents_OnCompressFunctionGetDateEventHandler = this.onCompressFunctionGetDate;
-                ITChartEvents_OnCompressFunctionGetDateEventHandler iTChartEvents_OnCompressFunctionGetDateEventHandler2;
+                ITChartEvents_OnCompressFunctionGetDateEventHandler observed = this.onCompressFunctionGetDate;
+                ITChartEvents_OnCompressFunctionGetDateEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnCompressFunctionGetDateEventHandler2 = iTChartEvents_OnCompressFunctionGetDateEventHandler;
-                    ITChartEvents_OnCompressFunctionGetDateEventHandler value2 = (ITChartEvents_OnCompressFunctionGetDateEventHandler)Delegate.Combine(iTChartEvents_OnCompressFunctionGetDateEventHandler2, value);
-                    iTChartEvents_OnCompressFunctionGetDateEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCompressFunctionGetDateEventHandler>(ref this.onCompressFunctionGetDate, value2, iTChartEvents_OnCompressFunctionGetDateEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnCompressFunctionGetDateEventHandler updated = (ITChartEvents_OnCompressFunctionGetDateEventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnCompressFunctionGetDateEventHandler>(ref this.onCompressFunctionGetDate, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnCompressFunctionGetDateEventHandler != (object)iTChartEvents_OnCompressFunctionGetDateEventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                ITChartEvents_OnCompressFunctionGetDateEventHandler iTChartEvents_OnCompressFunctionGetDateEventHandler = this.onCompressFunctionGetDate;
-                ITChartEvents_OnCompressFunctionGetDateEventHandler iTChartEvents_OnCompressFunctionGetDateEventHandler2;
+                ITChartEvents_OnCompressFunctionGetDateEventHandler observed = this.onCompressFunctionGetDate;
+                ITChartEvents_OnCompressFunctionGetDateEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnCompressFunctionGetDateEventHandler2 = iTChartEvents_OnCompressFunctionGetDateEventHandler;
-                    ITChartEvents_OnCompressFunctionGetDateEventHandler value2 = (ITChartEvents_OnCompressFunctionGetDateEventHandler)Delegate.Remove(iTChartEvents_OnCompressFunctionGetDateEventHandler2, value);
-                    iTChartEvents_OnCompressFunctionGetDateEventHandler = Interlocked.CompareExchange<ITChartEvents_OnCompressFunctionGetDateEventHandler>(ref this.onCompressFunctionGetDate, value2, iTChartEvents_OnCompressFunctionGetDateEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnCompressFunctionGetDateEventHandler updated = (ITChartEvents_OnCompressFunctionGetDateEventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnCompressFunctionGetDateEventHandler>(ref this.onCompressFunctionGetDate, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnCompressFunctionGetDateEventHandler != (object)iTChartEvents_OnCompressFunctionGetDateEventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
@@ -523,88 +523,88 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnGaugeChangeEventHandler iTChartEvents_OnGaugeChangeEventHandler = this.onGaugeChange;
-                ITChartEvents_OnGaugeChangeEventHandler iTChartEvents_OnGaugeChangeEventHandler2;
+                ITChartEvents_OnGaugeChangeEventHandler observed = this.onGaugeChange;
+                ITChartEvents_OnGaugeChangeEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnGaugeChangeEventHandler2 = iTChartEvents_OnGaugeChangeEventHandler;
-                    ITChartEvents_OnGaugeChangeEventHandler value2 = (ITChartEvents_OnGaugeChangeEventHandler)Delegate.Combine(iTChartEvents_OnGaugeChangeEventHandler2, value);
-                    iTChartEvents_OnGaugeChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnGaugeChangeEventHandler>(ref this.onGaugeChange, value2, iTChartEvents_OnGaugeChangeEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnGaugeChangeEventHandler updated = (ITChartEvents_OnGaugeChangeEventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGaugeChangeEventHandler>(ref this.onGaugeChange, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnGaugeChangeEventHandler != (object)iTChartEvents_OnGaugeChangeEventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                ITChartEvents_OnGaugeChangeEventHandler iTChartEvents_OnGaugeChangeEventHandler = this.onGaugeChange;
-                ITChartEvents_OnGaugeChangeEventHandler iTChartEvents_OnGaugeChangeEventHandler2;
+                ITChartEvents_OnGaugeChangeEventHandler observed = this.onGaugeChange;
+                ITChartEvents_OnGaugeChangeEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnGaugeChangeEventHandler2 = iTChartEvents_OnGaugeChangeEventHandler;
-                    ITChartEvents_OnGaugeChangeEventHandler value2 = (ITChartEvents_OnGaugeChangeEventHandler)Delegate.Remove(iTChartEvents_OnGaugeChangeEventHandler2, value);
-                    iTChartEvents_OnGaugeChangeEventHandler = Interlocked.CompareExchange<ITChartEvents_OnGaugeChangeEventHandler>(ref this.onGaugeChange, value2, iTChartEvents_OnGaugeChangeEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnGaugeChangeEventHandler updated = (ITChartEvents_OnGaugeChangeEventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnGaugeChangeEventHandler>(ref this.onGaugeChange, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnGaugeChangeEventHandler != (object)iTChartEvents_OnGaugeChangeEventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
-        /// Same pattern on notifyHandler39, with EventHandler.
+        /// Same pattern on onNearestToolChange, with EventHandler.
         /// </summary>
         public event EventHandler OnNearestToolChange
         {
             add
             {
-                EventHandler eventHandler = this.notifyHandler39;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onNearestToolChange;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler39, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onNearestToolChange, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                EventHandler eventHandler = this.notifyHandler39;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onNearestToolChange;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler39, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onNearestToolChange, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
-        /// Same pattern on notifyHandler40, with EventHandler. Removing a handler that was never added leaves notifyHandler40
+        /// Same pattern on onBeforePrint, with EventHandler. Removing a handler that was never added leaves onBeforePrint
         /// unchanged.
         /// </summary>
         public event EventHandler OnBeforePrint
         {
             add
             {
-                EventHandler eventHandler = this.notifyHandler40;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onBeforePrint;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler40, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onBeforePrint, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                EventHandler eventHandler = this.notifyHandler40;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onBeforePrint;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler40, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onBeforePrint, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
@@ -615,27 +615,27 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnKeyDownEventHandler iTChartEvents_OnKeyDownEventHandler = this.onKeyDown;
-                ITChartEvents_OnKeyDownEventHandler iTChartEvents_OnKeyDownEventHandler2;
+                ITChartEvents_OnKeyDownEventHandler observed = this.onKeyDown;
+                ITChartEvents_OnKeyDownEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnKeyDownEventHandler2 = iTChartEvents_OnKeyDownEventHandler;
-                    ITChartEvents_OnKeyDownEventHandler value2 = (ITChartEvents_OnKeyDownEventHandler)Delegate.Combine(iTChartEvents_OnKeyDownEventHandler2, value);
-                    iTChartEvents_OnKeyDownEventHandler = Interlocked.CompareExchange<ITChartEvents_OnKeyDownEventHandler>(ref this.onKeyDown, value2, iTChartEvents_OnKeyDownEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnKeyDownEventHandler updated = (ITChartEvents_OnKeyDownEventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnKeyDownEventHandler>(ref this.onKeyDown, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnKeyDownEventHandler != (object)iTChartEvents_OnKeyDownEventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                ITChartEvents_OnKeyDownEventHandler iTChartEvents_OnKeyDownEventHandler = this.onKeyDown;
-                ITChartEvents_OnKeyDownEventHandler iTChartEvents_OnKeyDownEventHandler2;
+                ITChartEvents_OnKeyDownEventHandler observed = this.onKeyDown;
+                ITChartEvents_OnKeyDownEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnKeyDownEventHandler2 = iTChartEvents_OnKeyDownEventHandler;
-                    ITChartEvents_OnKeyDownEventHandler value2 = (ITChartEvents_OnKeyDownEventHandler)Delegate.Remove(iTChartEvents_OnKeyDownEventHandler2, value);
-                    iTChartEvents_OnKeyDownEventHandler = Interlocked.CompareExchange<ITChartEvents_OnKeyDownEventHandler>(ref this.onKeyDown, value2, iTChartEvents_OnKeyDownEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnKeyDownEventHandler updated = (ITChartEvents_OnKeyDownEventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnKeyDownEventHandler>(ref this.onKeyDown, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnKeyDownEventHandler != (object)iTChartEvents_OnKeyDownEventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
@@ -646,87 +646,87 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnKeyUpEventHandler iTChartEvents_OnKeyUpEventHandler = this.onKeyUp;
-                ITChartEvents_OnKeyUpEventHandler iTChartEvents_OnKeyUpEventHandler2;
+                ITChartEvents_OnKeyUpEventHandler observed = this.onKeyUp;
+                ITChartEvents_OnKeyUpEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnKeyUpEventHandler2 = iTChartEvents_OnKeyUpEventHandler;
-                    ITChartEvents_OnKeyUpEventHandler value2 = (ITChartEvents_OnKeyUpEventHandler)Delegate.Combine(iTChartEvents_OnKeyUpEventHandler2, value);
-                    iTChartEvents_OnKeyUpEventHandler = Interlocked.CompareExchange<ITChartEvents_OnKeyUpEventHandler>(ref this.onKeyUp, value2, iTChartEvents_OnKeyUpEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnKeyUpEventHandler updated = (ITChartEvents_OnKeyUpEventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnKeyUpEventHandler>(ref this.onKeyUp, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnKeyUpEventHandler != (object)iTChartEvents_OnKeyUpEventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                ITChartEvents_OnKeyUpEventHandler iTChartEvents_OnKeyUpEventHandler = this.onKeyUp;
-                ITChartEvents_OnKeyUpEventHandler iTChartEvents_OnKeyUpEventHandler2;
+                ITChartEvents_OnKeyUpEventHandler observed = this.onKeyUp;
+                ITChartEvents_OnKeyUpEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnKeyUpEventHandler2 = iTChartEvents_OnKeyUpEventHandler;
-                    ITChartEvents_OnKeyUpEventHandler value2 = (ITChartEvents_OnKeyUpEventHandler)Delegate.Remove(iTChartEvents_OnKeyUpEventHandler2, value);
-                    iTChartEvents_OnKeyUpEventHandler = Interlocked.CompareExchange<ITChartEvents_OnKeyUpEventHandler>(ref this.onKeyUp, value2, iTChartEvents_OnKeyUpEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnKeyUpEventHandler updated = (ITChartEvents_OnKeyUpEventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnKeyUpEventHandler>(ref this.onKeyUp, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnKeyUpEventHandler != (object)iTChartEvents_OnKeyUpEventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
-        /// Same pattern on notifyHandler41, with EventHandler.
+        /// Same pattern on onLegendScrollBarToolScrolled, with EventHandler.
         /// </summary>
         public event EventHandler OnLegendScrollBarToolScrolled
         {
             add
             {
-                EventHandler eventHandler = this.notifyHandler41;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onLegendScrollBarToolScrolled;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler41, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onLegendScrollBarToolScrolled, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                EventHandler eventHandler = this.notifyHandler41;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onLegendScrollBarToolScrolled;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler41, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onLegendScrollBarToolScrolled, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
-        /// Same pattern on notifyHandler42, with EventHandler.
+        /// Same pattern on onSurfaceNearestToolSelectCell, with EventHandler.
         /// </summary>
         public event EventHandler OnSurfaceNearestToolSelectCell
         {
             add
             {
-                EventHandler eventHandler = this.notifyHandler42;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onSurfaceNearestToolSelectCell;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler42, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onSurfaceNearestToolSelectCell, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                EventHandler eventHandler = this.notifyHandler42;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onSurfaceNearestToolSelectCell;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler42, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onSurfaceNearestToolSelectCell, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
@@ -737,27 +737,27 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnDrawAxisLabelEventHandler iTChartEvents_OnDrawAxisLabelEventHandler = this.onDrawAxisLabel;
-                ITChartEvents_OnDrawAxisLabelEventHandler iTChartEvents_OnDrawAxisLabelEventHandler2;
+                ITChartEvents_OnDrawAxisLabelEventHandler observed = this.onDrawAxisLabel;
+                ITChartEvents_OnDrawAxisLabelEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnDrawAxisLabelEventHandler2 = iTChartEvents_OnDrawAxisLabelEventHandler;
-                    ITChartEvents_OnDrawAxisLabelEventHandler value2 = (ITChartEvents_OnDrawAxisLabelEventHandler)Delegate.Combine(iTChartEvents_OnDrawAxisLabelEventHandler2, value);
-                    iTChartEvents_OnDrawAxisLabelEventHandler = Interlocked.CompareExchange<ITChartEvents_OnDrawAxisLabelEventHandler>(ref this.onDrawAxisLabel, value2, iTChartEvents_OnDrawAxisLabelEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnDrawAxisLabelEventHandler updated = (ITChartEvents_OnDrawAxisLabelEventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnDrawAxisLabelEventHandler>(ref this.onDrawAxisLabel, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnDrawAxisLabelEventHandler != (object)iTChartEvents_OnDrawAxisLabelEventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                ITChartEvents_OnDrawAxisLabelEventHandler iTChartEvents_OnDrawAxisLabelEventHandler = this.onDrawAxisLabel;
-                ITChartEvents_OnDrawAxisLabelEventHandler iTChartEvents_OnDrawAxisLabelEventHandler2;
+                ITChartEvents_OnDrawAxisLabelEventHandler observed = this.onDrawAxisLabel;
+                ITChartEvents_OnDrawAxisLabelEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnDrawAxisLabelEventHandler2 = iTChartEvents_OnDrawAxisLabelEventHandler;
-                    ITChartEvents_OnDrawAxisLabelEventHandler value2 = (ITChartEvents_OnDrawAxisLabelEventHandler)Delegate.Remove(iTChartEvents_OnDrawAxisLabelEventHandler2, value);
-                    iTChartEvents_OnDrawAxisLabelEventHandler = Interlocked.CompareExchange<ITChartEvents_OnDrawAxisLabelEventHandler>(ref this.onDrawAxisLabel, value2, iTChartEvents_OnDrawAxisLabelEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnDrawAxisLabelEventHandler updated = (ITChartEvents_OnDrawAxisLabelEventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnDrawAxisLabelEventHandler>(ref this.onDrawAxisLabel, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnDrawAxisLabelEventHandler != (object)iTChartEvents_OnDrawAxisLabelEventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
@@ -767,27 +767,27 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnLegendDrawSymbolEventHandler iTChartEvents_OnLegendDrawSymbolEventHandler = this.onLegendDrawSymbol;
-                ITChartEvents_OnLegendDrawSymbolEventHandler iTChartEvents_OnLegendDrawSymbolEventHandler2;
+                ITChartEvents_OnLegendDrawSymbolEventHandler observed = this.onLegendDrawSymbol;
+                ITChartEvents_OnLegendDrawSymbolEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnLegendDrawSymbolEventHandler2 = iTChartEvents_OnLegendDrawSymbolEventHandler;
-                    ITChartEvents_OnLegendDrawSymbolEventHandler value2 = (ITChartEvents_OnLegendDrawSymbolEventHandler)Delegate.Combine(iTChartEvents_OnLegendDrawSymbolEventHandler2, value);
-                    iTChartEvents_OnLegendDrawSymbolEventHandler = Interlocked.CompareExchange<ITChartEvents_OnLegendDrawSymbolEventHandler>(ref this.onLegendDrawSymbol, value2, iTChartEvents_OnLegendDrawSymbolEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnLegendDrawSymbolEventHandler updated = (ITChartEvents_OnLegendDrawSymbolEventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnLegendDrawSymbolEventHandler>(ref this.onLegendDrawSymbol, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnLegendDrawSymbolEventHandler != (object)iTChartEvents_OnLegendDrawSymbolEventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                ITChartEvents_OnLegendDrawSymbolEventHandler iTChartEvents_OnLegendDrawSymbolEventHandler = this.onLegendDrawSymbol;
-                ITChartEvents_OnLegendDrawSymbolEventHandler iTChartEvents_OnLegendDrawSymbolEventHandler2;
+                ITChartEvents_OnLegendDrawSymbolEventHandler observed = this.onLegendDrawSymbol;
+                ITChartEvents_OnLegendDrawSymbolEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnLegendDrawSymbolEventHandler2 = iTChartEvents_OnLegendDrawSymbolEventHandler;
-                    ITChartEvents_OnLegendDrawSymbolEventHandler value2 = (ITChartEvents_OnLegendDrawSymbolEventHandler)Delegate.Remove(iTChartEvents_OnLegendDrawSymbolEventHandler2, value);
-                    iTChartEvents_OnLegendDrawSymbolEventHandler = Interlocked.CompareExchange<ITChartEvents_OnLegendDrawSymbolEventHandler>(ref this.onLegendDrawSymbol, value2, iTChartEvents_OnLegendDrawSymbolEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnLegendDrawSymbolEventHandler updated = (ITChartEvents_OnLegendDrawSymbolEventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnLegendDrawSymbolEventHandler>(ref this.onLegendDrawSymbol, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnLegendDrawSymbolEventHandler != (object)iTChartEvents_OnLegendDrawSymbolEventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
@@ -797,149 +797,149 @@ namespace AxTeeChart
         {
             add
             {
-                ITChartEvents_OnColorBandToolClickEventHandler iTChartEvents_OnColorBandToolClickEventHandler = this.onColorBandToolClick;
-                ITChartEvents_OnColorBandToolClickEventHandler iTChartEvents_OnColorBandToolClickEventHandler2;
+                ITChartEvents_OnColorBandToolClickEventHandler observed = this.onColorBandToolClick;
+                ITChartEvents_OnColorBandToolClickEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnColorBandToolClickEventHandler2 = iTChartEvents_OnColorBandToolClickEventHandler;
-                    ITChartEvents_OnColorBandToolClickEventHandler value2 = (ITChartEvents_OnColorBandToolClickEventHandler)Delegate.Combine(iTChartEvents_OnColorBandToolClickEventHandler2, value);
-                    iTChartEvents_OnColorBandToolClickEventHandler = Interlocked.CompareExchange<ITChartEvents_OnColorBandToolClickEventHandler>(ref this.onColorBandToolClick, value2, iTChartEvents_OnColorBandToolClickEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnColorBandToolClickEventHandler updated = (ITChartEvents_OnColorBandToolClickEventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnColorBandToolClickEventHandler>(ref this.onColorBandToolClick, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnColorBandToolClickEventHandler != (object)iTChartEvents_OnColorBandToolClickEventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                ITChartEvents_OnColorBandToolClickEventHandler iTChartEvents_OnColorBandToolClickEventHandler = this.onColorBandToolClick;
-                ITChartEvents_OnColorBandToolClickEventHandler iTChartEvents_OnColorBandToolClickEventHandler2;
+                ITChartEvents_OnColorBandToolClickEventHandler observed = this.onColorBandToolClick;
+                ITChartEvents_OnColorBandToolClickEventHandler comparand;
                 do
                 {
-                    iTChartEvents_OnColorBandToolClickEventHandler2 = iTChartEvents_OnColorBandToolClickEventHandler;
-                    ITChartEvents_OnColorBandToolClickEventHandler value2 = (ITChartEvents_OnColorBandToolClickEventHandler)Delegate.Remove(iTChartEvents_OnColorBandToolClickEventHandler2, value);
-                    iTChartEvents_OnColorBandToolClickEventHandler = Interlocked.CompareExchange<ITChartEvents_OnColorBandToolClickEventHandler>(ref this.onColorBandToolClick, value2, iTChartEvents_OnColorBandToolClickEventHandler2);
+                    comparand = observed;
+                    ITChartEvents_OnColorBandToolClickEventHandler updated = (ITChartEvents_OnColorBandToolClickEventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<ITChartEvents_OnColorBandToolClickEventHandler>(ref this.onColorBandToolClick, updated, comparand);
                 }
-                while ((object)iTChartEvents_OnColorBandToolClickEventHandler != (object)iTChartEvents_OnColorBandToolClickEventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
-        /// Same pattern on notifyHandler43, with EventHandler.
+        /// Same pattern on onRotateToolRotate, with EventHandler.
         /// </summary>
         public event EventHandler OnRotateToolRotate
         {
             add
             {
-                EventHandler eventHandler = this.notifyHandler43;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onRotateToolRotate;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler43, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onRotateToolRotate, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                EventHandler eventHandler = this.notifyHandler43;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onRotateToolRotate;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler43, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onRotateToolRotate, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
-        /// First of three EventHandler events on notifyHandler44, notifyHandler45 and notifyHandler46. Each has its own field, so a
+        /// First of three EventHandler events on onColorLineToolBeginDragLine, onColorLineToolDragLine and onColorLineToolEndDragLine. Each has its own field, so a
         /// handler has to be added to and removed from each event separately.
         /// </summary>
         public event EventHandler OnColorLineToolBeginDragLine
         {
             add
             {
-                EventHandler eventHandler = this.notifyHandler44;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onColorLineToolBeginDragLine;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler44, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onColorLineToolBeginDragLine, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                EventHandler eventHandler = this.notifyHandler44;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onColorLineToolBeginDragLine;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler44, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onColorLineToolBeginDragLine, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
-        /// Same pattern on notifyHandler45.
+        /// Same pattern on onColorLineToolDragLine.
         /// </summary>
         public event EventHandler OnColorLineToolDragLine
         {
             add
             {
-                EventHandler eventHandler = this.notifyHandler45;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onColorLineToolDragLine;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler45, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onColorLineToolDragLine, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                EventHandler eventHandler = this.notifyHandler45;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onColorLineToolDragLine;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler45, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onColorLineToolDragLine, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
         /// <summary>
-        /// Same pattern on notifyHandler46. A remove here only searches notifyHandler46; a handler added to notifyHandler44 or notifyHandler45 stays
+        /// Same pattern on onColorLineToolEndDragLine. A remove here only searches onColorLineToolEndDragLine; a handler added to onColorLineToolBeginDragLine or onColorLineToolDragLine stays
         /// there.
         /// </summary>
         public event EventHandler OnColorLineToolEndDragLine
         {
             add
             {
-                EventHandler eventHandler = this.notifyHandler46;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onColorLineToolEndDragLine;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler46, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Combine(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onColorLineToolEndDragLine, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
             remove
             {
-                EventHandler eventHandler = this.notifyHandler46;
-                EventHandler eventHandler2;
+                EventHandler observed = this.onColorLineToolEndDragLine;
+                EventHandler comparand;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.notifyHandler46, value2, eventHandler2);
+                    comparand = observed;
+                    EventHandler updated = (EventHandler)Delegate.Remove(comparand, value);
+                    observed = Interlocked.CompareExchange<EventHandler>(ref this.onColorLineToolEndDragLine, updated, comparand);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)observed != (object)comparand);
             }
         }
     }

@@ -26,28 +26,28 @@ namespace AxTeeChart
         }
         public event System.EventHandler OnSelectorToolDragged
         {
-            add { notifyHandler47 += value; }
-            remove { notifyHandler47 -= value; }
+            add { onSelectorToolDragged += value; }
+            remove { onSelectorToolDragged -= value; }
         }
         public event System.EventHandler OnSelectorToolDragging
         {
-            add { notifyHandler48 += value; }
-            remove { notifyHandler48 -= value; }
+            add { onSelectorToolDragging += value; }
+            remove { onSelectorToolDragging -= value; }
         }
         public event System.EventHandler OnSelectorToolResized
         {
-            add { notifyHandler49 += value; }
-            remove { notifyHandler49 -= value; }
+            add { onSelectorToolResized += value; }
+            remove { onSelectorToolResized -= value; }
         }
         public event System.EventHandler OnSelectorToolResizing
         {
-            add { notifyHandler50 += value; }
-            remove { notifyHandler50 -= value; }
+            add { onSelectorToolResizing += value; }
+            remove { onSelectorToolResizing -= value; }
         }
         public event System.EventHandler OnSelectorToolSelected
         {
-            add { notifyHandler51 += value; }
-            remove { notifyHandler51 -= value; }
+            add { onSelectorToolSelected += value; }
+            remove { onSelectorToolSelected -= value; }
         }
         public event AxTeeChart.ITChartEvents_OnAnnotationToolClickEventHandler OnAnnotationToolClick
         {
@@ -56,13 +56,13 @@ namespace AxTeeChart
         }
         public event System.EventHandler OnRectangleToolDragging
         {
-            add { notifyHandler52 += value; }
-            remove { notifyHandler52 -= value; }
+            add { onRectangleToolDragging += value; }
+            remove { onRectangleToolDragging -= value; }
         }
         public event System.EventHandler OnRectangleToolResizing
         {
-            add { notifyHandler53 += value; }
-            remove { notifyHandler53 -= value; }
+            add { onRectangleToolResizing += value; }
+            remove { onRectangleToolResizing -= value; }
         }
         public event AxTeeChart.ITChartEvents_OnRectangleToolClickEventHandler OnRectangleToolClick
         {
@@ -81,28 +81,28 @@ namespace AxTeeChart
         }
         public event System.EventHandler OnVideoToolNewFrame
         {
-            add { notifyHandler54 += value; }
-            remove { notifyHandler54 -= value; }
+            add { onVideoToolNewFrame += value; }
+            remove { onVideoToolNewFrame -= value; }
         }
         public event System.EventHandler OnVideoToolStart
         {
-            add { notifyHandler55 += value; }
-            remove { notifyHandler55 -= value; }
+            add { onVideoToolStart += value; }
+            remove { onVideoToolStart -= value; }
         }
         public event System.EventHandler OnVideoToolStop
         {
-            add { notifyHandler56 += value; }
-            remove { notifyHandler56 -= value; }
+            add { onVideoToolStop += value; }
+            remove { onVideoToolStop -= value; }
         }
         public event System.EventHandler OnVideoPlayerToolFrame
         {
-            add { notifyHandler57 += value; }
-            remove { notifyHandler57 -= value; }
+            add { onVideoPlayerToolFrame += value; }
+            remove { onVideoPlayerToolFrame -= value; }
         }
         public event System.EventHandler OnOpenGLInit
         {
-            add { notifyHandler58 += value; }
-            remove { notifyHandler58 -= value; }
+            add { onOpenGLInit += value; }
+            remove { onOpenGLInit -= value; }
         }
         /// <summary>
         /// Every method below first checks ocx because the underlying control exists only after the
