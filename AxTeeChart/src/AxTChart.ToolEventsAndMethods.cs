@@ -116,8 +116,7 @@ namespace AxTeeChart
             // This overload always passes false for readOnly, so it behaves like the two-argument
             // form with editing allowed. The string is passed by reference, so the caller's
             // variable holds whatever the control writes back into it.
-            bool ret = ocx.EditStrings(ref strings, false);
-            return (bool)ret;
+            return ocx.EditStrings(ref strings, false);
         }
         /// <summary>
         /// The bool result comes straight from the control and is returned unchanged, and strings
@@ -126,8 +125,7 @@ namespace AxTeeChart
         public virtual bool EditStrings(ref string strings, bool readOnly)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("EditStrings", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool ret = ocx.EditStrings(ref strings, readOnly);
-            return (bool)ret;
+            return ocx.EditStrings(ref strings, readOnly);
         }
         /// <summary>
         /// The width and height calls take the same three arguments, so a caller sizing a text
@@ -136,26 +134,22 @@ namespace AxTeeChart
         public virtual int MultiLineTextWidth(string aString, int numLines, TeeChart.ETextFormat textFormat)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("MultiLineTextWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int ret = ocx.MultiLineTextWidth(aString, numLines, textFormat);
-            return (int)ret;
+            return ocx.MultiLineTextWidth(aString, numLines, textFormat);
         }
         public virtual int MultiLineTextHeight(string aString, int numLines, TeeChart.ETextFormat textFormat)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("MultiLineTextHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int ret = ocx.MultiLineTextHeight(aString, numLines, textFormat);
-            return (int)ret;
+            return ocx.MultiLineTextHeight(aString, numLines, textFormat);
         }
         public virtual TeeChart.ISeries CreateNewSeriesGallery(int aGalleryWidth, int aGalleryHeight)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("CreateNewSeriesGallery", AxHost.ActiveXInvokeKind.MethodInvoke);
-            TeeChart.ISeries ret = ocx.CreateNewSeriesGallery(aGalleryWidth, aGalleryHeight);
-            return (TeeChart.ISeries)ret;
+            return ocx.CreateNewSeriesGallery(aGalleryWidth, aGalleryHeight);
         }
         public virtual int ActiveSeriesLegend(int itemIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ActiveSeriesLegend", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int ret = ocx.ActiveSeriesLegend(itemIndex);
-            return (int)ret;
+            return ocx.ActiveSeriesLegend(itemIndex);
         }
         public virtual void ShowSeriesEditor(int seriesIndex)
         {
@@ -169,20 +163,17 @@ namespace AxTeeChart
         public virtual int CloneSeriesFromChart(int chartLink, int seriesIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("CloneSeriesFromChart", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int ret = ocx.CloneSeriesFromChart(chartLink, seriesIndex);
-            return (int)ret;
+            return ocx.CloneSeriesFromChart(chartLink, seriesIndex);
         }
         public virtual int CloneToolFromChart(int chartLink, int toolIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("CloneToolFromChart", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int ret = ocx.CloneToolFromChart(chartLink, toolIndex);
-            return (int)ret;
+            return ocx.CloneToolFromChart(chartLink, toolIndex);
         }
         public virtual TeeChart.ISeries CreateSeriesChangeGallery(int aGalleryWidth, int aGalleryHeight, int seriesIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("CreateSeriesChangeGallery", AxHost.ActiveXInvokeKind.MethodInvoke);
-            TeeChart.ISeries ret = ocx.CreateSeriesChangeGallery(aGalleryWidth, aGalleryHeight, seriesIndex);
-            return (TeeChart.ISeries)ret;
+            return ocx.CreateSeriesChangeGallery(aGalleryWidth, aGalleryHeight, seriesIndex);
         }
         /// <summary>
         /// SetChartRect and ChartRect are separate calls on the control even though both take four
@@ -202,20 +193,17 @@ namespace AxTeeChart
         public virtual int CloneSeriesFromChartx64(object chartLinkx64, int seriesIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("CloneSeriesFromChartx64", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int ret = ocx.CloneSeriesFromChartx64(chartLinkx64, seriesIndex);
-            return (int)ret;
+            return ocx.CloneSeriesFromChartx64(chartLinkx64, seriesIndex);
         }
         public virtual int CloneToolFromChartx64(object chartLinkx64, int toolIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("CloneToolFromChartx64", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int ret = ocx.CloneToolFromChartx64(chartLinkx64, toolIndex);
-            return (int)ret;
+            return ocx.CloneToolFromChartx64(chartLinkx64, toolIndex);
         }
         public virtual TeeChart.ISeries get_aSeries(int seriesIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_aSeries", AxHost.ActiveXInvokeKind.MethodInvoke);
-            TeeChart.ISeries ret = ocx.get_aSeries(seriesIndex);
-            return (TeeChart.ISeries)ret;
+            return ocx.get_aSeries(seriesIndex);
         }
         public virtual void AboutBox()
         {
@@ -225,8 +213,7 @@ namespace AxTeeChart
         public virtual int AddSeries(TeeChart.ESeriesClass seriesClass)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("AddSeries", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int ret = ocx.AddSeries(seriesClass);
-            return (int)ret;
+            return ocx.AddSeries(seriesClass);
         }
         public virtual void ChangeSeriesType(int seriesIndex, TeeChart.ESeriesClass newSeriesType)
         {
@@ -236,8 +223,7 @@ namespace AxTeeChart
         public virtual int CloneSeries(int sourceSeriesIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("CloneSeries", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int ret = ocx.CloneSeries(sourceSeriesIndex);
-            return (int)ret;
+            return ocx.CloneSeries(sourceSeriesIndex);
         }
         /// <summary>
         /// dC is an int and is forwarded unchanged together with the rectangle edges, so the caller
@@ -256,8 +242,7 @@ namespace AxTeeChart
         public virtual double GetDateTimeStep(TeeChart.EDateTimeStep dateTimeStep)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetDateTimeStep", AxHost.ActiveXInvokeKind.MethodInvoke);
-            double ret = ocx.GetDateTimeStep(dateTimeStep);
-            return (double)ret;
+            return ocx.GetDateTimeStep(dateTimeStep);
         }
         /// <summary>
         /// The control returns an OLE colour as a uint, and GetColorFromOleColor converts it to a
@@ -272,8 +257,7 @@ namespace AxTeeChart
         public virtual TeeChart.ISeries GetLabelsSeries(TeeChart.EAxisType destAxis)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetLabelsSeries", AxHost.ActiveXInvokeKind.MethodInvoke);
-            TeeChart.ISeries ret = ocx.GetLabelsSeries(destAxis);
-            return (TeeChart.ISeries)ret;
+            return ocx.GetLabelsSeries(destAxis);
         }
         /// <summary>
         /// Unlike GetFreeSeriesColor, this method takes the colour as a raw uint OLE value rather
@@ -283,8 +267,7 @@ namespace AxTeeChart
         public virtual bool IsFreeSeriesColor(uint aColor, bool checkBackgroundColor)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("IsFreeSeriesColor", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool ret = ocx.IsFreeSeriesColor(aColor, checkBackgroundColor);
-            return (bool)ret;
+            return ocx.IsFreeSeriesColor(aColor, checkBackgroundColor);
         }
         public virtual void RemoveAllSeries()
         {
@@ -304,8 +287,7 @@ namespace AxTeeChart
         public virtual string SeriesTitleLegend(int aSeriesIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("SeriesTitleLegend", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string ret = ocx.SeriesTitleLegend(aSeriesIndex);
-            return (string)ret;
+            return ocx.SeriesTitleLegend(aSeriesIndex);
         }
         /// <summary>
         /// The parameterless overload passes -1 as the series index, and otherwise it is the same
@@ -353,14 +335,12 @@ namespace AxTeeChart
         public virtual TeeChart.ISeries Series(int seriesIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Series", AxHost.ActiveXInvokeKind.MethodInvoke);
-            TeeChart.ISeries ret = ocx.Series(seriesIndex);
-            return (TeeChart.ISeries)ret;
+            return ocx.Series(seriesIndex);
         }
         public virtual bool ShowThemesEditor()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ShowThemesEditor", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool ret = ocx.ShowThemesEditor();
-            return (bool)ret;
+            return ocx.ShowThemesEditor();
         }
         public virtual void SetTheme(TeeChart.EChartTheme aTheme, TeeChart.EColorPalette aPalette)
         {
