@@ -57,11 +57,11 @@ namespace TeeChart {
         IMapPolygon get_ByName([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string AName);
         
         /// <summary>
-        /// Swaps the two entries at positions a and b.
+        /// Swaps the two entries at positions Index1 and Index2.
         /// </summary>
         [System.Runtime.InteropServices.DispId(204)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void Exchange([System.Runtime.InteropServices.In()] int a, [System.Runtime.InteropServices.In()] int b);
+        void Exchange([System.Runtime.InteropServices.In()] int Index1, [System.Runtime.InteropServices.In()] int Index2);
     }
 }
 

@@ -45,9 +45,9 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			Monitor.Enter(this, ref lockTaken);
 			if (this.m_ConnectionPoint != null)
 			{
-				foreach (ITChartEvents_SinkHelper iTChartEvents_SinkHelper in this.m_aEventSinkHelpers)
+				foreach (ITChartEvents_SinkHelper helper in this.m_aEventSinkHelpers)
 				{
-					this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+					this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 				}
 				Marshal.ReleaseComObject(this.m_ConnectionPoint);
 				this.m_ConnectionPoint = null;
@@ -69,7 +69,7 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 	/// </summary>
 	private void Init()
 	{
-		System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
+		System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 		// This GUID is the id FindConnectionPoint looks up on the container, so its bytes must not
 		// change.
 		Guid riid = new Guid(new byte[]
@@ -93,8 +93,8 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 		});
 		// m_ConnectionPointContainer must already be set when Init runs, because Init reads it and
 		// never assigns it.
-		this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-		this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+		this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+		this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
 		// A new list is made on every reconnect, because the last remove discards the old one.
 		this.m_aEventSinkHelpers = new ArrayList();
 	}
@@ -116,17 +116,17 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			{
 				this.Init();
 			}
-			ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
 			int dwCookie = 0;
 			// Each handler gets its own sink and its own Advise call, so the control holds one
 			// connection per handler. The cookie returned here is the only key Unadvise accepts
 			// for that connection.
-			this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out dwCookie);
+			this.m_ConnectionPoint.Advise(helper, out dwCookie);
 			// The cookie is kept on the helper so the matching remove can hand it back to
 			// Unadvise.
-			iTChartEvents_SinkHelper.m_dwCookie = dwCookie;
-			iTChartEvents_SinkHelper.m_OnOpenGLRepaintDelegate = value;
-			this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+			helper.m_dwCookie = dwCookie;
+			helper.m_OnOpenGLRepaintDelegate = value;
+			this.m_aEventSinkHelpers.Add(helper);
 		}
 		finally
 		{
@@ -151,25 +151,25 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			if (this.m_aEventSinkHelpers != null)
 			{
 				int count = this.m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				// An empty list is never indexed. A handler that was never added is scanned past
 				// and nothing changes.
 				if (0 < count)
 				{
 					while (true)
 					{
-						ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+						ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[index];
 						// All events share one list, and each helper has only the delegate field
 						// of the event it was added for set. The null check therefore skips
 						// helpers that belong to other events. Delegate.Equals compares target and
 						// method, so a separately created delegate for the same method on the same
 						// object still matches.
-						if (iTChartEvents_SinkHelper.m_OnOpenGLRepaintDelegate != null && iTChartEvents_SinkHelper.m_OnOpenGLRepaintDelegate.Equals(value))
+						if (helper.m_OnOpenGLRepaintDelegate != null && helper.m_OnOpenGLRepaintDelegate.Equals(value))
 						{
 							// Only the first match is removed and unadvised. A handler added twice
 							// needs two removals, because each add made its own sink and cookie.
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							// count was read before RemoveAt, so count <= 1 means the list is now
 							// empty. With 3 helpers, count is 3, 2 remain, and the connection
 							// point stays. Only the removal of the last handler of any event
@@ -190,8 +190,8 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 						}
 						else
 						{
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -223,12 +223,12 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			{
 				this.Init();
 			}
-			ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
 			int dwCookie = 0;
-			this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out dwCookie);
-			iTChartEvents_SinkHelper.m_dwCookie = dwCookie;
-			iTChartEvents_SinkHelper.m_OnCursorToolSnapChangeDelegate = value;
-			this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+			this.m_ConnectionPoint.Advise(helper, out dwCookie);
+			helper.m_dwCookie = dwCookie;
+			helper.m_OnCursorToolSnapChangeDelegate = value;
+			this.m_aEventSinkHelpers.Add(helper);
 		}
 		finally
 		{
@@ -252,16 +252,16 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			if (this.m_aEventSinkHelpers != null)
 			{
 				int count = this.m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-						if (iTChartEvents_SinkHelper.m_OnCursorToolSnapChangeDelegate != null && iTChartEvents_SinkHelper.m_OnCursorToolSnapChangeDelegate.Equals(value))
+						ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (helper.m_OnCursorToolSnapChangeDelegate != null && helper.m_OnCursorToolSnapChangeDelegate.Equals(value))
 						{
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -272,8 +272,8 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 						}
 						else
 						{
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -304,12 +304,12 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			{
 				this.Init();
 			}
-			ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
 			int dwCookie = 0;
-			this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out dwCookie);
-			iTChartEvents_SinkHelper.m_dwCookie = dwCookie;
-			iTChartEvents_SinkHelper.m_OnDragMarksToolDraggedMarkDelegate = value;
-			this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+			this.m_ConnectionPoint.Advise(helper, out dwCookie);
+			helper.m_dwCookie = dwCookie;
+			helper.m_OnDragMarksToolDraggedMarkDelegate = value;
+			this.m_aEventSinkHelpers.Add(helper);
 		}
 		finally
 		{
@@ -333,16 +333,16 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			if (this.m_aEventSinkHelpers != null)
 			{
 				int count = this.m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-						if (iTChartEvents_SinkHelper.m_OnDragMarksToolDraggedMarkDelegate != null && iTChartEvents_SinkHelper.m_OnDragMarksToolDraggedMarkDelegate.Equals(value))
+						ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (helper.m_OnDragMarksToolDraggedMarkDelegate != null && helper.m_OnDragMarksToolDraggedMarkDelegate.Equals(value))
 						{
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -353,8 +353,8 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 						}
 						else
 						{
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -385,12 +385,12 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			{
 				this.Init();
 			}
-			ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
 			int dwCookie = 0;
-			this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out dwCookie);
-			iTChartEvents_SinkHelper.m_dwCookie = dwCookie;
-			iTChartEvents_SinkHelper.m_OnDragMarksToolDraggingMarkDelegate = value;
-			this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+			this.m_ConnectionPoint.Advise(helper, out dwCookie);
+			helper.m_dwCookie = dwCookie;
+			helper.m_OnDragMarksToolDraggingMarkDelegate = value;
+			this.m_aEventSinkHelpers.Add(helper);
 		}
 		finally
 		{
@@ -413,16 +413,16 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			if (this.m_aEventSinkHelpers != null)
 			{
 				int count = this.m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-						if (iTChartEvents_SinkHelper.m_OnDragMarksToolDraggingMarkDelegate != null && iTChartEvents_SinkHelper.m_OnDragMarksToolDraggingMarkDelegate.Equals(value))
+						ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (helper.m_OnDragMarksToolDraggingMarkDelegate != null && helper.m_OnDragMarksToolDraggingMarkDelegate.Equals(value))
 						{
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -433,8 +433,8 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 						}
 						else
 						{
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -465,12 +465,12 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			{
 				this.Init();
 			}
-			ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
 			int dwCookie = 0;
-			this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out dwCookie);
-			iTChartEvents_SinkHelper.m_dwCookie = dwCookie;
-			iTChartEvents_SinkHelper.m_OnRectangleToolDraggedDelegate = value;
-			this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+			this.m_ConnectionPoint.Advise(helper, out dwCookie);
+			helper.m_dwCookie = dwCookie;
+			helper.m_OnRectangleToolDraggedDelegate = value;
+			this.m_aEventSinkHelpers.Add(helper);
 		}
 		finally
 		{
@@ -493,16 +493,16 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			if (this.m_aEventSinkHelpers != null)
 			{
 				int count = this.m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-						if (iTChartEvents_SinkHelper.m_OnRectangleToolDraggedDelegate != null && iTChartEvents_SinkHelper.m_OnRectangleToolDraggedDelegate.Equals(value))
+						ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (helper.m_OnRectangleToolDraggedDelegate != null && helper.m_OnRectangleToolDraggedDelegate.Equals(value))
 						{
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -513,8 +513,8 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 						}
 						else
 						{
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -545,12 +545,12 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			{
 				this.Init();
 			}
-			ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
 			int dwCookie = 0;
-			this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out dwCookie);
-			iTChartEvents_SinkHelper.m_dwCookie = dwCookie;
-			iTChartEvents_SinkHelper.m_OnRectangleToolResizedDelegate = value;
-			this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+			this.m_ConnectionPoint.Advise(helper, out dwCookie);
+			helper.m_dwCookie = dwCookie;
+			helper.m_OnRectangleToolResizedDelegate = value;
+			this.m_aEventSinkHelpers.Add(helper);
 		}
 		finally
 		{
@@ -573,16 +573,16 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			if (this.m_aEventSinkHelpers != null)
 			{
 				int count = this.m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-						if (iTChartEvents_SinkHelper.m_OnRectangleToolResizedDelegate != null && iTChartEvents_SinkHelper.m_OnRectangleToolResizedDelegate.Equals(value))
+						ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (helper.m_OnRectangleToolResizedDelegate != null && helper.m_OnRectangleToolResizedDelegate.Equals(value))
 						{
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -593,8 +593,8 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 						}
 						else
 						{
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -625,12 +625,12 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			{
 				this.Init();
 			}
-			ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
 			int dwCookie = 0;
-			this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out dwCookie);
-			iTChartEvents_SinkHelper.m_dwCookie = dwCookie;
-			iTChartEvents_SinkHelper.m_OnMarkTipToolCancelHintDelegate = value;
-			this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+			this.m_ConnectionPoint.Advise(helper, out dwCookie);
+			helper.m_dwCookie = dwCookie;
+			helper.m_OnMarkTipToolCancelHintDelegate = value;
+			this.m_aEventSinkHelpers.Add(helper);
 		}
 		finally
 		{
@@ -653,16 +653,16 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			if (this.m_aEventSinkHelpers != null)
 			{
 				int count = this.m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-						if (iTChartEvents_SinkHelper.m_OnMarkTipToolCancelHintDelegate != null && iTChartEvents_SinkHelper.m_OnMarkTipToolCancelHintDelegate.Equals(value))
+						ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (helper.m_OnMarkTipToolCancelHintDelegate != null && helper.m_OnMarkTipToolCancelHintDelegate.Equals(value))
 						{
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -673,8 +673,8 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 						}
 						else
 						{
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -705,12 +705,12 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			{
 				this.Init();
 			}
-			ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
 			int dwCookie = 0;
-			this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out dwCookie);
-			iTChartEvents_SinkHelper.m_dwCookie = dwCookie;
-			iTChartEvents_SinkHelper.m_OnSeriesClickPointerDelegate = value;
-			this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+			this.m_ConnectionPoint.Advise(helper, out dwCookie);
+			helper.m_dwCookie = dwCookie;
+			helper.m_OnSeriesClickPointerDelegate = value;
+			this.m_aEventSinkHelpers.Add(helper);
 		}
 		finally
 		{
@@ -734,16 +734,16 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			if (this.m_aEventSinkHelpers != null)
 			{
 				int count = this.m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-						if (iTChartEvents_SinkHelper.m_OnSeriesClickPointerDelegate != null && iTChartEvents_SinkHelper.m_OnSeriesClickPointerDelegate.Equals(value))
+						ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (helper.m_OnSeriesClickPointerDelegate != null && helper.m_OnSeriesClickPointerDelegate.Equals(value))
 						{
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -754,8 +754,8 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 						}
 						else
 						{
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -786,12 +786,12 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			{
 				this.Init();
 			}
-			ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
 			int dwCookie = 0;
-			this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out dwCookie);
-			iTChartEvents_SinkHelper.m_dwCookie = dwCookie;
-			iTChartEvents_SinkHelper.m_OnSeriesClickPointer3DDelegate = value;
-			this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+			this.m_ConnectionPoint.Advise(helper, out dwCookie);
+			helper.m_dwCookie = dwCookie;
+			helper.m_OnSeriesClickPointer3DDelegate = value;
+			this.m_aEventSinkHelpers.Add(helper);
 		}
 		finally
 		{
@@ -814,16 +814,16 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			if (this.m_aEventSinkHelpers != null)
 			{
 				int count = this.m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-						if (iTChartEvents_SinkHelper.m_OnSeriesClickPointer3DDelegate != null && iTChartEvents_SinkHelper.m_OnSeriesClickPointer3DDelegate.Equals(value))
+						ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (helper.m_OnSeriesClickPointer3DDelegate != null && helper.m_OnSeriesClickPointer3DDelegate.Equals(value))
 						{
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -834,8 +834,8 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 						}
 						else
 						{
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -866,12 +866,12 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			{
 				this.Init();
 			}
-			ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
 			int dwCookie = 0;
-			this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out dwCookie);
-			iTChartEvents_SinkHelper.m_dwCookie = dwCookie;
-			iTChartEvents_SinkHelper.m_OnFaderToolStopDelegate = value;
-			this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+			this.m_ConnectionPoint.Advise(helper, out dwCookie);
+			helper.m_dwCookie = dwCookie;
+			helper.m_OnFaderToolStopDelegate = value;
+			this.m_aEventSinkHelpers.Add(helper);
 		}
 		finally
 		{
@@ -894,16 +894,16 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			if (this.m_aEventSinkHelpers != null)
 			{
 				int count = this.m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-						if (iTChartEvents_SinkHelper.m_OnFaderToolStopDelegate != null && iTChartEvents_SinkHelper.m_OnFaderToolStopDelegate.Equals(value))
+						ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (helper.m_OnFaderToolStopDelegate != null && helper.m_OnFaderToolStopDelegate.Equals(value))
 						{
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -914,8 +914,8 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 						}
 						else
 						{
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -946,12 +946,12 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			{
 				this.Init();
 			}
-			ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
 			int dwCookie = 0;
-			this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out dwCookie);
-			iTChartEvents_SinkHelper.m_dwCookie = dwCookie;
-			iTChartEvents_SinkHelper.m_OnAxisArrowToolClickDelegate = value;
-			this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+			this.m_ConnectionPoint.Advise(helper, out dwCookie);
+			helper.m_dwCookie = dwCookie;
+			helper.m_OnAxisArrowToolClickDelegate = value;
+			this.m_aEventSinkHelpers.Add(helper);
 		}
 		finally
 		{
@@ -974,16 +974,16 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			if (this.m_aEventSinkHelpers != null)
 			{
 				int count = this.m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-						if (iTChartEvents_SinkHelper.m_OnAxisArrowToolClickDelegate != null && iTChartEvents_SinkHelper.m_OnAxisArrowToolClickDelegate.Equals(value))
+						ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (helper.m_OnAxisArrowToolClickDelegate != null && helper.m_OnAxisArrowToolClickDelegate.Equals(value))
 						{
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -994,8 +994,8 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 						}
 						else
 						{
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -1026,12 +1026,12 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			{
 				this.Init();
 			}
-			ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
 			int dwCookie = 0;
-			this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out dwCookie);
-			iTChartEvents_SinkHelper.m_dwCookie = dwCookie;
-			iTChartEvents_SinkHelper.m_OnColorBandToolResizedDelegate = value;
-			this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+			this.m_ConnectionPoint.Advise(helper, out dwCookie);
+			helper.m_dwCookie = dwCookie;
+			helper.m_OnColorBandToolResizedDelegate = value;
+			this.m_aEventSinkHelpers.Add(helper);
 		}
 		finally
 		{
@@ -1054,16 +1054,16 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			if (this.m_aEventSinkHelpers != null)
 			{
 				int count = this.m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-						if (iTChartEvents_SinkHelper.m_OnColorBandToolResizedDelegate != null && iTChartEvents_SinkHelper.m_OnColorBandToolResizedDelegate.Equals(value))
+						ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (helper.m_OnColorBandToolResizedDelegate != null && helper.m_OnColorBandToolResizedDelegate.Equals(value))
 						{
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -1074,8 +1074,8 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 						}
 						else
 						{
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -1106,12 +1106,12 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			{
 				this.Init();
 			}
-			ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
 			int dwCookie = 0;
-			this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out dwCookie);
-			iTChartEvents_SinkHelper.m_dwCookie = dwCookie;
-			iTChartEvents_SinkHelper.m_OnAddSeriesDelegate = value;
-			this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+			this.m_ConnectionPoint.Advise(helper, out dwCookie);
+			helper.m_dwCookie = dwCookie;
+			helper.m_OnAddSeriesDelegate = value;
+			this.m_aEventSinkHelpers.Add(helper);
 		}
 		finally
 		{
@@ -1134,16 +1134,16 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			if (this.m_aEventSinkHelpers != null)
 			{
 				int count = this.m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-						if (iTChartEvents_SinkHelper.m_OnAddSeriesDelegate != null && iTChartEvents_SinkHelper.m_OnAddSeriesDelegate.Equals(value))
+						ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (helper.m_OnAddSeriesDelegate != null && helper.m_OnAddSeriesDelegate.Equals(value))
 						{
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -1154,8 +1154,8 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 						}
 						else
 						{
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -1186,12 +1186,12 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			{
 				this.Init();
 			}
-			ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
 			int dwCookie = 0;
-			this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out dwCookie);
-			iTChartEvents_SinkHelper.m_dwCookie = dwCookie;
-			iTChartEvents_SinkHelper.m_OnRemoveSeriesDelegate = value;
-			this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+			this.m_ConnectionPoint.Advise(helper, out dwCookie);
+			helper.m_dwCookie = dwCookie;
+			helper.m_OnRemoveSeriesDelegate = value;
+			this.m_aEventSinkHelpers.Add(helper);
 		}
 		finally
 		{
@@ -1214,16 +1214,16 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			if (this.m_aEventSinkHelpers != null)
 			{
 				int count = this.m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-						if (iTChartEvents_SinkHelper.m_OnRemoveSeriesDelegate != null && iTChartEvents_SinkHelper.m_OnRemoveSeriesDelegate.Equals(value))
+						ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (helper.m_OnRemoveSeriesDelegate != null && helper.m_OnRemoveSeriesDelegate.Equals(value))
 						{
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -1234,8 +1234,8 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 						}
 						else
 						{
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -1266,12 +1266,12 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			{
 				this.Init();
 			}
-			ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
 			int dwCookie = 0;
-			this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out dwCookie);
-			iTChartEvents_SinkHelper.m_dwCookie = dwCookie;
-			iTChartEvents_SinkHelper.m_OnLegendScrollBarToolChangeSizeDelegate = value;
-			this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+			this.m_ConnectionPoint.Advise(helper, out dwCookie);
+			helper.m_dwCookie = dwCookie;
+			helper.m_OnLegendScrollBarToolChangeSizeDelegate = value;
+			this.m_aEventSinkHelpers.Add(helper);
 		}
 		finally
 		{
@@ -1294,16 +1294,16 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			if (this.m_aEventSinkHelpers != null)
 			{
 				int count = this.m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-						if (iTChartEvents_SinkHelper.m_OnLegendScrollBarToolChangeSizeDelegate != null && iTChartEvents_SinkHelper.m_OnLegendScrollBarToolChangeSizeDelegate.Equals(value))
+						ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (helper.m_OnLegendScrollBarToolChangeSizeDelegate != null && helper.m_OnLegendScrollBarToolChangeSizeDelegate.Equals(value))
 						{
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -1314,8 +1314,8 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 						}
 						else
 						{
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -1347,12 +1347,12 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 			{
 				this.Init();
 			}
-			ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
 			int dwCookie = 0;
-			this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out dwCookie);
-			iTChartEvents_SinkHelper.m_dwCookie = dwCookie;
-			iTChartEvents_SinkHelper.m_OnLegendScrollBarToolSetPositionDelegate = value;
-			this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+			this.m_ConnectionPoint.Advise(helper, out dwCookie);
+			helper.m_dwCookie = dwCookie;
+			helper.m_OnLegendScrollBarToolSetPositionDelegate = value;
+			this.m_aEventSinkHelpers.Add(helper);
 		}
 		finally
 		{

@@ -23,10 +23,10 @@ namespace TeeChart {
         /// <summary>
         /// Parameters pass through unchanged and unnamed, in the same order.
         /// </summary>
-        public void OnChangeMargins(bool a, int b, int c, int d, int e) {
+        public void OnChangeMargins(bool DisableProportional, int Left, int Top, int Right, int Bottom) {
             
             if ((this.m_OnChangeMarginsDelegate != null)) {
-                this.m_OnChangeMarginsDelegate(a, b, c, d, e);
+                this.m_OnChangeMarginsDelegate(DisableProportional, Left, Top, Right, Bottom);
                 return;
             }
         }
