@@ -14,22 +14,22 @@ namespace TeeChart {
         /// TypeLibVar flag 1 marks this member as hidden in the type library, so browsers and
         /// IntelliSense skip it, but the value still marshals and stays valid when passed.
         /// </summary>
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         ltsPlain = 0,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         ltsLeftValue = 1,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         ltsRightValue = 2,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         ltsLeftPercent = 3,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         ltsRightPercent = 4,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         ltsXValue = 5,
         
         /// <summary>

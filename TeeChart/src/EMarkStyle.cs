@@ -14,31 +14,31 @@ namespace TeeChart {
         /// Values 0 to 8 are hidden from type library browsing but remain valid on the wire; hiding
         /// them did not free their numbers.
         /// </summary>
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         smsValue = 0,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         smsPercent = 1,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         smsLabel = 2,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         smsLabelPercent = 3,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         smsLabelValue = 4,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         smsLegend = 5,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         smsPercentTotal = 6,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         smsLabelPercentTotal = 7,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         smsXValue = 8,
         
         /// <summary>

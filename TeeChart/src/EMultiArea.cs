@@ -14,13 +14,13 @@ namespace TeeChart {
         /// All three members are hidden from type library browsing while still passing as 0, 1 and
         /// 2.
         /// </summary>
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         maNone = 0,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         maStacked = 1,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         maStacked100 = 2,
     }
 }

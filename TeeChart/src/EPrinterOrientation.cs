@@ -14,10 +14,10 @@ namespace TeeChart {
         /// Both orientations are hidden from type library browsing yet remain the only valid
         /// values.
         /// </summary>
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         poPortrait = 0,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         poLandscape = 1,
     }
 }

@@ -14,28 +14,28 @@ namespace TeeChart {
         /// Shapes 0 to 7 are hidden from type library browsing; the visible list starts at chasCube
         /// = 8.
         /// </summary>
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         chasRectangle = 0,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         chasCircle = 1,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         chasVertLine = 2,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         chasHorizLine = 3,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         chasTriangle = 4,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         chasInvertTriangle = 5,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         chasLine = 6,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         chasDiamond = 7,
         
         chasCube = 8,

@@ -14,10 +14,10 @@ namespace TeeChart {
         /// xysPixels and xysAxis are hidden from browsing; only xysAxisOrigin = 2 is visible, yet
         /// all three are valid.
         /// </summary>
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         xysPixels = 0,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         xysAxis = 1,
         
         xysAxisOrigin = 2,

@@ -14,13 +14,13 @@ namespace TeeChart {
         /// Shift, Alt and Ctrl are bits 1, 2 and 4, so combined keys are OR'ed, for example Shift
         /// plus Ctrl is 5.
         /// </summary>
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         ssShift = 1,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         ssAlt = 2,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         ssCtrl = 4,
         
         /// <summary>

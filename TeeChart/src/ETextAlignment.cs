@@ -14,13 +14,13 @@ namespace TeeChart {
         /// ALeft and ARight start with a capital A unlike aCenter; renaming either would break any
         /// caller that uses the name, even though the numbers stay the same.
         /// </summary>
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         ALeft = 0,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         ARight = 1,
         
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         aCenter = 2,
     }
 }

@@ -14,7 +14,7 @@ namespace TeeChart {
         /// Only cfPolynomial is hidden from type library browsing; it is still the value 0 and the
         /// default for a fresh field.
         /// </summary>
-        [TypeLibVarAttribute(((short)(1)))]
+        [TypeLibVarAttribute(1)]
         cfPolynomial = 0,
         
         cfLogarithmic = 1,

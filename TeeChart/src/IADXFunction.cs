@@ -3,7 +3,7 @@ namespace TeeChart {
   /// <summary>IADXFunction Interface</summary>
 	/// <guid>{86929A0C-01C4-41D6-B1F7-BDF5A06655CE}</guid>
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
 	[System.Runtime.InteropServices.GuidAttribute("86929A0C-01C4-41D6-B1F7-BDF5A06655CE")]
 	public interface IADXFunction {
 

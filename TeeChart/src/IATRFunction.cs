@@ -3,7 +3,7 @@ namespace TeeChart {
   /// <summary>IATRFunction Interface</summary>
 	/// <guid>{BCB5EA63-4493-4C07-B8EA-DB984898235F}</guid>
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
 	[System.Runtime.InteropServices.GuidAttribute("BCB5EA63-4493-4C07-B8EA-DB984898235F")]
 	public interface IATRFunction {
 

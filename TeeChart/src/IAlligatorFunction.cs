@@ -3,7 +3,7 @@ namespace TeeChart {
   /// <summary>IAlligatorFunction Interface</summary>
 	/// <guid>{3B6CA9E2-EF96-47A4-9B93-0AB5A436E71D}</guid>
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
 	[System.Runtime.InteropServices.GuidAttribute("3B6CA9E2-EF96-47A4-9B93-0AB5A436E71D")]
 	public interface IAlligatorFunction {
 

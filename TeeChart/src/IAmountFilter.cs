@@ -3,7 +3,7 @@ namespace TeeChart {
   /// <summary>IAmountFilter Interface</summary>
 	/// <guid>{F726D830-0B40-481F-8110-E8A7B20B2A37}</guid>
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
 	[System.Runtime.InteropServices.GuidAttribute("F726D830-0B40-481F-8110-E8A7B20B2A37")]
 	public interface IAmountFilter {
 

@@ -3,7 +3,7 @@ namespace TeeChart {
   /// <summary>IAnimationList Interface</summary>
 	/// <guid>{42190EEA-6098-4119-86CB-E953B6099EAB}</guid>
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
 	[System.Runtime.InteropServices.GuidAttribute("42190EEA-6098-4119-86CB-E953B6099EAB")]
 	public interface IAnimationList {
 

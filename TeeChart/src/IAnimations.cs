@@ -3,7 +3,7 @@ namespace TeeChart {
   /// <summary>IAnimations Interface</summary>
 	/// <guid>{758E7BEB-B829-4F63-9512-BEF2FAABA71A}</guid>
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
 	[System.Runtime.InteropServices.GuidAttribute("758E7BEB-B829-4F63-9512-BEF2FAABA71A")]
 	public interface IAnimations {
 

@@ -3,7 +3,7 @@ namespace TeeChart {
   /// <summary>IAnnotationCallout Interface</summary>
 	/// <guid>{5B95F45F-AAFC-426F-9143-0AE3B1F71B21}</guid>
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
 	[System.Runtime.InteropServices.GuidAttribute("5B95F45F-AAFC-426F-9143-0AE3B1F71B21")]
 	public interface IAnnotationCallout : TeeChart.ICallout {
 

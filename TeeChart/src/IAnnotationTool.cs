@@ -3,7 +3,7 @@ namespace TeeChart {
   /// <summary>IAnnotationTool Interface</summary>
 	/// <guid>{89D63EF2-6F4D-4640-B49F-518942B5D155}</guid>
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
 	[System.Runtime.InteropServices.GuidAttribute("89D63EF2-6F4D-4640-B49F-518942B5D155")]
 	public interface IAnnotationTool {
 

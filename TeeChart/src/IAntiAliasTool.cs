@@ -3,7 +3,7 @@ namespace TeeChart {
   /// <summary>IAntiAliasTool Interface</summary>
 	/// <guid>{642B7FEB-7374-4388-B735-9E98B1842352}</guid>
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
 	[System.Runtime.InteropServices.GuidAttribute("642B7FEB-7374-4388-B735-9E98B1842352")]
 	public interface IAntiAliasTool {
 

@@ -10,7 +10,7 @@ namespace TeeChart {
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("D0E3D21C-5C3B-468F-85B5-31687CC3DFA3")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(4160)]
     public interface IAreaSeries : ICustomSeries {
         
         /// <summary>

@@ -10,7 +10,7 @@ namespace TeeChart {
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("BA6B98DE-C836-4F7E-BB69-FEA1136119DE")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(4160)]
     public interface IArrowSeries : IPointSeries {
         
         /// <summary>

@@ -10,7 +10,7 @@ namespace TeeChart
     /// declaration order. Inserting, removing or reordering any member here shifts every later slot
     /// and calls the wrong method.
     /// </summary>
-    [Guid("4E2F724A-086C-4107-8754-69D8803D4C76"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("4E2F724A-086C-4107-8754-69D8803D4C76"), ComImport, TypeLibType(0x1040)]
     public interface IBezierSeries : ICustomSeries
     {
         /// <summary>

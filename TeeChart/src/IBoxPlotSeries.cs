@@ -8,7 +8,7 @@ namespace TeeChart
     /// Dispatch interface for a box-plot series; members are called by DispId through COM, so each
     /// DispId must match the component's type library or calls reach the wrong member.
     /// </summary>
-    [ComImport, Guid("AEB37FCB-82E5-49B6-9A31-9B027B1D94C0"), TypeLibType((short) 4160)]
+    [ComImport, Guid("AEB37FCB-82E5-49B6-9A31-9B027B1D94C0"), TypeLibType(4160)]
     public interface IBoxPlotSeries : ICustomBoxSeries
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace TeeChart
     /// Brightness filter built on the amount filter; Percent and Amount are declared again here
     /// with their own DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 4160), Guid("04F484C5-9C24-44FE-8D83-4E3971BBB3D8")]
+    [ComImport, TypeLibType(4160), Guid("04F484C5-9C24-44FE-8D83-4E3971BBB3D8")]
     public interface IBrightnessFilter : IAmountFilter
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace TeeChart
     /// Fill brush interface; colours are passed as stdole OLE_COLOR values held in an unsigned
     /// 32-bit integer.
     /// </summary>
-    [ComImport, Guid("A93DFCF0-813B-4D8E-BC67-1EAD16DE1BAA"), TypeLibType((short) 4160)]
+    [ComImport, Guid("A93DFCF0-813B-4D8E-BC67-1EAD16DE1BAA"), TypeLibType(4160)]
     public interface IBrush
     {
         /// <summary>

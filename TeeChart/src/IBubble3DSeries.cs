@@ -10,7 +10,7 @@ namespace TeeChart {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("9EE651AE-32BB-434E-BCF9-02B23C64BAFB")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IBubble3DSeries : IPoint3DSeries {
         
         /// <summary>

@@ -8,7 +8,7 @@ namespace TeeChart {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("A43CABE6-68AA-4795-9A18-2A75472ED1BE")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IBubbleSeries : IPointSeries {
         
         /// <summary>

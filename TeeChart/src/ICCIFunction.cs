@@ -8,7 +8,7 @@ namespace TeeChart {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("A88BD839-F98D-44C4-B822-4B52CA7D37DD")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface ICCIFunction {
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]

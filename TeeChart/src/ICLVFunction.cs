@@ -8,7 +8,7 @@ namespace TeeChart {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("48393DF6-27EB-41BF-AC13-1215CB1AED05")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface ICLVFunction {
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]

@@ -7,7 +7,7 @@ namespace TeeChart {
     /// </summary>
     [ComImport()]
     [Guid("4DAA13B5-8F34-4099-841F-7F735C9A8743")]
-    [TypeLibType(((System.Int16)(4160)))]
+    [TypeLibType(4160)]
     public interface ICandleSeries : IPointSeries {
         /// <summary>
         /// DISPID for ICandleSeries.Pointer

@@ -10,7 +10,7 @@ namespace TeeChart
     /// declares a Series member, and it redeclares Series with the same DispId 14.
     /// </summary>
     [Guid("F24F2A9F-2447-4BCA-A614-D40F33E9C96B")]
-    [TypeLibType((short) 4160)]
+    [TypeLibType(4160)]
     [ComImport]
     public interface IClipSeriesTool : ICustomToolSeries
     {

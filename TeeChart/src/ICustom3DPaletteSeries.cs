@@ -10,7 +10,7 @@ namespace TeeChart {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8EF6B10F-C14D-4B73-A27D-F9EAFD50668C")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface ICustom3DPaletteSeries : ICustom3DSeries {
         /// <summary>
         /// These members repeat the ones in ICustom3DSeries, in the same order and with the same

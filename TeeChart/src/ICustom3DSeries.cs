@@ -7,7 +7,7 @@ namespace TeeChart {
     /// mirrored in ICustom3DPaletteSeries.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("37EC1365-6321-448D-9A61-A1A5CC78DDEB")]
     public interface ICustom3DSeries {
         

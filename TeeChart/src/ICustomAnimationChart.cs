@@ -7,7 +7,7 @@ namespace TeeChart {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("58A22652-C258-426D-8CB9-9D542E4C76FA")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface ICustomAnimationChart : ITeeAnimation {
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]

@@ -6,7 +6,7 @@ namespace TeeChart {
     /// ResetScales take as AIndex.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("B99EF78C-6E96-4A1F-86CC-09DC192824B4")]
     public interface ICustomAxes {
         

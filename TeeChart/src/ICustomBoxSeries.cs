@@ -13,7 +13,7 @@ namespace TeeChart
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("CDC443C8-5C81-4075-9F01-9E346B7AC333")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface ICustomBoxSeries : IPointSeries
     {
         

@@ -9,7 +9,7 @@ namespace TeeChart
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("C07FD58F-38D3-4287-A55F-0D6F94A95323")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface ICustomCircledSeries : ICircledSeries
     {
         

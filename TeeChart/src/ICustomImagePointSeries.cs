@@ -9,7 +9,7 @@ namespace TeeChart
     /// must match the component's type library exactly. A member with a wrong or reordered id calls
     /// the wrong property at run time with no compile error.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("4B84B6A8-437F-4370-BE13-0EED8612B85F")]
+    [ComImport, TypeLibType(0x1040), Guid("4B84B6A8-437F-4370-BE13-0EED8612B85F")]
     public interface ICustomImagePointSeries : IPointSeries
     {
         /// <summary>

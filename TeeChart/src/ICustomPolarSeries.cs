@@ -8,7 +8,7 @@ namespace TeeChart
     /// Has the same interop layout as ICustomImagePointSeries: every member is dispatched by its
     /// DispId and inherits the members of ICustomCircledSeries.
     /// </summary>
-    [ComImport, Guid("5391D699-EE8D-4B60-8C24-74C96DA33818"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("5391D699-EE8D-4B60-8C24-74C96DA33818"), TypeLibType(0x1040)]
     public interface ICustomPolarSeries : ICustomCircledSeries
     {
         /// <summary>

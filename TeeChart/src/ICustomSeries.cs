@@ -5,7 +5,7 @@ namespace TeeChart{
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport]
 	[System.Runtime.InteropServices.Guid("47DD286F-75B3-4136-A590-51C883C3392F")]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)(4160))]
+	[System.Runtime.InteropServices.TypeLibType(4160)]
 	public interface ICustomSeries {
 		/// <summary>
 		/// Pointer is read-only because it has no setter. Callers change the returned

@@ -7,7 +7,7 @@ namespace TeeChart{
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport]
 	[System.Runtime.InteropServices.Guid("DE6085B6-FD4D-4D76-9F3E-F519ACED1CB1")]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)(4160))]
+	[System.Runtime.InteropServices.TypeLibType(4160)]
 	public interface ICustomSeriesList {
 		/// <summary>
 		/// ClearValues takes no arguments, and any failure it reports comes back as a COMException

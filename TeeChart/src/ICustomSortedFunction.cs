@@ -2,7 +2,7 @@ namespace TeeChart{
 
 	[System.Runtime.InteropServices.ComImport]
 	[System.Runtime.InteropServices.Guid("CF790DD6-CB2A-48E1-81A6-840C8ADB6920")]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)(4160))]
+	[System.Runtime.InteropServices.TypeLibType(4160)]
 	public interface ICustomSortedFunction {
 		/// <summary>
 		/// Both accessors use DispId 301 and a plain Boolean. The setter is marked In, so the value

@@ -9,7 +9,7 @@ namespace TeeChart{
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport]
 	[System.Runtime.InteropServices.Guid("B6636201-CC51-4678-B2F7-2508A8BCC301")]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)(4160))]
+	[System.Runtime.InteropServices.TypeLibType(4160)]
 	public interface ICustomTextShape : TeeChart.ITeeCustomShape {
 		/// <summary>
 		/// OLE_COLOR is carried as UInt32 and tagged with the stdole alias so type library tools

@@ -2,7 +2,7 @@ namespace TeeChart{
 
 	[System.Runtime.InteropServices.ComImport]
 	[System.Runtime.InteropServices.Guid("1338BD50-CCAA-4834-AF58-FEEAE0E5B4A3")]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)(4160))]
+	[System.Runtime.InteropServices.TypeLibType(4160)]
 	public interface ICustomToolAxis {
 		/// <summary>
 		/// The Struct marshaling passes Axis as a VARIANT in both directions, so the property is

@@ -2,7 +2,7 @@ namespace TeeChart{
 
 	[System.Runtime.InteropServices.ComImport]
 	[System.Runtime.InteropServices.Guid("2651FED2-BE31-4D93-8138-7117436F4D1A")]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)(4160))]
+	[System.Runtime.InteropServices.TypeLibType(4160)]
 	public interface ICustomToolSeries {
 		/// <summary>
 		/// Series is marshaled as a VARIANT in both directions, the same way as

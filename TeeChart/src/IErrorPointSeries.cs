@@ -12,7 +12,7 @@ namespace TeeChart
 	/// </summary>
 	[ComImport]
 	[Guid("4f0c9e1d-c496-473c-889a-ede5823013b6")]
-	[TypeLibType((short) (0x1000 | 0x0040))]
+	[TypeLibType(0x1000 | 0x0040)]
 	public interface IErrorPointSeries : IPointSeries
 	{
 	

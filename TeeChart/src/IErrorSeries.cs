@@ -12,7 +12,7 @@ namespace TeeChart
 	/// </summary>
 	[ComImport]
 	[Guid("1686d05b-4c53-4242-9373-026b28528ce7")]
-	[TypeLibType((short) (0x1000 | 0x0040))]
+	[TypeLibType(0x1000 | 0x0040)]
 	public interface IErrorSeries : ICustomErrorSeries
 	{
 	

@@ -13,7 +13,7 @@ namespace TeeChart
     [ComImport]
     [Guid("FCE3620F-4FFB-4B81-9CAF-1CE69AAA3892")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     public interface IGanttSeries : IPointSeries
     {
         [DispId(1601)]

@@ -11,7 +11,7 @@ namespace TeeChart
     [ComImport]
     [Guid("A3620CCE-D0DB-4DE2-B7AC-F8FB59E5FCA5")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     public interface IGanttTool : ICustomToolSeries
     {
         /// <summary>

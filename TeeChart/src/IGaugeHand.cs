@@ -11,7 +11,7 @@ namespace TeeChart
     [ComImport]
     [Guid("66200725-F3D9-4916-B489-6474BB156749")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     public interface IGaugeHand : IGaugeSeriesPointer
     {
         /// <summary>

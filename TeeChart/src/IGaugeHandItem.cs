@@ -11,7 +11,7 @@ namespace TeeChart
     [ComImport]
     [Guid("DDB9FDF0-DA51-4E7B-83F4-E579EE1F583B")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     public interface IGaugeHandItem
     {
         [DispId(201)]

@@ -11,7 +11,7 @@ namespace TeeChart
     [ComImport]
     [Guid("D44D849E-065A-4FDA-B084-0E807C385B90")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     public interface IGaugeHands
     {
         [IndexerName("Items")]

@@ -8,7 +8,7 @@ namespace TeeChart {
   /// inserting or removing members here changes which native method each call reaches. Each DispId
   /// must also match the type library for late-bound callers.
   /// </summary>
-  [ComImport, TypeLibType((short)0x1060), Guid("4E5E35A0-C8AC-4AF1-9EFB-94961F8343C0")]
+  [ComImport, TypeLibType(0x1060), Guid("4E5E35A0-C8AC-4AF1-9EFB-94961F8343C0")]
   public interface IGaugeSeriesPointer : TeeChart.IPointer {
     /// <summary>
     /// Brush is read-only because only a getter is declared. Callers change the returned brush

@@ -3,7 +3,7 @@ namespace TeeChart {
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
 
-  [ComImport, TypeLibType((short)0x1060), Guid("2D2F0766-179E-418F-BCC1-1AEC801BDEEB")]
+  [ComImport, TypeLibType(0x1060), Guid("2D2F0766-179E-418F-BCC1-1AEC801BDEEB")]
   public interface IGradient {
     [DispId(1)]
     TeeChart.EGradientDirection Direction { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In] set; }

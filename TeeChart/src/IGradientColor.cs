@@ -3,7 +3,7 @@ namespace TeeChart {
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
 
-  [ComImport, Guid("AC660648-E66C-413E-9466-959F298FDE1B"), TypeLibType((short)0x1060)]
+  [ComImport, Guid("AC660648-E66C-413E-9466-959F298FDE1B"), TypeLibType(0x1060)]
   public interface IGradientColor {
     [DispId(0xC9)]
     [ComAliasName("stdole.OLE_COLOR")]

@@ -3,7 +3,7 @@ namespace TeeChart {
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
 
-  [ComImport, TypeLibType((short)0x1060), Guid("902D7683-5F6B-4555-8D21-3E157A520D84")]
+  [ComImport, TypeLibType(0x1060), Guid("902D7683-5F6B-4555-8D21-3E157A520D84")]
   public interface IGradientColors {
     [MethodImpl(MethodImplOptions.InternalCall), DispId(0xC9)]
     void Clear();

@@ -3,7 +3,7 @@ namespace TeeChart {
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
 
-  [Guid("18B3727A-6B5C-42FC-B888-34D23720BAB7"), ComImport, TypeLibType((short)0x1060)]
+  [Guid("18B3727A-6B5C-42FC-B888-34D23720BAB7"), ComImport, TypeLibType(0x1060)]
   public interface IGridBandBrush : TeeChart.IBrush {
     [DispId(1)]
     [ComAliasName("stdole.OLE_COLOR")]

@@ -3,7 +3,7 @@ namespace TeeChart {
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
 
-  [ComImport, TypeLibType((short)0x1060), Guid("78C7CB92-8844-42D1-B967-5EE3F88CEFE8")]
+  [ComImport, TypeLibType(0x1060), Guid("78C7CB92-8844-42D1-B967-5EE3F88CEFE8")]
   public interface IGridBandTool : TeeChart.ICustomToolAxis {
     /// <summary>
     /// Marshalling as Struct sends the value as a VARIANT. Whatever is assigned must therefore be

@@ -3,7 +3,7 @@ namespace TeeChart {
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
 
-  [ComImport, TypeLibType((short)0x1060), Guid("92F98FA6-DC2A-4524-ABAE-81D8A37BC41B")]
+  [ComImport, TypeLibType(0x1060), Guid("92F98FA6-DC2A-4524-ABAE-81D8A37BC41B")]
   public interface IGridTransposeTool {
     [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12D)]
     void Transpose();

@@ -11,7 +11,7 @@ namespace TeeChart
     /// reordered, inserted or removed, or calls land on the wrong native method.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     [Guid("118EE769-570F-4223-99F7-1A38E3A72E55")]
     public interface IHorizBoxPlotSeries : ICustomBoxSeries
     {

@@ -9,7 +9,7 @@ namespace TeeChart
     /// declaration-order rules as IHorizBoxPlotSeries.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     [Guid("D9F37054-FFE2-4289-B3BD-61E5DE627410")]
     public interface IHorizHistogramSeries : IHistogramSeries
     {

@@ -10,7 +10,7 @@ namespace TeeChart {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("10157180-D41D-4ADA-9362-32B5D0984835")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IHorizLineSeries : ILineSeries {
         
         /// <summary>

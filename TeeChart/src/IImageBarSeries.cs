@@ -7,7 +7,7 @@ namespace TeeChart
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("062695DF-087A-4CDA-A468-66C6FA0E513A")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IImageBarSeries : IBarSeries
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace TeeChart {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("BA3E7195-A838-413C-A2F5-F0523A477192")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     public interface IMagnifyTool : IRectangleTool {
         
         /// <summary>

@@ -9,7 +9,7 @@ namespace TeeChart {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("A9ECFED2-9FEC-40E6-AC41-211A17BAC1FA")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     public interface IMapMarks {
         
         [System.Runtime.InteropServices.DispId(201)]

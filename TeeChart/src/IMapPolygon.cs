@@ -9,7 +9,7 @@ namespace TeeChart {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("78BAA646-CE35-420B-93B7-53F4B9747E87")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     public interface IMapPolygon {
         
         [System.Runtime.InteropServices.DispId(1)]

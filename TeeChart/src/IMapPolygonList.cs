@@ -8,7 +8,7 @@ namespace TeeChart {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("495933EF-3CBF-482D-8FD8-823EF06747BB")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     public interface IMapPolygonList {
         
         [System.Runtime.InteropServices.DispId(1)]

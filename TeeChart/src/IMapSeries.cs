@@ -7,7 +7,7 @@ namespace TeeChart
     /// TypeLibType 0x1040 marks the interface as dual and dispatchable, so late-bound callers
     /// resolve members by these DispIds; renumbering one breaks existing clients.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("7DE49DDB-A678-49B7-B7B8-309EB2453959")]
+    [ComImport, TypeLibType(0x1040), Guid("7DE49DDB-A678-49B7-B7B8-309EB2453959")]
     public interface IMapSeries : ICustom3DPaletteSeries
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace TeeChart
     /// <summary>
     /// Dual dispatch interface; late-bound callers rely on these DispIds staying fixed.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("E7BA0986-3328-4AE2-B518-1E269F32225F")]
+    [ComImport, TypeLibType(0x1040), Guid("E7BA0986-3328-4AE2-B518-1E269F32225F")]
     public interface IMargins
     {
         [DispId(0xc9)]

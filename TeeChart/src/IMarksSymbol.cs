@@ -10,7 +10,7 @@ namespace TeeChart
     /// here. Reordering, inserting or removing members shifts every later slot and calls the wrong
     /// native method. DispIds only protect late-bound callers.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("7F2CC960-5A4A-45C5-BF3D-FE0B721F7A43")]
+    [ComImport, TypeLibType(0x1040), Guid("7F2CC960-5A4A-45C5-BF3D-FE0B721F7A43")]
     public interface IMarksSymbol
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace TeeChart
     /// Member order here is not sorted by DispId. The vtable follows declaration order, so keep
     /// this order rather than sorting by id.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("EC5F807D-2BDF-47C6-97FA-7837F0A3A91A")]
+    [ComImport, TypeLibType(0x1040), Guid("EC5F807D-2BDF-47C6-97FA-7837F0A3A91A")]
     public interface IMarksTail
     {
         [DispId(0xc9)]

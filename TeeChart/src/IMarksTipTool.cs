@@ -4,7 +4,7 @@ namespace TeeChart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("215747E8-BFC6-4E87-A39C-B9AC16BFB397")]
+    [ComImport, TypeLibType(0x1040), Guid("215747E8-BFC6-4E87-A39C-B9AC16BFB397")]
     public interface IMarksTipTool : ICustomToolSeries
     {
         /// <summary>

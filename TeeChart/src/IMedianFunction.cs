@@ -4,7 +4,7 @@ namespace TeeChart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("13D14372-E727-4292-8598-0B9122A60224")]
+    [ComImport, TypeLibType(0x1040), Guid("13D14372-E727-4292-8598-0B9122A60224")]
     public interface IMedianFunction : ICustomSortedFunction
     {
         /// <summary>

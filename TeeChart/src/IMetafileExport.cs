@@ -4,7 +4,7 @@ namespace TeeChart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("5A49A237-9E1A-4AF4-BC1E-8CD8A04BC92A")]
+    [ComImport, TypeLibType(0x1040), Guid("5A49A237-9E1A-4AF4-BC1E-8CD8A04BC92A")]
     public interface IMetafileExport : IExportFormat
     {
         [DispId(11)]

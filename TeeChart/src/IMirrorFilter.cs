@@ -4,7 +4,7 @@ namespace TeeChart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("99979B8B-EA70-4DBF-AD83-30C5B9972516"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("99979B8B-EA70-4DBF-AD83-30C5B9972516"), TypeLibType(0x1040)]
     public interface IMirrorFilter
     {
         [DispId(0xc9)]

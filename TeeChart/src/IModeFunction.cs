@@ -4,7 +4,7 @@ namespace TeeChart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("4B1D6417-FC65-49EE-8DC9-50A18594C05C")]
+    [ComImport, TypeLibType(0x1040), Guid("4B1D6417-FC65-49EE-8DC9-50A18594C05C")]
     public interface IModeFunction : ICustomSortedFunction
     {
         [DispId(0x12d)]

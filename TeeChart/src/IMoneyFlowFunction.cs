@@ -4,7 +4,7 @@ namespace TeeChart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("DDB928B1-8DE7-4A0B-AE48-1FB83C7B4111"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("DDB928B1-8DE7-4A0B-AE48-1FB83C7B4111"), TypeLibType(0x1040)]
     public interface IMoneyFlowFunction : ICLVFunction
     {
         [DispId(0xc9)]

@@ -4,7 +4,7 @@ namespace TeeChart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("EBA5447D-0E4F-4F34-807F-CFBB2BE82F8D")]
+    [ComImport, TypeLibType(0x1040), Guid("EBA5447D-0E4F-4F34-807F-CFBB2BE82F8D")]
     public interface IMosaicFilter : IAmountFilter
     {
         [DispId(0xc9)]

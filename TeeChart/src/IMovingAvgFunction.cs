@@ -4,7 +4,7 @@ namespace TeeChart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("71954E02-694E-4339-A61C-80E63DEBCE3F"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("71954E02-694E-4339-A61C-80E63DEBCE3F"), TypeLibType(0x1040)]
     public interface IMovingAvgFunction
     {
         [DispId(1)]

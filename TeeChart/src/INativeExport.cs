@@ -4,7 +4,7 @@ namespace TeeChart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("E919FB99-25BC-41C6-B150-B1701B8AED30")]
+    [ComImport, TypeLibType(0x1040), Guid("E919FB99-25BC-41C6-B150-B1701B8AED30")]
     public interface INativeExport
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace TeeChart
     /// not vtable order; member order here can change, but each DispId must match the component's
     /// type library or the call reaches a different member.
     /// </summary>
-    [ComImport, Guid("F7D64A30-9040-4D35-8C3B-117348CBEF2E"), System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [ComImport, Guid("F7D64A30-9040-4D35-8C3B-117348CBEF2E"), System.Runtime.InteropServices.TypeLibType(0x1040)]
     public interface IPointSeries : ICustomSeries
     {
         /// <summary>

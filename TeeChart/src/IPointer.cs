@@ -10,7 +10,7 @@ namespace TeeChart
     /// IPointer is the marker object itself; its DispIds are not sequential (2 to 9, 0x49, then
     /// 0x2xxx values), so a new member needs the component's own DispId, not the next free number.
     /// </summary>
-    [ComImport, Guid("F2263CF1-8FF0-4275-9EE7-E0712DC8F2EF"), System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [ComImport, Guid("F2263CF1-8FF0-4275-9EE7-E0712DC8F2EF"), System.Runtime.InteropServices.TypeLibType(0x1040)]
     public interface IPointer
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace TeeChart {
     /// dispatchable flags, so calls may bind through the vtable or through IDispatch by DispId.
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("FBA4DEFC-4538-4825-AA94-344DD71803F4")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface IPolarBarSeries : global::TeeChart.ICustomPolarSeries {
         

@@ -6,7 +6,7 @@ namespace TeeChart {
     /// <summary>
     /// "ISeriesPointerItems" para "TeeChart.ISeriesPointerItems "
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("7AA64514-D54A-438B-A7FF-B68A695AF32A")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISeriesPointerItems : IPointer /* tlbimp */ {

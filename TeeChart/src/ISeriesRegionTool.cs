@@ -6,7 +6,7 @@ namespace TeeChart {
     /// <summary>
     /// "ISeriesRegionTool" para "ISeriesRegionTool "
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("98A69F21-D8FE-4003-B82C-A4E7384D0D1B")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISeriesRegionTool : ICustomToolSeries /* tlbimp */ {

@@ -6,7 +6,7 @@ namespace TeeChart {
     /// <summary>
     /// "ISeriesSource" para "TeeChart.ISeriesSource "
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("3DF1386D-AE16-4AEF-9D6B-802F7580F79C")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISeriesSource : ITeeLinked /* tlbimp */ {

@@ -6,7 +6,7 @@ namespace TeeChart {
     /// <summary>
     /// "ISeriesSourceFile" para "TeeChart.ISeriesSourceFile "
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("DD8275C3-4D4F-4597-AB92-B1AC473F528F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISeriesSourceFile : ISeriesSource /* tlbimp */ {

@@ -6,7 +6,7 @@ namespace TeeChart {
     /// <summary>
     /// "ISeriesStatsTool" para "ISeriesStatsTool "
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("DBE3A42E-0C90-4575-88A2-BCC30E4EEDED")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISeriesStatsTool : ICustomToolSeries /* tlbimp */ {

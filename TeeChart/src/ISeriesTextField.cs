@@ -6,7 +6,7 @@ namespace TeeChart {
     /// <summary>
     /// "ISeriesTextField" para "TeeChart.ISeriesTextField "
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("AFC0916E-F585-4E87-8BAB-DB0971ECE34F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISeriesTextField {

@@ -6,7 +6,7 @@ namespace TeeChart {
     /// <summary>
     /// "ISeriesTextFields" para "TeeChart.ISeriesTextFields "
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("3E546324-4026-43F5-A3E7-732163F27F75")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISeriesTextFields {

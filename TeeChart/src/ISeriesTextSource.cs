@@ -6,7 +6,7 @@ namespace TeeChart {
     /// <summary>
     /// "ISeriesTextSource" para "TeeChart.ISeriesTextSource "
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("A3C3287F-3206-4D42-AE78-0EF0279A7A4E")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISeriesTextSource : ISeriesSourceFile /* tlbimp */ {

@@ -6,7 +6,7 @@ namespace TeeChart {
     /// <summary>
     /// "ISeriesXMLSource" para "ISeriesXMLSource "
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("798E2F44-1E8E-4969-8AB4-7F05C4980139")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISeriesXMLSource : ISeriesSourceFile /* tlbimp */ {

@@ -9,9 +9,9 @@ namespace TeeChart
     /// is the one the event provider looks up on the control's connection point container.
     /// </summary>
     [ComImport()]
-    [InterfaceType((short)2)]
+    [InterfaceType(2)]
     [Guid("23B9605F-3C73-4E6F-A868-D02809C43415")]
-    [TypeLibType((short)0x1000)]
+    [TypeLibType(0x1000)]
     public interface ITChartEvents
     {
         [PreserveSig]
@@ -516,7 +516,7 @@ namespace TeeChart
     /// ITChartEvents_EventProvider.
     /// </summary>
     [ComEventInterface(typeof(ITChartEvents), typeof(ITChartEvents_EventProvider))]
-    [TypeLibType((short)0x10)]
+    [TypeLibType(0x10)]
     [ComVisible(false)]
     public interface ITChartEvents_Event
     {

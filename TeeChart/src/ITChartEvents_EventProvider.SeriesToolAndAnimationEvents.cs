@@ -93,7 +93,6 @@ namespace TeeChart {
                     this.Init();
                 }
                 helper = new ITChartEvents_SinkHelper();
-                cookie = 0;
                 // If Advise throws, the helper is never added to the list, so the list only holds
                 // helpers that were advised.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -175,7 +174,6 @@ namespace TeeChart {
                     this.Init();
                 }
                 helper = new ITChartEvents_SinkHelper();
-                cookie = 0;
                 // Each helper gets its own cookie from Advise, and remove later passes that cookie
                 // to Unadvise.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
@@ -249,7 +247,6 @@ namespace TeeChart {
                     this.Init();
                 }
                 helper = new ITChartEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnTagCloudSeriesDrawTagDelegate = handler;
@@ -323,7 +320,6 @@ namespace TeeChart {
                     this.Init();
                 }
                 helper = new ITChartEvents_SinkHelper();
-                cookie = 0;
                 // The cookie is written into the helper only after Advise has returned it.
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
@@ -393,7 +389,6 @@ namespace TeeChart {
                     this.Init();
                 }
                 helper = new ITChartEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnDataTableToolFilterSeriesDelegate = handler;
@@ -462,7 +457,6 @@ namespace TeeChart {
                     this.Init();
                 }
                 helper = new ITChartEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnSubChartToolDraggedDelegate = handler;
@@ -530,7 +524,6 @@ namespace TeeChart {
                     this.Init();
                 }
                 helper = new ITChartEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnSubChartToolDraggingDelegate = handler;
@@ -598,7 +591,6 @@ namespace TeeChart {
                     this.Init();
                 }
                 helper = new ITChartEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnSubChartToolResizedDelegate = handler;
@@ -667,7 +659,6 @@ namespace TeeChart {
                     this.Init();
                 }
                 helper = new ITChartEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnSubChartToolResizingDelegate = handler;
@@ -734,7 +725,6 @@ namespace TeeChart {
                     this.Init();
                 }
                 helper = new ITChartEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnDragPointToolStartDragDelegate = handler;
@@ -801,7 +791,6 @@ namespace TeeChart {
                     this.Init();
                 }
                 helper = new ITChartEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnColorBandToolDraggingDelegate = handler;
@@ -868,7 +857,6 @@ namespace TeeChart {
                     this.Init();
                 }
                 helper = new ITChartEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnColorBandToolResizingDelegate = handler;
@@ -935,7 +923,6 @@ namespace TeeChart {
                     this.Init();
                 }
                 helper = new ITChartEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnAnimationBeginDelegate = handler;
@@ -1002,7 +989,6 @@ namespace TeeChart {
                     this.Init();
                 }
                 helper = new ITChartEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnAnimationEndDelegate = handler;
@@ -1070,7 +1056,6 @@ namespace TeeChart {
                     this.Init();
                 }
                 helper = new ITChartEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnAnimationFrameDelegate = handler;
@@ -1139,7 +1124,6 @@ namespace TeeChart {
                     this.Init();
                 }
                 helper = new ITChartEvents_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnAnimateClearDelegate = handler;

@@ -69,7 +69,6 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 	/// </summary>
 	private void Init()
 	{
-		System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 		// This GUID is the id FindConnectionPoint looks up on the container, so its bytes must not
 		// change.
 		Guid riid = new Guid(new byte[]
@@ -93,8 +92,7 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 		});
 		// m_ConnectionPointContainer must already be set when Init runs, because Init reads it and
 		// never assigns it.
-		this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-		this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+		this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
 		// A new list is made on every reconnect, because the last remove discards the old one.
 		this.m_aEventSinkHelpers = new ArrayList();
 	}
@@ -117,7 +115,7 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 				this.Init();
 			}
 			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
-			int dwCookie = 0;
+			int dwCookie;
 			// Each handler gets its own sink and its own Advise call, so the control holds one
 			// connection per handler. The cookie returned here is the only key Unadvise accepts
 			// for that connection.
@@ -224,7 +222,7 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 				this.Init();
 			}
 			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
-			int dwCookie = 0;
+			int dwCookie;
 			this.m_ConnectionPoint.Advise(helper, out dwCookie);
 			helper.m_dwCookie = dwCookie;
 			helper.m_OnCursorToolSnapChangeDelegate = value;
@@ -305,7 +303,7 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 				this.Init();
 			}
 			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
-			int dwCookie = 0;
+			int dwCookie;
 			this.m_ConnectionPoint.Advise(helper, out dwCookie);
 			helper.m_dwCookie = dwCookie;
 			helper.m_OnDragMarksToolDraggedMarkDelegate = value;
@@ -386,7 +384,7 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 				this.Init();
 			}
 			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
-			int dwCookie = 0;
+			int dwCookie;
 			this.m_ConnectionPoint.Advise(helper, out dwCookie);
 			helper.m_dwCookie = dwCookie;
 			helper.m_OnDragMarksToolDraggingMarkDelegate = value;
@@ -466,7 +464,7 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 				this.Init();
 			}
 			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
-			int dwCookie = 0;
+			int dwCookie;
 			this.m_ConnectionPoint.Advise(helper, out dwCookie);
 			helper.m_dwCookie = dwCookie;
 			helper.m_OnRectangleToolDraggedDelegate = value;
@@ -546,7 +544,7 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 				this.Init();
 			}
 			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
-			int dwCookie = 0;
+			int dwCookie;
 			this.m_ConnectionPoint.Advise(helper, out dwCookie);
 			helper.m_dwCookie = dwCookie;
 			helper.m_OnRectangleToolResizedDelegate = value;
@@ -626,7 +624,7 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 				this.Init();
 			}
 			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
-			int dwCookie = 0;
+			int dwCookie;
 			this.m_ConnectionPoint.Advise(helper, out dwCookie);
 			helper.m_dwCookie = dwCookie;
 			helper.m_OnMarkTipToolCancelHintDelegate = value;
@@ -706,7 +704,7 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 				this.Init();
 			}
 			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
-			int dwCookie = 0;
+			int dwCookie;
 			this.m_ConnectionPoint.Advise(helper, out dwCookie);
 			helper.m_dwCookie = dwCookie;
 			helper.m_OnSeriesClickPointerDelegate = value;
@@ -787,7 +785,7 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 				this.Init();
 			}
 			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
-			int dwCookie = 0;
+			int dwCookie;
 			this.m_ConnectionPoint.Advise(helper, out dwCookie);
 			helper.m_dwCookie = dwCookie;
 			helper.m_OnSeriesClickPointer3DDelegate = value;
@@ -867,7 +865,7 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 				this.Init();
 			}
 			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
-			int dwCookie = 0;
+			int dwCookie;
 			this.m_ConnectionPoint.Advise(helper, out dwCookie);
 			helper.m_dwCookie = dwCookie;
 			helper.m_OnFaderToolStopDelegate = value;
@@ -947,7 +945,7 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 				this.Init();
 			}
 			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
-			int dwCookie = 0;
+			int dwCookie;
 			this.m_ConnectionPoint.Advise(helper, out dwCookie);
 			helper.m_dwCookie = dwCookie;
 			helper.m_OnAxisArrowToolClickDelegate = value;
@@ -1027,7 +1025,7 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 				this.Init();
 			}
 			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
-			int dwCookie = 0;
+			int dwCookie;
 			this.m_ConnectionPoint.Advise(helper, out dwCookie);
 			helper.m_dwCookie = dwCookie;
 			helper.m_OnColorBandToolResizedDelegate = value;
@@ -1107,7 +1105,7 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 				this.Init();
 			}
 			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
-			int dwCookie = 0;
+			int dwCookie;
 			this.m_ConnectionPoint.Advise(helper, out dwCookie);
 			helper.m_dwCookie = dwCookie;
 			helper.m_OnAddSeriesDelegate = value;
@@ -1187,7 +1185,7 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 				this.Init();
 			}
 			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
-			int dwCookie = 0;
+			int dwCookie;
 			this.m_ConnectionPoint.Advise(helper, out dwCookie);
 			helper.m_dwCookie = dwCookie;
 			helper.m_OnRemoveSeriesDelegate = value;
@@ -1267,7 +1265,7 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 				this.Init();
 			}
 			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
-			int dwCookie = 0;
+			int dwCookie;
 			this.m_ConnectionPoint.Advise(helper, out dwCookie);
 			helper.m_dwCookie = dwCookie;
 			helper.m_OnLegendScrollBarToolChangeSizeDelegate = value;
@@ -1348,7 +1346,7 @@ internal sealed partial class ITChartEvents_EventProvider : ITChartEvents_Event,
 				this.Init();
 			}
 			ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
-			int dwCookie = 0;
+			int dwCookie;
 			this.m_ConnectionPoint.Advise(helper, out dwCookie);
 			helper.m_dwCookie = dwCookie;
 			helper.m_OnLegendScrollBarToolSetPositionDelegate = value;

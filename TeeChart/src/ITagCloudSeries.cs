@@ -10,7 +10,7 @@ namespace TeeChart
     /// member is renamed or moved.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(0x1040)]
     [Guid("03BAF5AC-F31C-4CEF-8127-9EE8035EDFC9")]
     public interface ITagCloudSeries : ICustom3DPaletteSeries
     {

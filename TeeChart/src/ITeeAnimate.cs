@@ -9,7 +9,7 @@ namespace TeeChart
     /// COM objects, not copies.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(0x1040)]
     [Guid("F7ACF265-B2B4-41E5-8F6F-FF72185F92D1")]
     public interface ITeeAnimate
     {
@@ -36,7 +36,7 @@ namespace TeeChart
     /// One animation entry. Parent returns the same interface type, so entries can nest in a tree.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(0x1040)]
     [Guid("9FA95C6E-690A-43D0-A0A6-E78480F2C889")]
     public interface ITeeAnimation
     {

@@ -9,7 +9,7 @@ namespace TeeChart
     /// caller makes it.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(0x1040)]
     [Guid("BB0E02D8-2830-47C4-80C1-3964DE44F511")]
     public interface ITeeBasePath
     {

@@ -9,7 +9,7 @@ namespace TeeChart
     /// must stay as it is.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)0x1050)]
+    [TypeLibType(0x1050)]
     [Guid("7A9C2FBC-A3DC-46F1-8FAB-32059850C127")]
     public interface ITeeCommander : ITeeLinked
     {

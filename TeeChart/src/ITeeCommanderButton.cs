@@ -8,7 +8,7 @@ namespace TeeChart
     /// Each button of the commander toolbar is its own COM object.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(0x1040)]
     [Guid("93248041-6C35-463C-912C-2BE504F230FC")]
     public interface ITeeCommanderButton
     {

@@ -9,9 +9,9 @@ namespace TeeChart
     /// DispId is used to route each event.
     /// </summary>
     [ComImport()]
-    [InterfaceType((short)2)]
+    [InterfaceType(2)]
     [Guid("2081E225-57EF-46A2-BF7E-45D220110ECE")]
-    [TypeLibType((short)0x1000)]
+    [TypeLibType(0x1000)]
     public interface ITeeCommanderEvents
     {
         /// <summary>

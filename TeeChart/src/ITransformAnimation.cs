@@ -10,7 +10,7 @@ namespace TeeChart
     /// DispId, so each DispId must match the component's type library exactly. The member order
     /// also has to stay as declared, because ComImport binds the vtable by position.
     /// </summary>
-    [ComImport, TypeLibType((short)0x1040), Guid("8CEB6A09-425C-42DE-9B39-CE84A51B0920")]
+    [ComImport, TypeLibType(0x1040), Guid("8CEB6A09-425C-42DE-9B39-CE84A51B0920")]
     public interface ITransformAnimation : ICustomAnimationChart
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace TeeChart
     /// This interface does not derive from any of the other tool interfaces. Its only member is
     /// Transpose, and that member must keep DispId 0xc9.
     /// </summary>
-    [ComImport, Guid("53919D0E-98CF-4F70-97CC-67C76872B3ED"), TypeLibType((short)0x1040)]
+    [ComImport, Guid("53919D0E-98CF-4F70-97CC-67C76872B3ED"), TypeLibType(0x1040)]
     public interface ITransposeSeriesTool
     {
         /// <summary>

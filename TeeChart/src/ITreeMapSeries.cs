@@ -5,7 +5,7 @@ namespace TeeChart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short)0x1040), Guid("B4051164-44BE-4E83-95BA-DDB00826CBAF")]
+    [ComImport, TypeLibType(0x1040), Guid("B4051164-44BE-4E83-95BA-DDB00826CBAF")]
     public interface ITreeMapSeries : IOrgSeries
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace TeeChart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("B2A1A70A-3E43-4120-9ACC-0F056742DC23"), TypeLibType((short)0x1040), ComImport]
+    [Guid("B2A1A70A-3E43-4120-9ACC-0F056742DC23"), TypeLibType(0x1040), ComImport]
     public interface ITrendFunction
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace TeeChart
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("17F16626-0B19-494F-8081-FE96C39D0E97")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IXAMLExport : TeeChart.IExportFormat {
         
         /// <summary>

@@ -12,7 +12,7 @@ namespace TeeChart
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("E5E80BBC-2FED-4C1A-9EDD-6E5042565A16")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IXLSExport : TeeChart.IDataExport {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
