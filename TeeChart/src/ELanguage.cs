@@ -11,7 +11,7 @@ namespace TeeChart {
     public enum ELanguage {
         
         /// <summary>
-        /// Every value in this file crosses a COM boundary as its integer, so renumbering,
+        /// Every value in this enum crosses a COM boundary as its integer, so renumbering,
         /// reordering or removing a member changes what the component reads; new entries must take
         /// the next unused number and existing ones keep theirs.
         /// </summary>

@@ -21,7 +21,7 @@ namespace TeeChart {
         public int m_dwCookie;
         
         /// <summary>
-        /// Parameters pass through unchanged and unnamed, in the same order.
+        /// Parameters pass through unchanged, in the same order.
         /// </summary>
         public void OnChangeMargins(bool DisableProportional, int Left, int Top, int Right, int Bottom) {
             
