@@ -52,7 +52,7 @@ namespace TeeChart {
 		/// <dispId>201</dispId>
 		[System.Runtime.InteropServices.DispId(201)]
 		IAnnotationCallout Callout {
-			// Callout returns the IAnnotationCallout declared above, so every member of that
+			// Callout returns the IAnnotationCallout interface, so every member of that
 			// interface is reached through this one getter.
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(201)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]

@@ -55,7 +55,7 @@ namespace TeeChart
         [DispId(0x651)]
         ECustomSeriesDrawStyle DrawStyle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x651)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x651)] [param: In] set; }
         /// <summary>
-        /// These DispIds (0xc9, 0xca) also appear on unrelated interfaces in this file. Dispatch
+        /// These DispIds (0xc9, 0xca) also appear on unrelated interfaces of the library. Dispatch
         /// ids only need to be unique within one interface, so they must match this interface's
         /// type library and not be renumbered to avoid the repeats.
         /// </summary>

@@ -86,13 +86,13 @@ namespace TeeChart{
 		/// <summary>
 		/// DispIds 201 and 202 sit outside the 1601–1617 block used by the other members of this
 		/// interface. They are kept as they are because each dispatch id has to match the type
-		/// library, not follow the numbering in this file.
+		/// library, not follow the numbering of the members around them.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(201)]
 		System.Boolean InflateMargins { [System.Runtime.InteropServices.DispId(201)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispId(201)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In] set; }
 
 		/// <summary>
-		/// The same DispId values 201 and 202 appear in other interfaces in this file without
+		/// The same DispId values 201 and 202 appear in other interfaces of the library without
 		/// conflict, because dispatch ids only have to be unique within one interface.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(202)]

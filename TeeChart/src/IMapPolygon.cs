@@ -4,7 +4,7 @@ namespace TeeChart {
     
     
     /// <summary>
-    /// Declared as dual and dispatchable, the same as the other interfaces in this file. The GUID
+    /// Declared as dual and dispatchable, the same as the other interfaces of the library. The GUID
     /// must match the registered interface or the cast to it fails.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
