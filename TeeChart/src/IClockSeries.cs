@@ -393,7 +393,7 @@ namespace TeeChart
 
         /// <summary>
         /// ClockWiseLabels through AngleLabels carry ids in the 100s and 300s that overlap ids used
-        /// by the clustering interface below. DispIds are scoped per interface, so the overlap is
+        /// by the clustering interface (IClusteringTool). DispIds are scoped per interface, so the overlap is
         /// expected.
         /// </summary>
         [System.Runtime.InteropServices.DispId(155)]

@@ -57,7 +57,7 @@ namespace TeeChart
         [DispId(201)]
         void ShowEditorShape([In] bool HideTexts = false, [In] [MarshalAs(UnmanagedType.BStr)] string Caption = "");
         /// <summary>
-        /// The shadow settings are the ITeeShadow interface declared above. They are reached
+        /// The shadow settings are the ITeeShadow interface. They are reached
         /// through this getter and are never assigned.
         /// </summary>
         [DispId(202)]
