@@ -162,12 +162,13 @@ namespace Valralio.Shared
         }
 
         /// <summary>
-        /// Clears both lists; call before reusing the form for a new set of items.
+        /// Clears both lists and the typed text; call before reusing the form for a new set of items.
         /// </summary>
         public void Clear_Data()
         {
             listBoxControl1.Items.Clear();
             internlist.Clear();
+            searchtxt = "";
         }
 
         /// <summary>

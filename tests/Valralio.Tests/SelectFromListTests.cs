@@ -52,6 +52,17 @@ public class SelectFromListTests
         var list = Pick("pear\r", false, 3);
         Assert.Equal("yellow banana", list.result_string);
     }
+
+    [Fact]
+    public void After_Clear_Data_the_form_filters_new_items_without_the_old_typed_text()
+    {
+        var list = Pick("pear\r", true, -1, "pear", "apple", "plum");
+        list.Clear_Data();
+        list.Add(new[] { "one", "two", "three" });
+        DialogDriver.Answer(() => list.ShowDialog(), f => Keyboard.Type(f, "t\r"));
+        Assert.Equal(1, list.result_index);
+        Assert.Equal("two", list.result_string);
+    }
 }
 
 /// <summary>Keystrokes as the focused control of a form gets them from the message loop: key down,
