@@ -71,7 +71,10 @@ namespace Valralio.Shared
 
             if (this.filtering_enabled)
             {
-                this.originalcaption = "...type to filter list...";
+                if (String.IsNullOrEmpty(this.originalcaption))
+                {
+                    this.originalcaption = "...type to filter list...";
+                }
                 lb_subtitle.Text = this.originalcaption;
                 lb_subtitle.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
                 lb_subtitle.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
@@ -146,8 +149,7 @@ namespace Valralio.Shared
 
 
         /// <summary>
-        /// Also replaces the filter prompt when called after load; before load, enabling filtering
-        /// overwrites this with the default prompt.
+        /// Replaces the default filter prompt, whether called before or after load.
         /// </summary>
         public void Set_Subtitle(string s)
         {

@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using Valralio.Shared;
 using Xunit;
 
@@ -62,6 +63,25 @@ public class SelectFromListTests
         DialogDriver.Answer(() => list.ShowDialog(), f => Keyboard.Type(f, "t\r"));
         Assert.Equal(1, list.result_index);
         Assert.Equal("two", list.result_string);
+    }
+
+    [Fact]
+    public void A_subtitle_set_before_showing_is_shown_and_comes_back_when_the_typed_text_is_erased()
+    {
+        var list = new SelectFromList { filtering_enabled = true };
+        list.Set_Subtitle("Pick the fruit for the chart");
+        list.Add(Fruit);
+        string shown = null, erased = null;
+        DialogDriver.Answer(() => list.ShowDialog(), f =>
+        {
+            var subtitle = DialogDriver.Find<LabelControl>(f, l => l.Name == "lb_subtitle");
+            shown = subtitle.Text;
+            Keyboard.Type(f, "x\b");
+            erased = subtitle.Text;
+            Keyboard.Type(f, "\x1b");
+        });
+        Assert.Equal("Pick the fruit for the chart", shown);
+        Assert.Equal("Pick the fruit for the chart", erased);
     }
 }
 
