@@ -150,8 +150,9 @@ namespace DevExpress.XtraBars.Ribbon
         public void EndInit() { }
     }
 
-    /// <summary>The client area of a GalleryControl: fills it, paints the gallery and takes the clicks.</summary>
-    public partial class GalleryControlClient : Control
+    /// <summary>The client area of a GalleryControl: fills it, paints the gallery and takes the clicks. As the real
+    /// control does, it shows a vertical scroll bar when the items no longer fit the area it fills.</summary>
+    public partial class GalleryControlClient : ScrollableControl
     {
         private GalleryControl galleryControl;
 
@@ -173,7 +174,9 @@ namespace DevExpress.XtraBars.Ribbon
             if (galleryControl == null) return;
             GalleryControlGallery gallery = galleryControl.Gallery;
             Graphics g = e.Graphics;
-            gallery.Arrange(Font,
+            g.TranslateTransform(AutoScrollPosition.X, AutoScrollPosition.Y);
+            // The scroll range follows the height of the items each time they are painted.
+            AutoScrollMinSize = new Size(0, gallery.Arrange(Font,
                 (group, r) => TextRenderer.DrawText(g, group.Caption, Font, r, ForeColor, SystemColors.Control, TextFormatFlags.Left | TextFormatFlags.VerticalCenter),
                 (item, r) =>
                 {
@@ -189,20 +192,20 @@ namespace DevExpress.XtraBars.Ribbon
                     if (gallery.ShowItemText)
                         TextRenderer.DrawText(g, item.Caption, Font, new Rectangle(r.X, box.Bottom + 2, r.Width, Font.Height),
                             item.Checked ? SystemColors.HighlightText : ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.EndEllipsis);
-                });
+                }).Height);
         }
 
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(e);
-            GalleryItem item = galleryControl?.Gallery.ItemAt(Font, e.Location);
+            GalleryItem item = galleryControl?.Gallery.ItemAt(Font, new Point(e.X - AutoScrollPosition.X, e.Y - AutoScrollPosition.Y));
             if (item != null) galleryControl.Gallery.Click(item);
         }
 
         protected override void OnMouseDoubleClick(MouseEventArgs e)
         {
             base.OnMouseDoubleClick(e);
-            GalleryItem item = galleryControl?.Gallery.ItemAt(Font, e.Location);
+            GalleryItem item = galleryControl?.Gallery.ItemAt(Font, new Point(e.X - AutoScrollPosition.X, e.Y - AutoScrollPosition.Y));
             if (item != null) galleryControl.Gallery.DoubleClick(item);
         }
     }
