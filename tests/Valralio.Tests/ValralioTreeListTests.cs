@@ -20,9 +20,9 @@ public class ValralioTreeListTests
     }
 
     // Two parents, four leaves; a row's PARENT names its parent's ID.
-    static ValralioTreeList Open(Form form, bool show_parents = true)
+    static ValralioTreeList Open(Form form, bool show_parents = true, bool filtering = true)
     {
-        var list = new ValralioTreeList { Dock = DockStyle.Fill, show_parent_nodes_when_filtering = show_parents };
+        var list = new ValralioTreeList { Dock = DockStyle.Fill, show_parent_nodes_when_filtering = show_parents, filtering_enabled = filtering };
         list.tree.KeyFieldName = "ID";
         list.tree.ParentFieldName = "PARENT";
         list.tree.DataSource = new List<Setting>
@@ -92,6 +92,17 @@ public class ValralioTreeListTests
             var list = Open(form, show_parents);
             Type(list.tree, "font");
             Assert.Equal(shown, list.tree.VisibleNodesCount);
+        }
+    }
+
+    [Fact]
+    public void Typing_filters_nothing_when_filtering_is_off()
+    {
+        using (var form = new XtraForm { Size = new Size(400, 400) })
+        {
+            var list = Open(form, filtering: false);
+            Type(list.tree, "font");
+            Assert.Equal(2, list.tree.VisibleNodesCount); // the two parents, collapsed
         }
     }
 

@@ -96,7 +96,7 @@ namespace Valralio.Shared.EditHelpers
         private void Tree_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Only letters, digits and space extend the filter. Deletion is handled in KeyDown.
-            if (char.IsLetterOrDigit(e.KeyChar) || (e.KeyChar == 32))
+            if (filtering_enabled && (char.IsLetterOrDigit(e.KeyChar) || (e.KeyChar == 32)))
             {
                 filter_string += e.KeyChar;
                 Refresh_Filter();
