@@ -138,6 +138,10 @@ namespace DevExpress.XtraTreeList
                             for (var p = node.ParentNode; p != null; p = p.ParentNode)
                                 p.Expanded = true;
                 }
+                // The real control lets no hidden node keep the focus: a filter that hides the focused node
+                // moves the focus to the first node shown, or to none when nothing is shown.
+                if (focusedNode != null && !PassesFilter(focusedNode))
+                    focusedNode = ShownNodes().FirstOrDefault();
                 topIndex = 0;
                 Invalidate();
             }

@@ -107,6 +107,21 @@ public class ValralioTreeListTests
     }
 
     [Fact]
+    public void Backspace_and_Delete_reach_a_filter_that_matches_nothing()
+    {
+        using (var form = new XtraForm { Size = new Size(400, 400) })
+        {
+            var list = Open(form);
+            Type(list.tree, "fontx");
+            DialogDriver.Raise(list.tree, "OnKeyDown", new KeyEventArgs(Keys.Back));
+            Assert.Equal(3, list.tree.VisibleNodesCount); // Display, Font size, Font colour
+            Type(list.tree, "x");
+            DialogDriver.Raise(list.tree, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+            Assert.Equal(2, list.tree.VisibleNodesCount); // the two parents, collapsed
+        }
+    }
+
+    [Fact]
     public void A_double_clicked_parent_calls_nothing()
     {
         using (var form = new XtraForm { Size = new Size(400, 400) })

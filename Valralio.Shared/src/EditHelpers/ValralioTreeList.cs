@@ -263,12 +263,6 @@ namespace Valralio.Shared.EditHelpers
 
         private void TreeList_KeyDown(object sender, KeyEventArgs e)
         {
-            // Without a focused node, no key reaches the filter, not even Delete or Backspace.
-            TreeListNode fnode = tree.FocusedNode;
-            if (fnode == null)
-                return;
-
-
             // Delete clears the whole filter and Backspace drops its last character. Neither sets
             // Handled, so the node logic below still sees the key.
             if (filtering_enabled && e.KeyData == Keys.Delete)
@@ -281,6 +275,11 @@ namespace Valralio.Shared.EditHelpers
                 filter_string = filter_string.Remove(filter_string.Length - 1, 1);
                 Refresh_Filter();
             }
+
+            // The node keys below need a focused node; a filter that matches nothing leaves none.
+            TreeListNode fnode = tree.FocusedNode;
+            if (fnode == null)
+                return;
 
             // Enter on a parent while a filter is active clears the filter and opens that node and
             // two levels beneath it.
