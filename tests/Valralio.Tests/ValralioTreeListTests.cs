@@ -19,7 +19,7 @@ public class ValralioTreeListTests
         public string VALUE { get; set; }
     }
 
-    // Two parents, four leaves; a row's PARENT names its parent's ID.
+    // Two top-level parents and a third, Legend, inside Display; a row's PARENT names its parent's ID.
     static ValralioTreeList Open(Form form, bool show_parents = true, bool filtering = true)
     {
         var list = new ValralioTreeList { Dock = DockStyle.Fill, show_parent_nodes_when_filtering = show_parents, filtering_enabled = filtering };
@@ -33,6 +33,8 @@ public class ValralioTreeListTests
             new Setting { ID = 4, SETTING = "Sound" },
             new Setting { ID = 5, PARENT = 4, SETTING = "Volume", VALUE = "7" },
             new Setting { ID = 6, PARENT = 4, SETTING = "Mute", VALUE = "no" },
+            new Setting { ID = 7, PARENT = 1, SETTING = "Legend" },
+            new Setting { ID = 8, PARENT = 7, SETTING = "Legend position", VALUE = "right" },
         };
         form.Controls.Add(list);
         form.Show();
@@ -44,6 +46,12 @@ public class ValralioTreeListTests
     {
         foreach (char ch in text)
             DialogDriver.Raise(c, "OnKeyPress", new KeyPressEventArgs(ch));
+    }
+
+    static void Press(Control c, params Keys[] keys)
+    {
+        foreach (var key in keys)
+            DialogDriver.Raise(c, "OnKeyDown", new KeyEventArgs(key));
     }
 
     // The mouse is put on the row of the setting, then the tree gets a double-click.
@@ -78,7 +86,7 @@ public class ValralioTreeListTests
             Assert.True(dimmed);
 
             list.Clear_Filter();
-            Assert.Equal(2, list.tree.VisibleNodesCount); // the two parents, collapsed
+            Assert.Equal(2, list.tree.VisibleNodesCount); // Display, Sound, collapsed
         }
     }
 
@@ -102,7 +110,7 @@ public class ValralioTreeListTests
         {
             var list = Open(form, filtering: false);
             Type(list.tree, "font");
-            Assert.Equal(2, list.tree.VisibleNodesCount); // the two parents, collapsed
+            Assert.Equal(2, list.tree.VisibleNodesCount); // Display, Sound, collapsed
         }
     }
 
@@ -113,11 +121,23 @@ public class ValralioTreeListTests
         {
             var list = Open(form);
             Type(list.tree, "fontx");
-            DialogDriver.Raise(list.tree, "OnKeyDown", new KeyEventArgs(Keys.Back));
+            Press(list.tree, Keys.Back);
             Assert.Equal(3, list.tree.VisibleNodesCount); // Display, Font size, Font colour
             Type(list.tree, "x");
-            DialogDriver.Raise(list.tree, "OnKeyDown", new KeyEventArgs(Keys.Delete));
-            Assert.Equal(2, list.tree.VisibleNodesCount); // the two parents, collapsed
+            Press(list.tree, Keys.Delete);
+            Assert.Equal(2, list.tree.VisibleNodesCount); // Display, Sound, collapsed
+        }
+    }
+
+    [Fact]
+    public void Enter_on_a_filtered_inner_parent_opens_it_where_it_stands()
+    {
+        using (var form = new XtraForm { Size = new Size(400, 400) })
+        {
+            var list = Open(form);
+            Type(list.tree, "legend");
+            Press(list.tree, Keys.Down, Keys.Enter);
+            Assert.Equal(6, list.tree.VisibleNodesCount); // Display, Font size, Font colour, Legend, Legend position, Sound
         }
     }
 

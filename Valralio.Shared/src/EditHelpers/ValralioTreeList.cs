@@ -292,6 +292,8 @@ namespace Valralio.Shared.EditHelpers
                     Refresh_Filter();
 
                     fnode.Expand();
+                    for (TreeListNode parent = fnode.ParentNode; parent != null; parent = parent.ParentNode)
+                        parent.Expand();
                     fnode.Selected = true;
                     foreach (TreeListNode n1 in fnode.Nodes)
                     {
