@@ -196,6 +196,9 @@ namespace DevExpress.XtraTreeList
             set
             {
                 focusedNode = value;
+                // The real control opens the collapsed parents of the node it focuses.
+                for (var parent = value?.ParentNode; parent != null; parent = parent.ParentNode)
+                    parent.Expanded = true;
                 // Scrolls so that the focused row is in view.
                 var shown = ShownNodes();
                 int index = shown.IndexOf(value);

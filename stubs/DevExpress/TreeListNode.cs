@@ -29,7 +29,15 @@ namespace DevExpress.XtraTreeList.Nodes
         public bool Expanded
         {
             get => expanded;
-            set { expanded = value; tree.Invalidate(); }
+            set
+            {
+                expanded = value;
+                // The real control moves the focus from inside a node that collapses to that node.
+                for (var parent = tree.FocusedNode?.ParentNode; !value && parent != null; parent = parent.ParentNode)
+                    if (parent == this)
+                        tree.FocusedNode = this;
+                tree.Invalidate();
+            }
         }
 
         public void Expand()

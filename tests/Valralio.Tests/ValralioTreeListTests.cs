@@ -142,6 +142,19 @@ public class ValralioTreeListTests
     }
 
     [Fact]
+    public void Enter_after_Left_closed_the_parent_of_a_leaf_opens_the_parent_again()
+    {
+        using (var form = new XtraForm { Size = new Size(400, 400) })
+        {
+            var list = Open(form);
+            string picked = null;
+            list.Set_Final_Child_Callback((t, s) => picked = s);
+            Press(list.tree, Keys.Right, Keys.Down, Keys.Left, Keys.Enter);
+            Assert.Null(picked);
+        }
+    }
+
+    [Fact]
     public void A_double_clicked_parent_calls_nothing()
     {
         using (var form = new XtraForm { Size = new Size(400, 400) })
