@@ -508,7 +508,8 @@ namespace Valralio.Shared
                 if(!dynamic_rows)
                 {
                     // Shown rows take the order they were registered in, starting at index 1.
-                    // Unmatched names are skipped and use no index.
+                    // A row inside a category shows its category too. Unmatched names are
+                    // skipped and use no index.
                     int index = 1;
                     for (int i = 0; i < visible_properties.Count; i++)
                     {
@@ -516,6 +517,10 @@ namespace Valralio.Shared
                         if(row != null)
                         {
                             row.Visible = true;
+                            if (row.ParentRow != null)
+                            {
+                                row.ParentRow.Visible = true;
+                            }
                             row.Index = index;
                             index++;
                         }

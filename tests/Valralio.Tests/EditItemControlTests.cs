@@ -93,6 +93,34 @@ public class EditItemControlTests
     }
 
     [Fact]
+    public void Listed_rows_inside_a_category_show_it_even_when_no_top_level_row_is_listed()
+    {
+        var grid = Open(new Part(), new Part(), c =>
+        {
+            c.start_with_all_properties_hidden = true;
+            c.Add_Property_Row("Part_Name");
+            c.Add_Category_Row("Limits", new List<object> { "Max_Value", "Kind" });
+            c.Add_Property_Row("Max_Value");
+            c.Add_Property_Row("Kind");
+        });
+        try
+        {
+            var shown = new[] { grid.GetRowByFieldName("Part_Name"), grid.GetRowByCaption("Limits"), grid.GetRowByFieldName("Max_Value"), grid.GetRowByFieldName("Kind") };
+            Assert.Equal(new[] { 0, 1, 2, 3 }, shown.Select(r => r.VisibleIndex));
+        }
+        finally { Close(grid); }
+
+        grid = Open(new Part(), new Part(), c =>
+        {
+            c.start_with_all_properties_hidden = true;
+            c.Add_Category_Row("Limits", new List<object> { "Max_Value" });
+            c.Add_Property_Row("Max_Value");
+        });
+        try { Assert.Same(grid.GetRowByCaption("Limits"), grid.FocusedRow); }
+        finally { Close(grid); }
+    }
+
+    [Fact]
     public void Enter_on_a_button_or_image_row_runs_its_action()
     {
         var calls = new List<string>();
