@@ -296,10 +296,12 @@ namespace DevExpress.XtraVerticalGrid
             if (index >= 0 && index < shown.Count) FocusedRow = shown[index];
         }
 
-        /// <summary>A click on a header focuses its row; on a value cell it also focuses the record and opens the editor.</summary>
+        /// <summary>A click closes the open editor; on a header it focuses its row; on a value cell it also focuses the record and opens the editor.</summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
+            // The real control closes the open editor on a click outside it: focus leaves the edited cell.
+            CloseEditor();
             Focus();
             foreach (BaseRowViewInfo info in ViewInfo.RowsViewInfo)
             {
