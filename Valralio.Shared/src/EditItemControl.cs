@@ -788,9 +788,8 @@ namespace Valralio.Shared
                 }
                 else
                 {
-                    // Enter while editing commits the value and hides the editor.
+                    // Enter while editing commits the value and closes the editor.
                     vg1.CloseEditor();
-                    vg1.ActiveEditor.Hide();
                     return;
                 }
             }

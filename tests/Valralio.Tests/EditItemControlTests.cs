@@ -141,6 +141,30 @@ public class EditItemControlTests
     }
 
     [Fact]
+    public void Enter_or_a_click_on_the_header_beside_the_editor_stores_its_value_and_closes_it()
+    {
+        var item = new Part { Part_Name = "a" };
+        var grid = Open(item, new Part(), c => { });
+        try
+        {
+            grid.FocusedRow = grid.GetRowByFieldName("Part_Name");
+            grid.ShowEditor();
+            DialogDriver.Find<TextBox>(grid.ActiveEditor).Text = "b";
+            DialogDriver.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            Assert.Null(grid.ActiveEditor);
+            Assert.Equal("b", item.Part_Name);
+
+            grid.ShowEditor();
+            DialogDriver.Find<TextBox>(grid.ActiveEditor).Text = "c";
+            var header = grid.ViewInfo.RowsViewInfo[grid.FocusedRow.VisibleIndex].RowRect;
+            DialogDriver.Raise(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, header.X + 5, header.Y + 5, 0));
+            Assert.Null(grid.ActiveEditor);
+            Assert.Equal("c", item.Part_Name);
+        }
+        finally { Close(grid); }
+    }
+
+    [Fact]
     public void Button_row_inside_a_category_runs_its_own_action()
     {
         var calls = new List<string>();
