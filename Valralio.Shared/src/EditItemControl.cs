@@ -795,17 +795,17 @@ namespace Valralio.Shared
             }
             else if (e.KeyCode == Keys.Escape)
             {
-                // When the grid has focus, Escape closes the window only if no editor is actively
-                // editing.
+                // When the grid has focus, Escape closes the parent form, if there is one, only if
+                // no editor is actively editing.
                 if (vg1.ActiveEditor != null && !vg1.ActiveEditor.IsEditorActive)
                 {
                     vg1.CloseEditor();
-                    parentform.Close();   // this is the important one 
+                    parentform?.Close();   // this is the important one 
                     return;
                 }
                 else if (vg1.ActiveEditor == null)
                 {
-                    parentform.Close();   // this is the important one 
+                    parentform?.Close();   // this is the important one 
                     return;
                 }
             }
