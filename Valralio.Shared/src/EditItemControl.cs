@@ -263,8 +263,10 @@ namespace Valralio.Shared
             for (int i = 0; i < vg1.Rows.Count; i++)
             {
                 // The default caption is the field name with underscores turned into spaces, so
-                // Max_Value shows as "Max Value".
+                // Max_Value shows as "Max Value". The row's font takes the delta the values are
+                // painted with, so CalcBestRecordWidth measures them at that size.
                 vg1.Rows[i].Properties.Caption = vg1.Rows[i].Properties.FieldName.Replace("_", " ");
+                vg1.Rows[i].Appearance.FontSizeDelta = font_size_delta;
             }
 
             // Names with no matching row are skipped silently, here and in the loops that follow.

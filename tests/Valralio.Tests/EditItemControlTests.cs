@@ -20,11 +20,11 @@ public class EditItemControlTests
         public Image Picture { get; set; }
     }
 
-    /// <summary>Opens a form editing item beside reference as the project does; setup registers rows before it loads.</summary>
-    static VGridControl Open(Part item, Part reference, Action<EditItemControl> setup, Action<string> callback = null)
+    /// <summary>Opens a form editing item beside reference as the project does (or, unparented, only hosting the control); setup registers rows before it loads.</summary>
+    static VGridControl Open(Part item, Part reference, Action<EditItemControl> setup, Action<string> callback = null, bool parented = true)
     {
         var form = new XtraForm();
-        var control = new EditItemControl(new List<object> { item, reference }, form, callback);
+        var control = new EditItemControl(new List<object> { item, reference }, parented ? form : null, callback);
         control.start_with_all_properties_hidden = false;
         setup(control);
         form.Controls.Add(control);
@@ -178,6 +178,20 @@ public class EditItemControlTests
             grid.FocusedRow = grid.GetRowByFieldName("Action");
             DialogDriver.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Enter));
             Assert.Equal(new[] { "Action," }, calls);
+        }
+        finally { Close(grid); }
+    }
+
+    [Fact]
+    public void Without_a_parent_form_Escape_closes_nothing_and_a_value_enlarged_by_the_font_delta_fits_its_column()
+    {
+        var item = new Part { Part_Name = "Temperature probe on the north inlet" };
+        var grid = Open(item, new Part(), c => c.font_size_delta = 6, parented: false);
+        try
+        {
+            DialogDriver.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Escape));
+            using (var g = grid.CreateGraphics())
+                Assert.True(grid.RecordWidth > g.MeasureString(item.Part_Name, grid.Appearance.RecordValue.Font).Width);
         }
         finally { Close(grid); }
     }
