@@ -124,7 +124,8 @@ namespace DevExpress.XtraVerticalGrid
 
         internal int RowHeight { get { return Math.Max(Appearance.RecordValue.Font.Height, Appearance.RowHeaderPanel.Font.Height) + 8; } }
 
-        public BaseRow GetRowByFieldName(string fieldName) { return Rows.GetRowByFieldName(fieldName); }
+        // The real control searches the rows at every level, children too.
+        public BaseRow GetRowByFieldName(string fieldName) { return Rows.Find(r => !(r is CategoryRow) && r.Properties.FieldName == fieldName); }
 
         public BaseRow GetRowByCaption(string caption) { return Rows.Find(r => r.Properties.Caption == caption); }
 

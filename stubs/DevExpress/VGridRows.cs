@@ -151,10 +151,11 @@ namespace DevExpress.XtraVerticalGrid.Rows
             Changed();
         }
 
-        /// <summary>The row bound to this field, searched in the children too; null when none.</summary>
+        /// <summary>The row bound to this field among these rows; null when none.</summary>
         public BaseRow GetRowByFieldName(string fieldName)
         {
-            return Find(r => !(r is CategoryRow) && r.Properties.FieldName == fieldName);
+            // The real collection searches only its own rows, not their children.
+            return list.Find(r => !(r is CategoryRow) && r.Properties.FieldName == fieldName);
         }
 
         internal BaseRow Find(System.Predicate<BaseRow> match)
