@@ -623,7 +623,7 @@ namespace Valralio.Shared
                     // Items come from record 0 of the sibling row named field + "_items", as a
                     // comma-separated string. A null or non-string value leaves the default editor
                     // in place.
-                    object dynamicItems = vg1.GetCellValue(vg1.Rows.GetRowByFieldName(e.Row.Properties.FieldName + "_items"), 0);
+                    object dynamicItems = vg1.GetCellValue(vg1.GetRowByFieldName(e.Row.Properties.FieldName + "_items"), 0);
                     if (dynamicItems != null && dynamicItems is string)
                     {
                         dynamiccombo.Items.Clear();

@@ -18,6 +18,7 @@ public class EditItemControlTests
         public string Kind { get; set; }
         public string Action { get; set; }
         public Image Picture { get; set; }
+        public string Kind_items { get; set; }
     }
 
     /// <summary>Opens a form editing item beside reference as the project does (or, unparented, only hosting the control); setup registers rows before it loads.</summary>
@@ -117,6 +118,23 @@ public class EditItemControlTests
             c.Add_Property_Row("Max_Value");
         });
         try { Assert.Same(grid.GetRowByCaption("Limits"), grid.FocusedRow); }
+        finally { Close(grid); }
+    }
+
+    [Fact]
+    public void Clicked_dynamic_combo_inside_a_category_offers_the_items_of_its_items_row()
+    {
+        var grid = Open(new Part { Kind = "a", Kind_items = "a,b,c" }, new Part(), c =>
+        {
+            c.Add_Category_Row("Choices", new List<object> { "Kind", "Kind_items" });
+            c.Add_Dynamic_ComboBox_Row("Kind");
+        });
+        try
+        {
+            var cell = grid.ViewInfo.GetRowValueInfo(grid.GetRowByFieldName("Kind"), 0, 0).Bounds;
+            DialogDriver.Raise(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0));
+            Assert.Equal(new object[] { "a", "b", "c" }, DialogDriver.Find<ComboBox>(grid.ActiveEditor)?.Items.Cast<object>());
+        }
         finally { Close(grid); }
     }
 
