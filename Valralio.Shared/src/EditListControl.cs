@@ -297,6 +297,9 @@ namespace Valralio.Shared
             if (dynamiccombocolumns.Count > 0)
             {
                 dynamiccombo = new RepositoryItemComboBox();
+                // The new combo holds no choices yet, so no cell's choices count as built.
+                prev_custom_cell_edit_row = -1;
+                prev_custom_cell_edit_col = -1;
                 dynamiccombo.TextEditStyle = TextEditStyles.HideTextEditor;
                 dynamiccombo.Appearance.FontSizeDelta = font_size_delta;
                 dynamiccombo.AppearanceDropDown.FontSizeDelta = font_size_delta;

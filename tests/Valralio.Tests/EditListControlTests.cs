@@ -191,6 +191,32 @@ public class EditListControlTests
     }
 
     [Fact]
+    public void CellMode_DynamicComboOffersTheRowsChoicesAgainAfterTheListIsHandedInAgain()
+    {
+        using (var s = Show(c =>
+        {
+            c.edit_mode = EditListControl.ITEM_EDIT_MODE.cell;
+            c.Add_Dynamic_ComboBox_Column("LABEL");
+            c.Add_Hidden_Column("LABEL_items");
+        }))
+        {
+            ((Part)s.List[1]).LABEL_items = "b1,b2,b3";
+            for (int open = 0; open < 2; open++)
+            {
+                Point cell = s.CellPoint(1, "LABEL");
+                s.Mouse("OnMouseDown", cell);
+                s.Mouse("OnMouseUp", cell);
+                s.Key(Keys.Enter);
+                var combo = DialogDriver.Find<ComboBox>(s.Grid);
+                Assert.Equal(new[] { "b1", "b2", "b3" }, combo.Items.Cast<string>());
+                combo.SelectedItem = "b3";
+                s.Key(Keys.Enter);
+                DialogDriver.Find<EditListControl>(s.Form).Set_DataList(ref s.List);
+            }
+        }
+    }
+
+    [Fact]
     public void Groups_ToggleButtonCollapsesExpandedGroupsThenExpandsThem()
     {
         using (var s = Show(c =>
