@@ -146,7 +146,8 @@ namespace DevExpress.XtraEditors
 
         public bool IsPopupOpen { get { return box.DroppedDown; } }
         public void ShowPopup() { box.DroppedDown = true; }
-        public void ClosePopup() { box.DroppedDown = false; }
+        /// <summary>Closes the list taking its highlighted item, as Enter does in the real editor.</summary>
+        public void ClosePopup() { box.DroppedDown = false; if (box.SelectedIndex >= 0) EditValue = box.SelectedItem; }
 
         /// <summary>The values offered.</summary>
         protected virtual IEnumerable Values() { return new object[0]; }
@@ -156,7 +157,10 @@ namespace DevExpress.XtraEditors
             Host(box);
             box.DropDownStyle = (Item as RepositoryItemButtonEdit)?.TextEditStyle == TextEditStyles.HideTextEditor ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
             foreach (object value in Values() ?? new object[0]) box.Items.Add(value);
-            box.SelectedIndexChanged += (s, e) => EditValue = box.SelectedItem;
+            // While the list is dropped down the real editor only moves the highlight; the value is taken
+            // when the list closes by Enter (ClosePopup) or a click on an item.
+            box.SelectedIndexChanged += (s, e) => { if (!box.DroppedDown) EditValue = box.SelectedItem; };
+            box.SelectionChangeCommitted += (s, e) => EditValue = box.SelectedItem;
             box.TextUpdate += (s, e) => EditValue = box.Text;
             box.DropDown += (s, e) => (Item as RepositoryItemPopupBase)?.RaisePopup(this);
         }
