@@ -366,6 +366,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             BaseEdit editor = BaseEdit.CreateFor(item);
             editor.SetEditValue(GetRowCellValue(h, col));
             editor.Bounds = GetCellBounds(h, col);
+            // In the real grid, Enter in the open editor closes it saving the value; a value the column cannot take keeps it open.
+            editor.KeyDown += (s, e) => { if (e.KeyCode == Keys.Return && CellValues.Fits(editor.EditValue, Field(h, col))) CloseEditor(); };
             editRowHandle = h;
             editColumn = col;
             activeEditor = editor;

@@ -66,6 +66,9 @@ public class EditListControlTests
 
         /// <summary>A key as the form's key preview gets it.</summary>
         public void Key(Keys key) { DialogDriver.Raise(Form, "OnKeyDown", new KeyEventArgs(key)); }
+
+        /// <summary>A key down (WM_KEYDOWN) as the focused control gets it, after the form's key preview.</summary>
+        public void Press(Keys key) { Keyboard.Send(DialogDriver.Find<Control>(Form, c => c.Focused), 0x100, (int)key); }
     }
 
     static Shown Show(Action<EditListControl> configure)
@@ -213,6 +216,33 @@ public class EditListControlTests
                 s.Key(Keys.Enter);
                 DialogDriver.Find<EditListControl>(s.Form).Set_DataList(ref s.List);
             }
+        }
+    }
+
+    [Fact]
+    public void CellMode_KeysPickTheThirdComboItemAndEnterClosesEachEditor()
+    {
+        using (var s = Show(c =>
+        {
+            c.edit_mode = EditListControl.ITEM_EDIT_MODE.cell;
+            c.Add_ComboBox_Column("LABEL", new List<object> { "a1", "a2", "a3" });
+        }))
+        {
+            ((Part)s.List[1]).LABEL = "a1";
+            Point cell = s.CellPoint(1, "LABEL");
+            s.Mouse("OnMouseDown", cell);
+            s.Mouse("OnMouseUp", cell);
+
+            foreach (Keys key in new[] { Keys.Enter, Keys.Down, Keys.Down, Keys.Enter }) s.Press(key);
+            Assert.Equal("a3", ((Part)s.List[1]).LABEL);
+            Assert.Null(s.View.ActiveEditor);
+
+            s.Press(Keys.Right);
+            s.Press(Keys.Enter);
+            DialogDriver.Find<TextBox>(s.Grid).Text = "42";
+            s.Press(Keys.Enter);
+            Assert.Equal(42, ((Part)s.List[1]).MAX_V);
+            Assert.Null(s.View.ActiveEditor);
         }
     }
 
