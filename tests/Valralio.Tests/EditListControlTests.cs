@@ -190,32 +190,13 @@ public class EditListControlTests
                 Assert.Equal(new[] { "gamma one", "gamma two" }, combo.Items.Cast<string>());
                 s.Key(Keys.Enter);
             }
-        }
-    }
 
-    [Fact]
-    public void CellMode_DynamicComboOffersTheRowsChoicesAgainAfterTheListIsHandedInAgain()
-    {
-        using (var s = Show(c =>
-        {
-            c.edit_mode = EditListControl.ITEM_EDIT_MODE.cell;
-            c.Add_Dynamic_ComboBox_Column("LABEL");
-            c.Add_Hidden_Column("LABEL_items");
-        }))
-        {
-            ((Part)s.List[1]).LABEL_items = "b1,b2,b3";
-            for (int open = 0; open < 2; open++)
-            {
-                Point cell = s.CellPoint(1, "LABEL");
-                s.Mouse("OnMouseDown", cell);
-                s.Mouse("OnMouseUp", cell);
-                s.Key(Keys.Enter);
-                var combo = DialogDriver.Find<ComboBox>(s.Grid);
-                Assert.Equal(new[] { "b1", "b2", "b3" }, combo.Items.Cast<string>());
-                combo.SelectedItem = "b3";
-                s.Key(Keys.Enter);
-                DialogDriver.Find<EditListControl>(s.Form).Set_DataList(ref s.List);
-            }
+            // The list handed in again gets a new combo, which the same cell fills anew.
+            DialogDriver.Find<EditListControl>(s.Form).Set_DataList(ref s.List);
+            s.Mouse("OnMouseDown", cell);
+            s.Mouse("OnMouseUp", cell);
+            s.Key(Keys.Enter);
+            Assert.Equal(new[] { "gamma one", "gamma two" }, DialogDriver.Find<ComboBox>(s.Grid).Items.Cast<string>());
         }
     }
 
