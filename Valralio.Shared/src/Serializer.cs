@@ -25,6 +25,7 @@ namespace Valralio.Shared
             {
                 if (fs.Length == 0) return default(T);
                 BinaryFormatter bf = new BinaryFormatter();
+                bf.Binder = new ExpectedTypesBinder(typeof(T));
                 object res = bf.Deserialize(fs);
                 fs.Close();
                 return (T)res;

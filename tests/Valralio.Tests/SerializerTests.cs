@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Runtime.Serialization;
+using System.Text;
 using Valralio.Shared;
 using Xunit;
 
@@ -24,6 +27,17 @@ public class SerializerTests
         File.WriteAllText(path, "");
         Assert.Null(Serializer.DeserializeFromFileBinary<Sample>(path));
         Assert.Null(Serializer.DeserializeFromFileXml<Sample>(path));
+    }
+
+    [Fact]
+    public void A_binary_file_reads_back_the_types_its_object_is_made_of_and_no_other()
+    {
+        var path = Path.GetTempFileName();
+        Serializer.SerializeToFileBinary(new Dictionary<string, int> { { "a", 1 } }, path);
+        Assert.Equal(1, Serializer.DeserializeFromFileBinary<Dictionary<string, int>>(path)["a"]);
+
+        Serializer.SerializeToFileBinary(new StringBuilder("x"), path);
+        Assert.Throws<SerializationException>(() => Serializer.DeserializeFromFileBinary<Sample>(path));
     }
 
     [Fact]
