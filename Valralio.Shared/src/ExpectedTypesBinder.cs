@@ -10,7 +10,8 @@ namespace Valralio.Shared
     /// <summary>
     /// Lets a binary file build only the types that an object of the expected type is written with:
     /// that type, the types its serialized fields hold, generic collections of those, and the parts
-    /// that a DataTable writes beside its columns. Any other type stops the reading.
+    /// that a DataTable writes beside its columns, with the Guid and DateTimeOffset values its columns
+    /// may hold. Any other type stops the reading.
     /// </summary>
     internal class ExpectedTypesBinder : SerializationBinder
     {
